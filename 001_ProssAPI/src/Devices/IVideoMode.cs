@@ -1,0 +1,20 @@
+using Pro.Common.Mathematics;
+
+namespace Pro.ssAPI.Devices;
+
+public interface IVideoMode
+{
+    string Name { get; }
+
+    Vector2<int> Size { get; }
+
+    float Frequency { get; }
+
+    /// <summary>
+    /// Position of the mode in its collection, which IVideoInputDevice.CurrentMode is matched
+    /// against.
+    /// </summary>
+    int ModeIndex { get; }
+
+    bool Interlaced { get; }
+}

@@ -1,0 +1,11 @@
+namespace Pro.Entity.CrdtKeySerializers;
+
+/// <summary>
+/// Writes lowercase; parsing with bool.TryParse ignores case, so "True" is also read back as true.
+/// </summary>
+internal sealed class BoolCrdtKeySerializer
+{
+    public string Serialize(bool key) => key ? "true" : "false";
+
+    public bool TryDeserialize(string key, out bool result) => bool.TryParse(key, out result);
+}

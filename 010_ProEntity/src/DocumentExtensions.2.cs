@@ -1,0 +1,8 @@
+namespace Pro.Entity;
+
+/// <summary>
+/// Declares no members; any extension methods of this class are defined elsewhere.
+/// </summary>
+public static class DocumentExtensions
+{
+}

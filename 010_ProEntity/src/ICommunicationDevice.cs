@@ -1,0 +1,8 @@
+using System;
+
+namespace Pro.Entity
+{
+    public partial interface ICommunicationDevice : IDisposable
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Concurrent;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using System.Runtime.CompilerServices;
+
+#nullable enable
+namespace Pro.Entity;
+
+
+public partial interface IGraphics : IDisposable {
+    public partial class Types {
+
+        public partial interface IText : IDisposable {
+            public partial class Types {
+                public partial interface ILineFillMask : IDisposable {
+                    /// <summary>
+                    /// Nested-type holder for ILineFillMask; this file declares no nested types.
+                    /// </summary>
+                    public class Types {
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Pro.Entity.Extensions;
+using Pro.Loro;
+using Pro.Common.ErrorReporting;
+
+namespace Pro.Entity.Properties;
+
+/// <summary>
+/// The backing store of a generated CRDT bool property: LWW (later write wins)
+/// persists the value in the entity's <see cref="LoroMap"/>.
+/// </summary>
+internal class BoolObservableProperty(string key, LoroMap map, IEntityScheduler scheduler, IErrorReporter errorReporter, IParent? parent = null)
+    : ValueObservableProperty<bool>(key, map, LoroValueExtensions.ToBool, BoolExtensions.ToLoroValue, scheduler, errorReporter, parent);

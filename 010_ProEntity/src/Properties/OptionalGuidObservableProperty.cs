@@ -1,0 +1,17 @@
+using System;
+using Pro.Common.ErrorReporting;
+using Pro.Entity.Extensions;
+using Pro.Loro;
+
+namespace Pro.Entity.Properties;
+
+/// <summary>
+/// Nullable Guid property stored under one key of the shared map; an absent key reads as null.
+/// </summary>
+internal class OptionalGuidObservableProperty : ValueObservableProperty<Guid?>
+{
+    public OptionalGuidObservableProperty(string key, LoroMap map, IEntityScheduler scheduler, IErrorReporter errorReporter, IParent? parent = null)
+        : base(key, map, v => v.ToNullableGuidValue(), _ => _.ToLoroValue(), scheduler, errorReporter, parent)
+    {
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using Pro.Entity.Properties;
+using Pro.Entity;
+using Pro.Loro;
+
+namespace Pro.Entity
+{
+    sealed internal partial class Stage : IDisposable
+    {
+        public Pro.Loro.LoroMap LoroMap
+        {
+            get => _map;
+        }
+
+        /// <summary>
+        /// No properties exist, so only the field is swapped.
+        /// </summary>
+        public void UpdateMap(Pro.Loro.LoroMap value)
+        {
+            _map = value;
+        }
+
+        public void UpdateMapOnInternalMapUpdate(Pro.Loro.LoroMap value)
+        {
+            _map = value;
+        }
+
+        public Stage(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+            : this(valuesFactory, scheduler, new Pro.Loro.LoroMap())
+        {
+        }
+
+        /// <summary>
+        /// Takes ownership of values, which is disposed in Dispose.
+        /// </summary>
+        public Stage(ValuesFactory valuesFactory, IEntityScheduler scheduler, Pro.Loro.LoroMap values, IParent? parent = null)
+        {
+            _valuesFactory = valuesFactory;
+            _scheduler = scheduler;
+            _map = values;
+
+            _linkedDisposables = new CompositeDisposable();
+
+            // An empty merge completes immediately and never emits, so no change is ever
+            // signalled.
+            WhenChangeHappens = Observable.Merge<Unit>([]);
+        }
+
+        /// <summary>
+        /// Does nothing, because there are no properties to connect.
+        /// </summary>
+        public void Connect(IParent parent)
+        {
+        }
+
+        /// <summary>
+        /// Linked disposables go before the map.
+        /// </summary>
+        public void Dispose()
+        {
+            _linkedDisposables.Dispose();
+            LoroMap.Dispose();
+        }
+
+        public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
+        {
+        }
+
+        public void RegisterLinkedDisposable(IDisposable disposable)
+        {
+            _linkedDisposables.Add(disposable);
+        }
+
+        /// <summary>
+        /// Disposes the composite, so anything registered later is disposed on Add.
+        /// </summary>
+        public void ReleaseLinkedDisposables()
+        {
+            _linkedDisposables.Dispose();
+        }
+
+    }
+}

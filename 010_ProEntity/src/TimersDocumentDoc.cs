@@ -1,0 +1,51 @@
+using System;
+using Pro.Loro;
+using Pro.Entity.Document;
+
+namespace Pro.Entity
+{
+	internal sealed partial class TimersDocumentDoc : EntityDocumentBase
+	{
+		/// <summary>
+		/// Binds the entity to the existing document's root map, with this document as its parent.
+		/// </summary>
+		public TimersDocumentDoc(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroDoc doc, ulong peerId): base(scheduler, doc, peerId, valuesFactory.ErrorReporter)
+		{
+			_entity = new TimersDocument(valuesFactory, scheduler, GetEntityRootMap(), this);
+		}
+
+		/// <summary>
+		/// A new empty document gets its root containers created through this factory after the
+		/// base binding.
+		/// </summary>
+		public TimersDocumentDoc(ValuesFactory valuesFactory, IEntityScheduler scheduler, ulong peerId): this(valuesFactory, scheduler, new LoroDoc(), peerId)
+		{
+			CreateRootContainers((map) => new TimersDocument(valuesFactory, scheduler, map, this), _entity);
+		}
+
+		/// <summary>
+		/// Disposing the entity releases the whole timers tree and its map.
+		/// </summary>
+		protected internal override void DisposeOwnedState()
+		{
+			_entity.Dispose();
+		}
+
+		public override void ReleaseLinkedDisposables()
+		{
+			_entity.ReleaseLinkedDisposables();
+		}
+
+		public override void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
+		{
+			_entity.OnDiff(path, diff);
+		}
+
+		public override void RegisterLinkedDisposable(IDisposable disposable)
+		{
+			_entity.RegisterLinkedDisposable(disposable);
+		}
+
+		public Pro.Entity.Collections.IComplexCollection<ITimer> Timers => _entity.Timers;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Pro.DO
+{
+    public static class Licenses
+    {
+        public const string ProPresenterLicense = "";
+    }
+}

@@ -1,0 +1,45 @@
+using Pro.Common.Components;
+
+namespace Pro.DO.Triggering;
+
+public abstract class CompletionTargetBase : NotifyPropertyChangedBase
+{
+    public abstract CompletionTargetType Type { get; }
+}
+
+static class CompletionTargetFactory
+{
+    /// <summary>
+    /// Builds the completion target from a serialized cue; only a Cue target reads the saved uuid.
+    /// </summary>
+    internal static CompletionTargetBase GenerateCompletionTarget(SerializationInterop.RVProtoData.Cue data)
+    {
+        return data.CompletionTargetType switch
+        {
+            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.None => new CompletionTargets.NoTarget(),
+            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Next => new CompletionTargets.NextTarget(),
+            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Random =>
+                new CompletionTargets.RandomTarget(),
+            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Cue => new CompletionTargets.CueTarget(
+                data.CompletionTargetUuid.ToGuid()),
+            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.First => new CompletionTargets.FirstTarget(),
+            _ => throw new NotSupportedException()
+        };
+    }
+
+    internal static CompletionTargetBase GenerateCompletionTarget(Entity.ICue data)
+    {
+        // Reads .Value, so the stored target type must be present before this is called.
+        return data.CompletionTargetType.Value switch
+        {
+            Entity.ICue.Types.CompletionTargetType.None => new CompletionTargets.NoTarget(),
+            Entity.ICue.Types.CompletionTargetType.Next => new CompletionTargets.NextTarget(),
+            Entity.ICue.Types.CompletionTargetType.Random =>
+                new CompletionTargets.RandomTarget(),
+            Entity.ICue.Types.CompletionTargetType.First => new CompletionTargets.FirstTarget(),
+            Entity.ICue.Types.CompletionTargetType.Cue => new CompletionTargets.CueTarget(
+                data.CompletionTargetUuid.ToGuidOrEmpty()),
+            _ => throw new NotSupportedException()
+        };
+    }
+}

@@ -1,0 +1,8 @@
+namespace CrashRecovery.Plugin;
+
+/// <summary>
+/// Declares no members, so instances carry no state or behavior.
+/// </summary>
+public class MyPlugin
+{
+}

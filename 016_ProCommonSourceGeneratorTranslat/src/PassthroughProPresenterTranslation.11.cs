@@ -1,0 +1,628 @@
+using System.CodeDom.Compiler;
+
+namespace Pro.Common.SourceGenerator.Translations
+{
+    public partial class PassthroughProPresenterTranslation : IProPresenterTranslation
+    {
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_FILL_LINK_PLANNING_CENTER_TIME_FORMAT_title()
+        {
+            return "FILL_LINK_PLANNING_CENTER_TIME_FORMAT_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_TIMERS_WINDOW_COUNTDOWN_DURATION_title()
+        {
+            return "TIMERS_WINDOW_COUNTDOWN_DURATION_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_CALENDAR_EVENT_INSERT_plural()
+        {
+            return "UNDO_CALENDAR_EVENT_INSERT_plural";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_NEW_PRESENTATION_WINDOW_title()
+        {
+            return "NEW_PRESENTATION_WINDOW_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_PROCONTENT_DOWNLOAD_DIALOG_COUNTDOWNS_SINGULAR_title(object p0)
+        {
+            return "PROCONTENT_DOWNLOAD_DIALOG_COUNTDOWNS_SINGULAR_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_SCREEN_ENABLE_BACKGROUND_COLOR()
+        {
+            return "UNDO_SCREEN_ENABLE_BACKGROUND_COLOR";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_MAIN_MENU_EDITOR_TEXT_BOLD_title()
+        {
+            return "MAIN_MENU_EDITOR_TEXT_BOLD_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_label()
+        {
+            return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CUE_INSPECTOR_PROPERTIES_TAB_PLAYBACK_BEHAVIOR_label()
+        {
+            return "CUE_INSPECTOR_PROPERTIES_TAB_PLAYBACK_BEHAVIOR_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_STICKERS_MISSING_DOWNLOAD_DETAILS_error(object p0)
+        {
+            return "STICKERS_MISSING_DOWNLOAD_DETAILS_error";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_MEDIA_PROPERTIES_AUDIO_SET_RETRIGGER_BEHAVIOR()
+        {
+            return "UNDO_MEDIA_PROPERTIES_AUDIO_SET_RETRIGGER_BEHAVIOR";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_PRESENTATION_SLIDE_ACTION_VALIDATION_TEXT_MISSING_MEDIA_ERROR_tooltip(
+            object p0)
+        {
+            return "PRESENTATION_SLIDE_ACTION_VALIDATION_TEXT_MISSING_MEDIA_ERROR_tooltip";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SONGSELECT_ERROR_UNABLE_TO_PARSE_RESPONSE(object p0)
+        {
+            return "SONGSELECT_ERROR_UNABLE_TO_PARSE_RESPONSE";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_PRESENTATION_SLIDE_NOTES_HEADER_label()
+        {
+            return "EDITOR_PRESENTATION_SLIDE_NOTES_HEADER_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_ALMERIA_SOCIAL_DESCRIPTION_title()
+        {
+            return "ALMERIA_SOCIAL_DESCRIPTION_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CUE_INSPECTOR_PROCONTENT_DOWNLOADING_label()
+        {
+            return "CUE_INSPECTOR_PROCONTENT_DOWNLOADING_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_UUID_ARRANGEMENT_NAME()
+        {
+            return "UNDO_UUID_ARRANGEMENT_NAME";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_BIBLE_LOADING_label()
+        {
+            return "BIBLE_LOADING_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_TEXT_LINK_GROUP_NAME_CURRENT_SLIDE_title()
+        {
+            return "TEXT_LINK_GROUP_NAME_CURRENT_SLIDE_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SERVICE_PREFERENCES_PLANNING_CENTER_ONLINE_SERVICE_CREATION_ERROR_title(
+            )
+        {
+            return "SERVICE_PREFERENCES_PLANNING_CENTER_ONLINE_SERVICE_CREATION_ERROR_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CLOUDWORKSPACE_CONVERT_MEDIA_NO_SPACE_description(object p0)
+        {
+            return "CLOUDWORKSPACE_CONVERT_MEDIA_NO_SPACE_description";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_IMPORT_ERROR_BUNDLE_NO_FILES_FOUND_info(object p0)
+        {
+            return "IMPORT_ERROR_BUNDLE_NO_FILES_FOUND_info";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_LIBRARY_MOVE_UNDO_REFUSED_message(object p0, object p1)
+        {
+            return "LIBRARY_MOVE_UNDO_REFUSED_message";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_GENERAL_COPYRIGHT_REPORTING_PAGE_title()
+        {
+            return "SETTINGS_GENERAL_COPYRIGHT_REPORTING_PAGE_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_DEVICES_SERIAL_STOP_BITS_label()
+        {
+            return "SETTINGS_DEVICES_SERIAL_STOP_BITS_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_RECORDING_WINDOW_UNDO_CREATE_CAPTURE_PRESET_title()
+        {
+            return "RECORDING_WINDOW_UNDO_CREATE_CAPTURE_PRESET_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CUE_INSPECTOR_AUDIO_TAB_CHANNEL_ROUTING_title()
+        {
+            return "CUE_INSPECTOR_AUDIO_TAB_CHANNEL_ROUTING_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_SCREENS_SHOW_SCREEN_STATS_desc()
+        {
+            return "SETTINGS_SCREENS_SHOW_SCREEN_STATS_desc";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_DOCUMENT_PRESENTATION_SLIDE_SET_ENABLED()
+        {
+            return "UNDO_DOCUMENT_PRESENTATION_SLIDE_SET_ENABLED";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EXPORT_TO_PRODISPLAY_SUMMARY_TAGS_label()
+        {
+            return "EXPORT_TO_PRODISPLAY_SUMMARY_TAGS_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_AUDIO_PAGE_title()
+        {
+            return "SETTINGS_AUDIO_PAGE_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_APPLY_TEXT_STYLE_PROGRESS_label(object p0)
+        {
+            return "APPLY_TEXT_STYLE_PROGRESS_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_LABEL_COLOR()
+        {
+            return "UNDO_LABEL_COLOR";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_PRESENTATION_TEXT_INSPECTOR_CHORD_PRO_label()
+        {
+            return "EDITOR_PRESENTATION_TEXT_INSPECTOR_CHORD_PRO_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_PRESENTATION_TEXT_POPOVER_MARGINS_TOP_label()
+        {
+            return "EDITOR_PRESENTATION_TEXT_POPOVER_MARGINS_TOP_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_REGISTRATION_INACTIVE_SEAT_CONTINUE_title()
+        {
+            return "REGISTRATION_INACTIVE_SEAT_CONTINUE_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_MEDIA_BIN_TOOLBAR_GRID_VIEW_tooltip()
+        {
+            return "MEDIA_BIN_TOOLBAR_GRID_VIEW_tooltip";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_CALENDAR_EVENT_REMOVE()
+        {
+            return "UNDO_CALENDAR_EVENT_REMOVE";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_ACTION_PALETTE_GO_TO_NEXT_TIMER_LOOP_TO_BEGINNING_CHECKBOX_title()
+        {
+            return "ACTION_PALETTE_GO_TO_NEXT_TIMER_LOOP_TO_BEGINNING_CHECKBOX_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_IMPORT_TEXT_IMPORT_ALL_title()
+        {
+            return "IMPORT_TEXT_IMPORT_ALL_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_PRO_CONTENT_MEDIA_BIN_DOWNLOAD_UPGRADE_title()
+        {
+            return "PRO_CONTENT_MEDIA_BIN_DOWNLOAD_UPGRADE_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_MEDIA_END_BEHAVIOR_HOLD_LAST_title()
+        {
+            return "MEDIA_END_BEHAVIOR_HOLD_LAST_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_INTEGRATIONS_PLANNING_CENTER_title()
+        {
+            return "SETTINGS_INTEGRATIONS_PLANNING_CENTER_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_IN_APP_NOTIFICATIONS_NO_NOTIFICATIONS_label()
+        {
+            return "IN_APP_NOTIFICATIONS_NO_NOTIFICATIONS_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_RECORDING_WINDOW_STOPPING_STREAM_BUTTON_label()
+        {
+            return "RECORDING_WINDOW_STOPPING_STREAM_BUTTON_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_DEVICES_DMX_MAP_SELECT_LIBRARY_PLAYLIST_ITEM_title()
+        {
+            return "SETTINGS_DEVICES_DMX_MAP_SELECT_LIBRARY_PLAYLIST_ITEM_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_MEDIA_SCALE_BEHAVIOR_SCALE_TO_FILL_title()
+        {
+            return "MEDIA_SCALE_BEHAVIOR_SCALE_TO_FILL_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_PRESENTATION_SHAPE_INSPECTOR_ROTATION_CONTROL_title()
+        {
+            return "EDITOR_PRESENTATION_SHAPE_INSPECTOR_ROTATION_CONTROL_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CLOUDWORKSPACE_SYNC_STATUS_CONNECTION_REFUSED_tooltip()
+        {
+            return "CLOUDWORKSPACE_SYNC_STATUS_CONNECTION_REFUSED_tooltip";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EFFECT_HALFTONE_name()
+        {
+            return "EFFECT_HALFTONE_name";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_REGISTRATION_INACTIVE_SEAT_ORGANIZATION_label(object p0)
+        {
+            return "REGISTRATION_INACTIVE_SEAT_ORGANIZATION_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_IMPORT_POWERPOINT_ERROR_NOT_IMPLEMENTED_message()
+        {
+            return "IMPORT_POWERPOINT_ERROR_NOT_IMPLEMENTED_message";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_LEGACY_MIGRATION_FAILURE_ALERT_info()
+        {
+            return "LEGACY_MIGRATION_FAILURE_ALERT_info";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_NEW_WINDOWED_OUTPUT_title()
+        {
+            return "NEW_WINDOWED_OUTPUT_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_USER_FEEDBACK_FORM_REQUEST_TYPE_QUESTION_ABOUT_ORDER_title()
+        {
+            return "USER_FEEDBACK_FORM_REQUEST_TYPE_QUESTION_ABOUT_ORDER_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EXPORT_TO_PRODISPLAY_UPLOADING_title()
+        {
+            return "EXPORT_TO_PRODISPLAY_UPLOADING_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_SLIDE_BUILD_SET_START_TYPE()
+        {
+            return "UNDO_SLIDE_BUILD_SET_START_TYPE";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UPDATES_NEW_VERSION_INSTALL_title()
+        {
+            return "UPDATES_NEW_VERSION_INSTALL_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_PRESENTATION_CONTEXT_MENU_EDIT_SLIDE_title()
+        {
+            return "PRESENTATION_CONTEXT_MENU_EDIT_SLIDE_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_GROUPS_UNDO_REMOVE()
+        {
+            return "SETTINGS_GROUPS_UNDO_REMOVE";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_TRANSPORT_GO_TO_END_0_tooltip()
+        {
+            return "TRANSPORT_GO_TO_END_0_tooltip";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_GLOBAL_DISABLE_title()
+        {
+            return "GLOBAL_DISABLE_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_MEDIA_BIN_CONTEXT_MENU_SCALING_title()
+        {
+            return "MEDIA_BIN_CONTEXT_MENU_SCALING_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_GUIDELINES_ALIGNMENT_GUIDES_HEADER_label()
+        {
+            return "EDITOR_GUIDELINES_ALIGNMENT_GUIDES_HEADER_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_IMPORT_POWERPOINT_PROGRESS_FINALIZING()
+        {
+            return "IMPORT_POWERPOINT_PROGRESS_FINALIZING";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_MESSAGES_ADD_plural()
+        {
+            return "UNDO_MESSAGES_ADD_plural";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SCREEN_CONFIGURATION_VIDEO_DELAY_title()
+        {
+            return "SCREEN_CONFIGURATION_VIDEO_DELAY_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_STICKERS_LOADING_label()
+        {
+            return "STICKERS_LOADING_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string
+            Get_VISIBILITY_LINK_CONDITION_AUDIO_COUNTDOWN_HAS_TIME_REMAINING_title()
+        {
+            return "VISIBILITY_LINK_CONDITION_AUDIO_COUNTDOWN_HAS_TIME_REMAINING_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_NEW_FEATURE_STICKERS_BY_PROCONTENT_title()
+        {
+            return "NEW_FEATURE_STICKERS_BY_PROCONTENT_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_REGISTRATION_FIRST_ACTIVATE_label()
+        {
+            return "REGISTRATION_FIRST_ACTIVATE_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_INPUTS_VIDEO_INPUT_AUDIO_DELAY_title()
+        {
+            return "SETTINGS_INPUTS_VIDEO_INPUT_AUDIO_DELAY_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EFFECT_PARAMETER_AMOUNT_name()
+        {
+            return "EFFECT_PARAMETER_AMOUNT_name";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CLOUDWORKSPACE_IMPORT_PROGRESS_CLOUD_PUBLICATION_label()
+        {
+            return "CLOUDWORKSPACE_IMPORT_PROGRESS_CLOUD_PUBLICATION_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SIDEBAR_CLEAR_MESSAGES_BUTTON_tooltip()
+        {
+            return "SIDEBAR_CLEAR_MESSAGES_BUTTON_tooltip";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_REGISTRATION_ERROR_PIRATED_SOFTWARE_ALERT_info()
+        {
+            return "REGISTRATION_ERROR_PIRATED_SOFTWARE_ALERT_info";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CLOUDWORKSPACE_NEW_WORKSPACE_DIALOG_CHECKBOX_title()
+        {
+            return "CLOUDWORKSPACE_NEW_WORKSPACE_DIALOG_CHECKBOX_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_DOCUMENT_FIRST_PUBLISH_REFUSED_NAME_TAKEN_title(object p0)
+        {
+            return "DOCUMENT_FIRST_PUBLISH_REFUSED_NAME_TAKEN_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CLOUD_ONBOARDING_RETURNING_USERS_VALUE_PAGE_description()
+        {
+            return "CLOUD_ONBOARDING_RETURNING_USERS_VALUE_PAGE_description";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_EDITOR_TEXT_ALIGNMENT_MIDDLE()
+        {
+            return "UNDO_EDITOR_TEXT_ALIGNMENT_MIDDLE";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_BIBLE_SETTINGS_SLIDE_OPTIONS_PRESERVE_FONT_COLOR_tooltip()
+        {
+            return "BIBLE_SETTINGS_SLIDE_OPTIONS_PRESERVE_FONT_COLOR_tooltip";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_ZOOM_MENU_ITEM_title(object p0)
+        {
+            return "EDITOR_ZOOM_MENU_ITEM_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_TIMERS_WINDOW_OVERRUN_title()
+        {
+            return "TIMERS_WINDOW_OVERRUN_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_CLOUDWORKSPACE_SYNC_STATUS_CLOUD_TERMINATED_tooltip()
+        {
+            return "CLOUDWORKSPACE_SYNC_STATUS_CLOUD_TERMINATED_tooltip";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_MAIN_MENU_EDITOR_TEXT_CAPITALIZATION_SMALL_CAPS_title()
+        {
+            return "MAIN_MENU_EDITOR_TEXT_CAPITALIZATION_SMALL_CAPS_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_IMPORT_POWERPOINT_ERROR_UNABLE_TO_GET_TEXT_message()
+        {
+            return "IMPORT_POWERPOINT_ERROR_UNABLE_TO_GET_TEXT_message";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_MAIN_MENU_VIEW_PREVIEW_title()
+        {
+            return "MAIN_MENU_VIEW_PREVIEW_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_ALMERIA_CONTROL_ACTIVATE_STREAM_SINGULAR_info(object p0)
+        {
+            return "ALMERIA_CONTROL_ACTIVATE_STREAM_SINGULAR_info";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_TRANSITIONS_STAR_OF_BETHLEHEM_name()
+        {
+            return "TRANSITIONS_STAR_OF_BETHLEHEM_name";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_PRESENTATION_TEXT_POPOVER_LINE_SPACING_label()
+        {
+            return "EDITOR_PRESENTATION_TEXT_POPOVER_LINE_SPACING_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_DOCUMENT_CUE_ACTION_REMOVE_ALL()
+        {
+            return "UNDO_DOCUMENT_CUE_ACTION_REMOVE_ALL";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_SCREEN_CONFIGURATION_EDGE_BLEND_SET_INTENSITY()
+        {
+            return "UNDO_SCREEN_CONFIGURATION_EDGE_BLEND_SET_INTENSITY";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_DEVICES_PREFERENCES_MIDI_MAP_VIDEO_CONTROLS_PLAY_PAUSE_label()
+        {
+            return "DEVICES_PREFERENCES_MIDI_MAP_VIDEO_CONTROLS_PLAY_PAUSE_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EXPORT_TO_PRODISPLAY_NAME_BLANK_message()
+        {
+            return "EXPORT_TO_PRODISPLAY_NAME_BLANK_message";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_BUILD_START_TYPE_WITH_PREVIOUS_BUILD_title()
+        {
+            return "EDITOR_BUILD_START_TYPE_WITH_PREVIOUS_BUILD_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_TIMECODE_WINDOW_STATE_ERROR_title()
+        {
+            return "TIMECODE_WINDOW_STATE_ERROR_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_COMMUNICATION_DEVICE_MIDI_ACTION_NOTE_ON_description()
+        {
+            return "COMMUNICATION_DEVICE_MIDI_ACTION_NOTE_ON_description";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_DOCUMENT_CUE_SET_COMPLETION_TYPE()
+        {
+            return "UNDO_DOCUMENT_CUE_SET_COMPLETION_TYPE";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_THEMES_MENU_NEW_THEME_FROM_SELECTION_title()
+        {
+            return "THEMES_MENU_NEW_THEME_FROM_SELECTION_title";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_EDITOR_GRID_SUBDIVISIONS_label()
+        {
+            return "EDITOR_GRID_SUBDIVISIONS_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_SETTINGS_ACCOUNT_ROW_UNSUBSCRIBED_label()
+        {
+            return "SETTINGS_ACCOUNT_ROW_UNSUBSCRIBED_label";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_UNDO_DATA_LINK_TEXT_COLOR_TRIGGER_REMOVE()
+        {
+            return "UNDO_DATA_LINK_TEXT_COLOR_TRIGGER_REMOVE";
+        }
+
+        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
+        public string Get_USER_FEEDBACK_ATTACHMENT_ERROR_INTERNAL_message()
+        {
+            return "USER_FEEDBACK_ATTACHMENT_ERROR_INTERNAL_message";
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Pro.Web.Services
+{
+    /// <summary>
+    /// Members have no explicit numbers, so inserting one shifts the numbers of all later members.
+    /// </summary>
+    public enum AccountState
+    {
+        SignedOutNoLicense,
+        SignedOutLegacyLicense,
+        SignedInActiveSubscription,
+        SignedInInactiveSubscription,
+        SignedInTrialSubscription,
+        SignedInWithLegacyLicense,
+    }
+}

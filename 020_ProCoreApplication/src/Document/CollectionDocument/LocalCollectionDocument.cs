@@ -1,0 +1,19 @@
+namespace Pro.CoreApplication.Document.CollectionDocument;
+
+/// <summary>
+/// Base for collection documents kept on local disk, identified by path, id and file timestamp.
+/// </summary>
+public abstract class LocalCollectionDocument<TSelector> : IDocument
+    where TSelector : IDocumentCollectionSelector
+{
+    private string _path;
+    private Guid _id;
+    private DateTimeOffset _fileTimestamp;
+
+    protected LocalCollectionDocument(string path, Guid id, DateTimeOffset fileTimestamp)
+    {
+        _path = path;
+        _id = id;
+        _fileTimestamp = fileTimestamp;
+    }
+}

@@ -1,0 +1,6 @@
+namespace Pro.CoreApplication.Document;
+
+public interface IDocumentWorkspaceTransition : IDisposable
+{
+    void Commit(string path);
+}

@@ -1,0 +1,6 @@
+namespace Pro.CoreApplication.Document;
+
+public interface IReadyDocument : IDocument
+{
+    Guid Id { get; }
+}

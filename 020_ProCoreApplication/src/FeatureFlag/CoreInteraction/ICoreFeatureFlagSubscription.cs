@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.FeatureFlags;
+
+namespace Pro.CoreApplication.FeatureFlag.CoreInteraction;
+
+public interface ICoreFeatureFlagSubscription
+{
+    IObservable<AllFlags> WhenServerFlagsChanged { get; }
+}

@@ -1,0 +1,9 @@
+namespace Pro.CoreApplication.FeatureFlag;
+
+public interface IFeatureFlagService
+{
+    /// <summary>
+    /// Each emission carries a list of name and value pairs.
+    /// </summary>
+    IObservable<IReadOnlyList<(string, bool)>> WhenServerSideFlagsChange { get; }
+}

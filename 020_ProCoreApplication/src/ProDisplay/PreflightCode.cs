@@ -1,0 +1,6 @@
+namespace Pro.CoreApplication.ProDisplay;
+
+public enum PreflightCode
+{
+    MediaMissing
+}

@@ -1,0 +1,7 @@
+namespace Pro.CoreApplication.ProDisplay;
+
+public enum PreflightSeverity
+{
+    Supported,
+    WillChange
+}

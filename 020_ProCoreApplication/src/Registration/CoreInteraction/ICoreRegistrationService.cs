@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.Registration;
+
+namespace Pro.CoreApplication.Registration.CoreInteraction;
+
+public interface ICoreRegistrationService
+{
+    void Send(Request request);
+}

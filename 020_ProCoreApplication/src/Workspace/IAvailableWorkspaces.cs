@@ -1,0 +1,6 @@
+namespace Pro.CoreApplication.Workspace;
+
+public interface IAvailableWorkspaces
+{
+    IReadOnlyList<RemoteWorkspace> Workspaces { get; }
+}
