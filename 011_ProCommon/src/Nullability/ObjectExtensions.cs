@@ -6,9 +6,10 @@ namespace Pro.Common.Nullability;
 public static class ObjectExtensions
 {
     /// <summary>
-    /// The body is empty, so null is never thrown; only the NotNull annotation tells flow analysis
-    /// that obj is non-null afterward.
+    /// Throws when obj is null and otherwise hands it back, so a caller can use the checked value
+    /// in the same expression.
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static void ThrowWhenNull([NotNull] this object? obj, [CallerArgumentExpression(nameof(obj))] string? paramName = null) { }
+    public static T ThrowWhenNull<T>([NotNull] this T? obj, [CallerArgumentExpression(nameof(obj))] string? paramName = null) =>
+        obj ?? throw new ArgumentNullException(paramName);
 }

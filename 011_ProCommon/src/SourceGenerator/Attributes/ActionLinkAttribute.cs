@@ -7,7 +7,7 @@ namespace Pro.Common.SourceGenerator.Attributes;
 /// name.
 /// </summary>
 [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
-internal class ActionLinkAttribute : Attribute
+public class ActionLinkAttribute : Attribute
 {
     public string SourcePropertyName { get; }
     public string DestinationActionName { get; }

@@ -6,7 +6,7 @@ namespace Pro.Common.SourceGenerator.Attributes;
 /// Only one per class, so every disposed member name must go in the single params list.
 /// </summary>
 [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
-internal class AsyncDisposableAttribute : Attribute
+public class AsyncDisposableAttribute : Attribute
 {
     public string[] DisposedItems { get; }
     /// <summary>

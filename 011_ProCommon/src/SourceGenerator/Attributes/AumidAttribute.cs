@@ -6,7 +6,7 @@ namespace Pro.Common.SourceGenerator.Attributes;
 /// Only one per field; the file name is optional and stays null when omitted.
 /// </summary>
 [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
-internal class AumidAttribute : Attribute
+public class AumidAttribute : Attribute
 {
     public string? FileName { get; }
 

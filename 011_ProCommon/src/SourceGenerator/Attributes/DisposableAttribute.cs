@@ -6,7 +6,7 @@ namespace Pro.Common.SourceGenerator.Attributes;
 /// Only one per class; the params array is empty, not null, when no names are passed.
 /// </summary>
 [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
-internal class DisposableAttribute : Attribute
+public class DisposableAttribute : Attribute
 {
     public string[] DisposedItems { get; }
 

@@ -6,7 +6,7 @@ namespace Pro.Common.SourceGenerator.Attributes;
 /// Several may sit on one class, each describing one source and destination enum pair.
 /// </summary>
 [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-internal class MapEnumAttribute : Attribute
+public class MapEnumAttribute : Attribute
 {
     /// <summary>
     /// Arrays default to empty so readers can enumerate them without a null check.

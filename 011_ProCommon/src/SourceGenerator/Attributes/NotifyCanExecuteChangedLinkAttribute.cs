@@ -6,7 +6,7 @@ namespace Pro.Common.SourceGenerator.Attributes;
 /// Stacks on the same member; each instance pairs one source property with one command name.
 /// </summary>
 [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
-internal class NotifyCanExecuteChangedLinkAttribute : Attribute
+public class NotifyCanExecuteChangedLinkAttribute : Attribute
 {
     public string SourcePropertyName { get; }
     public string CommandName { get; }

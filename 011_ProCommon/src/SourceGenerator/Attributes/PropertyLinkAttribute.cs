@@ -7,7 +7,7 @@ namespace Pro.Common.SourceGenerator.Attributes;
 /// by name.
 /// </summary>
 [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
-internal class PropertyLinkAttribute : Attribute
+public class PropertyLinkAttribute : Attribute
 {
     public string SourcePropertyName { get; }
     public string DestinationPropertyName { get; }
