@@ -91,7 +91,7 @@ public class Column
         // Enums are tested before the null check, so a null enum yields lowercase "null" and
         // others their integer value.
         if (Type.IsEnum)
-            return ((int?)value)?.ToString() ?? "null";
+            return value is null ? "null" : Convert.ToInt32(value).ToString();
 
         if (value == null || value is DBNull)
             return "NULL";

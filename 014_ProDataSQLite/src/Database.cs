@@ -165,7 +165,7 @@ public class Database : IDatabase, IDatabaseInternal
             CreateTable(entityType);
 
             selectInsertCommand.CommandText =
-                $"INSERT INTO {newTable.Name} {oldSchema.GenerateColumnsList(true)} SELECT {oldSchema.GenerateColumnsList()} FROM {updateTableName}";
+                $"INSERT INTO {newTable.Name} {oldSchema.GenerateColumnsList(true)} SELECT {oldSchema.GenerateColumnsList(false)} FROM {updateTableName}";
             selectInsertCommand.ExecuteNonQuery();
 
             if (TableExists(updateTableName))
@@ -214,14 +214,14 @@ public class Database : IDatabase, IDatabaseInternal
 
             ITable table = Table.Create(entityType, this);
 
+            _tables.AddOrUpdate(entityType, table, (t, i) => table);
+
             if (!TableExists(table.Name))
             {
                 command.CommandText = "CREATE TABLE " + table.Name + " " + ((ITableInternal)table).GenerateColumnsList(true, true);
 
                 return command.ExecuteNonQuery();
             }
-
-            _tables.AddOrUpdate(entityType, table, (t, i) => table);
 
             return 0;
         }
@@ -255,6 +255,8 @@ public class Database : IDatabase, IDatabaseInternal
 
             ITable table = Table.Create(entityType, this);
 
+            _tables.AddOrUpdate(entityType, table, (t, i) => table);
+
             if (!TableExists(table.Name))
             {
                 command.CommandText = "CREATE TABLE IF NOT EXISTS " + table.Name + " " +
@@ -262,8 +264,6 @@ public class Database : IDatabase, IDatabaseInternal
 
                 return command.ExecuteNonQuery();
             }
-
-            _tables.AddOrUpdate(entityType, table, (t, i) => table);
 
             return 0;
         }
@@ -1022,6 +1022,9 @@ public class Database : IDatabase, IDatabaseInternal
             ITable table = _tables[key];
 
             command.CommandText = $"UPDATE {table.Name} {((ITableInternal)table).GenerateSetValuesList(entity)} {((ITableInternal)table).GenerateWherePrimaryKey(entity)}";
+
+            foreach (Column column in table.Columns.Where(c => c.Type == typeof(byte[])))
+                command.Parameters.Add(new SqliteParameter(column.ParameterName, SqliteType.Blob) { Value = column.GetValue(entity) });
 
             return command.ExecuteNonQuery();
         }

@@ -1,4 +1,5 @@
 using System.Data.Common;
+using System.Runtime.CompilerServices;
 namespace Pro.Data.SQLite;
 
 /// <summary>
@@ -10,11 +11,11 @@ internal interface IDatabaseInternal
 	/// Finalizes a query
 	/// </summary>
 	/// <param name="memberName"></param>
-	void FinalizeQuery(string memberName);
+	void FinalizeQuery([CallerMemberName] string memberName = "");
 
 	/// <summary>
 	/// Checks for exceptions on a query and then executes it
 	/// </summary>
 	/// <param name="memberName"></param>
-	void ValidateQuery(string memberName);
+	void ValidateQuery([CallerMemberName] string memberName = "");
 }

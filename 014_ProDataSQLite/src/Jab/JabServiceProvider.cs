@@ -8,25 +8,25 @@ namespace Jab
 {
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
-    internal class ServiceProviderAttribute : Attribute
+    public class ServiceProviderAttribute : Attribute
     {
         public Type[] RootServices { get; set; }
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Interface, AllowMultiple = false, Inherited = true)]
-    internal class ServiceProviderModuleAttribute : Attribute
+    public class ServiceProviderModuleAttribute : Attribute
     {
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class ImportAttribute : Attribute
+    public class ImportAttribute : Attribute
     {
         public Type ModuleType { get; }
         public ImportAttribute(Type moduleType) => ModuleType = moduleType;
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class SingletonAttribute : Attribute
+    public class SingletonAttribute : Attribute
     {
         public Type ServiceType { get; }
         public string? Name { get; set; }
@@ -38,7 +38,7 @@ namespace Jab
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class TransientAttribute : Attribute
+    public class TransientAttribute : Attribute
     {
         public Type ServiceType { get; }
         public string? Name { get; set; }
@@ -49,7 +49,7 @@ namespace Jab
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class ScopedAttribute : Attribute
+    public class ScopedAttribute : Attribute
     {
         public Type ServiceType { get; }
         public string? Name { get; set; }
@@ -60,7 +60,7 @@ namespace Jab
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Parameter, AllowMultiple = false, Inherited = true)]
-    internal class FromNamedServicesAttribute : Attribute
+    public class FromNamedServicesAttribute : Attribute
     {
         public string Name { get; set; }
 
@@ -68,42 +68,42 @@ namespace Jab
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class ImportAttribute<TModule> : ImportAttribute
+    public class ImportAttribute<TModule> : ImportAttribute
     {
         public ImportAttribute() : base(typeof(TModule)) { }
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class TransientAttribute<TService> : TransientAttribute
+    public class TransientAttribute<TService> : TransientAttribute
     {
         public TransientAttribute() : base(typeof(TService)) {  }
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class TransientAttribute<TService, TImpl> : TransientAttribute where TImpl : TService { public TransientAttribute() : base(typeof(TService), typeof(TImpl)) { } }
+    public class TransientAttribute<TService, TImpl> : TransientAttribute where TImpl : TService { public TransientAttribute() : base(typeof(TService), typeof(TImpl)) { } }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class ScopedAttribute<TService> : ScopedAttribute
+    public class ScopedAttribute<TService> : ScopedAttribute
     { 
         public ScopedAttribute() : base(typeof(TService)) { }
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class ScopedAttribute<TService, TImpl> : ScopedAttribute where TImpl : TService
+    public class ScopedAttribute<TService, TImpl> : ScopedAttribute where TImpl : TService
     {
         public ScopedAttribute() : base(typeof(TService), typeof(TImpl)) { }
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class SingletonAttribute<TService> : SingletonAttribute
+    public class SingletonAttribute<TService> : SingletonAttribute
     {
         public SingletonAttribute() : base(typeof(TService)) { }
     }
     [GeneratedCode("Jab", null)]
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
-    internal class SingletonAttribute<TService, TImpl> : SingletonAttribute where TImpl : TService { public SingletonAttribute() : base(typeof(TService), typeof(TImpl)) { } }
+    public class SingletonAttribute<TService, TImpl> : SingletonAttribute where TImpl : TService { public SingletonAttribute() : base(typeof(TService), typeof(TImpl)) { } }
     [GeneratedCode("Jab", null)]
-    internal static class JabHelpers
+    public static class JabHelpers
     {
         public static InvalidOperationException CreateServiceNotFoundException<T>(string? name = null)
             => CreateServiceNotFoundException(typeof(T), name);
