@@ -17,7 +17,7 @@ public partial interface IGraphics
                 {
                     public partial class Types
                     {
-                        internal class FillFactory
+                        internal partial class FillFactory
                         {
                             public IAttribute CreateDefault(LoroMap map, Action? preCommitHook, IParent? parent,
                                 out Action updatedPreCommitHook)

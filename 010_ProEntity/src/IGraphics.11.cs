@@ -22,11 +22,11 @@ public partial interface IGraphics : IDisposable
             {
                 public partial interface IAttributes : IDisposable
                 {
-                    public class Types
+                    public partial class Types
                     {
                         public partial interface ICustomAttribute : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                                 public partial interface IAttribute : IDisposable
                                 {
@@ -538,7 +538,7 @@ public partial interface IGraphics : IDisposable
                                         }
                                     }
                                 }
-                                internal class AttributeFactory
+                                internal partial class AttributeFactory
                                 {
                                 }
                             }
@@ -546,7 +546,7 @@ public partial interface IGraphics : IDisposable
 
                         public partial interface IParagraph : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                                 public partial interface ITextList : IDisposable
                                 {

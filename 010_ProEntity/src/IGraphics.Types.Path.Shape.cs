@@ -98,20 +98,6 @@ public partial interface IGraphics : IDisposable {
                             }
                         }
 
-                        public record Star {
-                            /// <summary>
-                            /// The parameters use property casing so that callers can use named
-                            /// arguments matching the properties.
-                            /// </summary>
-                            public Star(double InnerRadius, uint NumberPoints) {
-                                this.InnerRadius = InnerRadius;
-                                this.NumberPoints = NumberPoints;
-                            }
-
-                            public double InnerRadius { get; init; }
-                            public uint NumberPoints { get; init; }
-                        }
-
                     }
 
                 }

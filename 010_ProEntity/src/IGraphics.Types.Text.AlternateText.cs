@@ -19,7 +19,7 @@ public partial interface IGraphics : IDisposable {
                     /// Nested-type holder for IAlternateText; no nested types are declared in this
                     /// file.
                     /// </summary>
-                    public class Types {
+                    public partial class Types {
                     }
                 }
             }

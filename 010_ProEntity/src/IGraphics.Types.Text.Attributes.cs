@@ -18,7 +18,7 @@ public partial interface IGraphics : IDisposable {
                     /// <summary>
                     /// Nested-type holder for IAttributes; no nested types are declared here.
                     /// </summary>
-                    public class Types {
+                    public partial class Types {
                     }
                 }
             }

@@ -999,40 +999,6 @@ public partial interface ISlide : IDisposable
                                         }
                                     }
                                 }
-                                internal partial class TextTypeFactory
-                                {
-                                    public ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType CreateInstance(LoroMap map, IParent? parent = null)
-                                    {
-                                        // This works the same way as the playback-marker factory.
-                                        // "status_text" and "status_text__2" both build
-                                        // StatusText, and "elapsed_time" and "elapsed_time__3"
-                                        // both build ElapsedTime. An unknown or missing tag gives
-                                        // null.
-                                        return (map.Get("__tag").ToStringValue()) switch
-                                        {
-                                            "status_text" => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.StatusText(_valuesFactory, _scheduler, map, parent),
-                                            "status_text__2" => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.StatusText(_valuesFactory, _scheduler, map, parent),
-                                            "elapsed_time" => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.ElapsedTime(_valuesFactory, _scheduler, map, parent),
-                                            "elapsed_time__3" => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.ElapsedTime(_valuesFactory, _scheduler, map, parent),
-                                            _ => null,
-                                        };
-                                    }
-                                    public string SelectionKey => "__tag";
-
-                                    public ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType CreateDefault(LoroMap map, Action? preCommitHook, IParent? parent, out Action? updatedPreCommitHook)
-                                    {
-                                        // The "status_text" tag is written only when the returned
-                                        // hook runs, after the caller's own hook. Before that
-                                        // commit, the map has no tag.
-                                        updatedPreCommitHook = () =>
-                                        {
-                                            preCommitHook?.Invoke();
-                                            map.Insert("__tag", "status_text".ToLoroValueLike());
-                                        };
-
-                                        return new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.StatusText(_valuesFactory, _scheduler, map, parent);
-                                    }
-                                }
                             }
                         }
                     }

@@ -35,7 +35,7 @@ namespace Pro.Entity {
                             /// map carries a "__tag" key naming which entry it is, and a single
                             /// ComplexObservableProperty keyed by that same string holds the value.
                             /// </summary>
-                            public interface IPropertyType : System.IDisposable
+                            public partial interface IPropertyType : System.IDisposable
                             {
                                 internal partial class SlideLabelText : System.IDisposable
                                 {
@@ -686,7 +686,7 @@ namespace Pro.Entity {
                             
                             
                             // Type factories
-                            internal class PropertyTypeFactory {
+                            internal partial class PropertyTypeFactory {
                             }
                             // Reference: ISlide.IElement.IDataLink.ICaptureStatusText
                             // Tagged union with type ICaptureStatusText.Types.ITextType
@@ -923,13 +923,13 @@ namespace Pro.Entity {
                                 }
                             }
                             // Reference: ISlide.IElement.IDataLink.IPlaybackMarkerText
-                            public interface IPlaybackMarkerText : System.IDisposable
+                            public partial interface IPlaybackMarkerText : System.IDisposable
                             {
                                 /// <summary>
                                 /// Name has no child properties. Its map is taken as is, without
                                 /// any tag being written.
                                 /// </summary>
-                                public class Types
+                                public partial class Types
                                 {
                                     // Union entry (MapInstance): Name
                                     internal sealed partial class Name : System.IDisposable

@@ -13,7 +13,7 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface ISlide : IDisposable
+public partial interface ISlide : IDisposable
 {
     public partial class Types
     {

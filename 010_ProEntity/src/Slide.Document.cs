@@ -9,7 +9,7 @@ using Pro.Entity.Properties;
 
 namespace Pro.Entity;
 
-public interface ISlide : IDisposable
+public partial interface ISlide : IDisposable
 {
     public partial class Types
     {
@@ -307,7 +307,7 @@ public interface ISlide : IDisposable
 
                         public partial interface ICaptureStatusText : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
@@ -328,7 +328,7 @@ public interface ISlide : IDisposable
 
                         public partial interface IPlaybackMarkerText : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
@@ -370,7 +370,7 @@ public interface ISlide : IDisposable
 
                         public partial interface ITicker : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
