@@ -12,7 +12,7 @@ namespace Pro.Entity;
 /// same ValuesFactory and scheduler, so values inside any document are created and scheduled
 /// consistently across documents.
 /// </summary>
-public class DocumentFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+public partial class DocumentFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
 : IDocFactory<ICcliDocumentDoc>
 , IDocFactory<ICalendarDoc>
 , IDocFactory<IClearGroupsDocumentDoc>
