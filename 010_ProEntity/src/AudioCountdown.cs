@@ -154,6 +154,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class AudioCountdown : IAudioCountdown, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown> _AudioCountdown_;
+                                }
+
+                                public partial interface IAudioCountdown : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown value);
+                                }
                             }
                         }
                     }

@@ -156,6 +156,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class AutoAdvanceTimeRemaining : IAutoAdvanceTimeRemaining, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining> _AutoAdvanceTimeRemaining_;
+                                }
+
+                                public partial interface IAutoAdvanceTimeRemaining : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining value);
+                                }
                             }
                         }
                     }

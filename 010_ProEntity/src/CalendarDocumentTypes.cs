@@ -107,6 +107,23 @@ internal sealed partial class Calendar : IDisposable
     }
 }
 
+partial class Calendar : ICalendar, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public MapCollection<ICalendar.Types.IEvent> Events_;
+    public BoolObservableProperty Active_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICalendar : IEntity
+{
+    IComplexCollection<ICalendar.Types.IEvent> Events { get; }
+    IObservableProperty<bool> Active { get; }
+}
+
 internal sealed partial class CalendarDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
 {
     public CalendarDoc(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroDoc doc, ulong peerId) : base(scheduler, doc, peerId, valuesFactory.ErrorReporter)
@@ -154,4 +171,15 @@ internal sealed partial class CalendarDoc : EntityDocumentBase, IDisposable, IAs
     {
         get => _entity.Active;
     }
+}
+
+partial class CalendarDoc : ICalendarDoc
+{
+    private Calendar _entity;
+}
+
+public partial interface ICalendarDoc : IEntityDocument
+{
+    IComplexCollection<ICalendar.Types.IEvent> Events { get; }
+    IObservableProperty<bool> Active { get; }
 }

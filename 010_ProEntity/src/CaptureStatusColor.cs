@@ -155,6 +155,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class CaptureStatusColor : ICaptureStatusColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor> _CaptureStatusColor_;
+                                }
+
+                                public partial interface ICaptureStatusColor : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor value);
+                                }
                             }
                         }
                     }

@@ -153,6 +153,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class CaptureStatusText : ICaptureStatusText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText> _CaptureStatusText_;
+                                }
+
+                                public partial interface ICaptureStatusText : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText value);
+                                }
                             }
                         }
                     }

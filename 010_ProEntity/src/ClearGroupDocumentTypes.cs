@@ -93,6 +93,21 @@ internal sealed partial class ClearGroupsDocument : IDisposable
     }
 }
 
+partial class ClearGroupsDocument : IClearGroupsDocument, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public MapCollection<IClearGroupsDocument.Types.IClearGroup> Groups_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IClearGroupsDocument : IEntity
+{
+    IComplexCollection<IClearGroupsDocument.Types.IClearGroup> Groups { get; }
+}
+
 internal sealed partial class ClearGroupsDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
 {
     public ClearGroupsDocumentDoc(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroDoc doc, ulong peerId) : base(scheduler, doc, peerId, valuesFactory.ErrorReporter)
@@ -131,4 +146,14 @@ internal sealed partial class ClearGroupsDocumentDoc : EntityDocumentBase, IDisp
     {
         get => _entity.Groups;
     }
+}
+
+partial class ClearGroupsDocumentDoc : IClearGroupsDocumentDoc
+{
+    private ClearGroupsDocument _entity;
+}
+
+public partial interface IClearGroupsDocumentDoc : IEntityDocument
+{
+    IComplexCollection<IClearGroupsDocument.Types.IClearGroup> Groups { get; }
 }

@@ -79,3 +79,16 @@ internal sealed partial class Clock : IDisposable
         _linkedDisposables.Dispose();
     }
 }
+
+partial class Clock : IClock, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IClock : IEntity
+{
+}

@@ -103,3 +103,20 @@ internal sealed partial class CloudAudioInput : IDisposable
         get => UserDescription_;
     }
 }
+
+partial class CloudAudioInput : ICloudAudioInput, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public StringObservableProperty UserDescription_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICloudAudioInput : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> UserDescription { get; }
+}

@@ -130,3 +130,24 @@ internal sealed partial class CloudProPresenterScreen : IDisposable
         get => Size_;
     }
 }
+
+partial class CloudProPresenterScreen : ICloudProPresenterScreen, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public StringObservableProperty Name_;
+    public EnumObservableProperty<IProPresenterScreen.Types.ScreenType> ScreenType_;
+    public GuidObservableProperty Uuid_;
+    public AtomicObservableProperty<IGraphics.Types.Size> Size_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICloudProPresenterScreen : IEntity
+{
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<IProPresenterScreen.Types.ScreenType> ScreenType { get; }
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<IGraphics.Types.Size> Size { get; }
+}

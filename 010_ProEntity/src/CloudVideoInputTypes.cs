@@ -114,3 +114,22 @@ internal sealed partial class CloudVideoInput : IDisposable
         get => ThumbnailPath_;
     }
 }
+
+partial class CloudVideoInput : ICloudVideoInput, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public OptionalStringObservableProperty UserDescription_;
+    public OptionalAtomicObservableProperty<Url> ThumbnailPath_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICloudVideoInput : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> UserDescription { get; }
+    IObservableProperty<Url> ThumbnailPath { get; }
+}

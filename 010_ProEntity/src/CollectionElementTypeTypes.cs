@@ -119,3 +119,22 @@ internal sealed partial class CollectionElementType : IDisposable
         get => ParentCollection_;
     }
 }
+
+partial class CollectionElementType : ICollectionElementType, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public OptionalGuidObservableProperty ParameterUuid_;
+    public OptionalStringObservableProperty ParameterName_;
+    public OptionalComplexObservableProperty<ICollectionElementType> ParentCollection_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICollectionElementType : IEntity
+{
+    IObservableProperty<Guid?> ParameterUuid { get; }
+    IObservableProperty<string> ParameterName { get; }
+    IComplexObservableProperty<ICollectionElementType> ParentCollection { get; }
+}

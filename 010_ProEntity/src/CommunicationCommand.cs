@@ -65,4 +65,17 @@ namespace Pro.Entity {
         }
 
     }
+
+    partial class CommunicationCommand : ICommunicationCommand, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICommunicationCommand : IEntity
+    {
+    }
 }

@@ -69,4 +69,17 @@ namespace Pro.Entity {
         }
 
     }
+
+    partial class CommunicationDevice : ICommunicationDevice, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICommunicationDevice : IEntity
+    {
+    }
 }

@@ -102,4 +102,25 @@ namespace Pro.Entity {
         public IObservableProperty<Pro.Entity.ICommunicationDevice.Types.DeviceType> DeviceType => DeviceType_;
         public IObservableProperty<Pro.Entity.ICommunicationDevice.Types.Behavior> Behavior => Behavior_;
     }
+
+    partial class CommunicationDeviceCloud : ICommunicationDeviceCloud, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public GuidObservableProperty Id_;
+        public StringObservableProperty Name_;
+        public EnumObservableProperty<ICommunicationDevice.Types.DeviceType> DeviceType_;
+        public EnumObservableProperty<ICommunicationDevice.Types.Behavior> Behavior_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICommunicationDeviceCloud : IEntity
+    {
+        IObservableProperty<Guid> Id { get; }
+        IObservableProperty<string> Name { get; }
+        IObservableProperty<Pro.Entity.ICommunicationDevice.Types.DeviceType> DeviceType { get; }
+        IObservableProperty<Pro.Entity.ICommunicationDevice.Types.Behavior> Behavior { get; }
+    }
 }

@@ -129,4 +129,31 @@ namespace Pro.Entity {
         public IComplexCollection<ICommunicationDeviceOption> Options => Options_;
         public IComplexObservableProperty<Pro.Entity.ICommunicationDeviceLocal.Types.IHardwareType> HardwareType => HardwareType_;
     }
+
+    partial class CommunicationDeviceLocal : ICommunicationDeviceLocal, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public GuidObservableProperty Id_;
+        public BoolObservableProperty Connected_;
+        public BoolObservableProperty AutoReconnect_;
+        public OptionalStringObservableProperty BundleName_;
+        public OptionalStringObservableProperty BundleIdentifier_;
+        public MapCollection<ICommunicationDeviceOption> Options_;
+        public OptionalUnionObservableProperty<IHardwareType> HardwareType_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICommunicationDeviceLocal : IEntity
+    {
+        IObservableProperty<Guid> Id { get; }
+        IObservableProperty<bool> Connected { get; }
+        IObservableProperty<bool> AutoReconnect { get; }
+        IObservableProperty<string> BundleName { get; }
+        IObservableProperty<string> BundleIdentifier { get; }
+        IComplexCollection<ICommunicationDeviceOption> Options { get; }
+        IComplexObservableProperty<Pro.Entity.ICommunicationDeviceLocal.Types.IHardwareType> HardwareType { get; }
+    }
 }

@@ -75,4 +75,19 @@ namespace Pro.Entity {
 
         public IComplexObservableProperty<Pro.Entity.ICommunicationDeviceOption.Types.IOptionType> OptionType => OptionType_;
     }
+
+    partial class CommunicationDeviceOption : ICommunicationDeviceOption, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public OptionalUnionObservableProperty<IOptionType> OptionType_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICommunicationDeviceOption : IEntity
+    {
+        IComplexObservableProperty<Pro.Entity.ICommunicationDeviceOption.Types.IOptionType> OptionType { get; }
+    }
 }

@@ -154,6 +154,23 @@ public partial interface ITimer:IDisposable{
 			#endregion
 		}
 
+		partial class Configuration : IConfiguration, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public BoolObservableProperty AllowsOverrun_;
+		    public OptionalUnionObservableProperty<ITimer.Types.IConfiguration.Types.ITimerType> TimerType_;
+		    private CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface IConfiguration : IEntity
+		{
+		    IObservableProperty<bool> AllowsOverrun { get; }
+		    IComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerType> TimerType { get; }
+		}
+
 		internal sealed partial class Format : IDisposable{
 			#region loro
 
@@ -326,6 +343,33 @@ public partial interface ITimer:IDisposable{
 			#endregion
 		}
 
+		partial class Format : IFormat, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Hour_;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Minute_;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Second_;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Millisecond_;
+		    public BoolObservableProperty IsWallClockTime_;
+		    public BoolObservableProperty Is24HourTime_;
+		    public BoolObservableProperty ShowMillisecondsUnderMinuteOnly_;
+		    private CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface IFormat : IEntity
+		{
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Hour { get; }
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Minute { get; }
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Second { get; }
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Millisecond { get; }
+		    IObservableProperty<bool> IsWallClockTime { get; }
+		    IObservableProperty<bool> Is24HourTime { get; }
+		    IObservableProperty<bool> ShowMillisecondsUnderMinuteOnly { get; }
+		}
+
 		public partial interface IConfiguration:IDisposable{
 			public partial class Types{
 				internal sealed partial class TimerTypeCountdown : IDisposable{
@@ -439,6 +483,21 @@ public partial interface ITimer:IDisposable{
 					public IObservableProperty<double> Duration => Duration_;
 
 					#endregion
+				}
+
+				partial class TimerTypeCountdown : ITimerTypeCountdown, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public DoubleObservableProperty Duration_;
+				    private CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ITimerTypeCountdown : IEntity
+				{
+				    IObservableProperty<double> Duration { get; }
 				}
 				internal sealed partial class TimerTypeCountdownToTime : IDisposable{
 					#region loro
@@ -561,6 +620,23 @@ public partial interface ITimer:IDisposable{
 					public IObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime.Types.TimePeriod> Period => Period_;
 
 					#endregion
+				}
+
+				partial class TimerTypeCountdownToTime : ITimerTypeCountdownToTime, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public DoubleObservableProperty TimeOfDay_;
+				    public EnumObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime.Types.TimePeriod> Period_;
+				    private CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ITimerTypeCountdownToTime : IEntity
+				{
+				    IObservableProperty<double> TimeOfDay { get; }
+				    IObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime.Types.TimePeriod> Period { get; }
 				}
 				internal sealed partial class TimerTypeElapsedTime : IDisposable{
 					#region loro
@@ -689,6 +765,25 @@ public partial interface ITimer:IDisposable{
 					public IObservableProperty<bool> HasEndTime => HasEndTime_;
 
 					#endregion
+				}
+
+				partial class TimerTypeElapsedTime : ITimerTypeElapsedTime, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public DoubleObservableProperty StartTime_;
+				    public DoubleObservableProperty EndTime_;
+				    public BoolObservableProperty HasEndTime_;
+				    private CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ITimerTypeElapsedTime : IEntity
+				{
+				    IObservableProperty<double> StartTime { get; }
+				    IObservableProperty<double> EndTime { get; }
+				    IObservableProperty<bool> HasEndTime { get; }
 				}
 				internal partial class TimerTypeFactory{
 
@@ -897,6 +992,21 @@ public partial interface ITimer:IDisposable{
 
 						#endregion
 					}
+
+					partial class Countdown : ICountdown, ITimerType, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly IEntityScheduler _scheduler;
+					    private LoroMap _map;
+					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdown> _Countdown_;
+					}
+
+					public partial interface ICountdown : IEntity
+					{
+					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeCountdown> WhenValueChanges { get; }
+					    ITimer.Types.IConfiguration.Types.ITimerTypeCountdown Value { get; }
+					    void Set(ITimer.Types.IConfiguration.Types.ITimerTypeCountdown value);
+					}
 					internal partial class CountdownToTime : IDisposable{
 						#region loro
 
@@ -1034,6 +1144,21 @@ public partial interface ITimer:IDisposable{
 
 						#endregion
 					}
+
+					partial class CountdownToTime : ICountdownToTime, ITimerType, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly IEntityScheduler _scheduler;
+					    private LoroMap _map;
+					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime> _CountdownToTime_;
+					}
+
+					public partial interface ICountdownToTime : IEntity
+					{
+					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime> WhenValueChanges { get; }
+					    ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime Value { get; }
+					    void Set(ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime value);
+					}
 					internal partial class ElapsedTime : IDisposable{
 						#region loro
 
@@ -1169,6 +1294,21 @@ public partial interface ITimer:IDisposable{
 						}
 
 						#endregion
+					}
+
+					partial class ElapsedTime : IElapsedTime, ITimerType, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly IEntityScheduler _scheduler;
+					    private LoroMap _map;
+					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime> _ElapsedTime_;
+					}
+
+					public partial interface IElapsedTime : IEntity
+					{
+					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime> WhenValueChanges { get; }
+					    ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime Value { get; }
+					    void Set(ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime value);
 					}
 				}
 			}

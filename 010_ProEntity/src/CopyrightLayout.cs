@@ -76,4 +76,19 @@ namespace Pro.Entity {
 
         public Pro.Entity.Collections.ICollection<Pro.Entity.ICopyrightLayout.Types.Token> TokensV2 => TokensV2_;
     }
+
+    partial class CopyrightLayout : ICopyrightLayout, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public AtomicMapCollection<Token> TokensV2_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICopyrightLayout : IEntity
+    {
+        Pro.Entity.Collections.ICollection<Pro.Entity.ICopyrightLayout.Types.Token> TokensV2 { get; }
+    }
 }

@@ -100,4 +100,25 @@ namespace Pro.Entity {
         public IObservableProperty<Pro.Entity.IGraphics.Types.Point> BottomLeft => BottomLeft_;
         public IObservableProperty<Pro.Entity.IGraphics.Types.Point> BottomRight => BottomRight_;
     }
+
+    partial class CornerValues : ICornerValues, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public AtomicObservableProperty<IGraphics.Types.Point> TopLeft_;
+        public AtomicObservableProperty<IGraphics.Types.Point> TopRight_;
+        public AtomicObservableProperty<IGraphics.Types.Point> BottomLeft_;
+        public AtomicObservableProperty<IGraphics.Types.Point> BottomRight_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICornerValues : IEntity
+    {
+        IObservableProperty<Pro.Entity.IGraphics.Types.Point> TopLeft { get; }
+        IObservableProperty<Pro.Entity.IGraphics.Types.Point> TopRight { get; }
+        IObservableProperty<Pro.Entity.IGraphics.Types.Point> BottomLeft { get; }
+        IObservableProperty<Pro.Entity.IGraphics.Types.Point> BottomRight { get; }
+    }
 }

@@ -157,4 +157,37 @@ namespace Pro.Entity {
         public IObservableProperty<bool> IsEnabled => IsEnabled_;
         public IObservableProperty<double> CompletionTime => CompletionTime_;
     }
+
+    partial class Cue : ICue, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public GuidObservableProperty Uuid_;
+        public OptionalStringObservableProperty Name_;
+        public EnumObservableProperty<ICue.Types.CompletionTargetType> CompletionTargetType_;
+        public OptionalGuidObservableProperty CompletionTargetUuid_;
+        public EnumObservableProperty<ICue.Types.CompletionActionType> CompletionActionType_;
+        public OptionalGuidObservableProperty CompletionActionUuid_;
+        public ComplexObservableProperty<IHotKey> HotKey_;
+        public MapCollection<IAction> Actions_;
+        public BoolObservableProperty IsEnabled_;
+        public DoubleObservableProperty CompletionTime_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICue : IEntity
+    {
+        IObservableProperty<Guid> Uuid { get; }
+        IObservableProperty<string> Name { get; }
+        IObservableProperty<Pro.Entity.ICue.Types.CompletionTargetType> CompletionTargetType { get; }
+        IObservableProperty<Guid?> CompletionTargetUuid { get; }
+        IObservableProperty<Pro.Entity.ICue.Types.CompletionActionType> CompletionActionType { get; }
+        IObservableProperty<Guid?> CompletionActionUuid { get; }
+        IComplexObservableProperty<IHotKey> HotKey { get; }
+        IComplexCollection<IAction> Actions { get; }
+        IObservableProperty<bool> IsEnabled { get; }
+        IObservableProperty<double> CompletionTime { get; }
+    }
 }

@@ -78,3 +78,16 @@ internal sealed partial class DigitalAudio : IDigitalAudio, IWithChangeHappened
 		_linkedDisposables.Dispose();
 	}
 }
+
+partial class DigitalAudio : IDigitalAudio, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IDigitalAudio : IEntity
+{
+}

@@ -152,3 +152,26 @@ internal sealed partial class DisplayMode : IDisplayMode, IWithChangeHappened
 	
 	public IObservableProperty<bool> Interlaced => Interlaced_;
 }
+
+partial class DisplayMode : IDisplayMode, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public StringObservableProperty Name_;
+    public UintObservableProperty Width_;
+    public UintObservableProperty Height_;
+    public DoubleObservableProperty RefreshRate_;
+    public BoolObservableProperty Interlaced_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IDisplayMode : IEntity
+{
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<uint> Width { get; }
+    IObservableProperty<uint> Height { get; }
+    IObservableProperty<double> RefreshRate { get; }
+    IObservableProperty<bool> Interlaced { get; }
+}

@@ -151,3 +151,26 @@ internal sealed partial class EdgeBlend : IEdgeBlend, IWithChangeHappened
 	
 	public IComplexObservableProperty<IEdgeBlend.Types.IScreen> BottomScreen => BottomScreen_;
 }
+
+partial class EdgeBlend : IEdgeBlend, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public ComplexObservableProperty<IEdgeBlend.Types.IScreen> LeftScreen_;
+    public ComplexObservableProperty<IEdgeBlend.Types.IScreen> RightScreen_;
+    public ComplexObservableProperty<IEdgeBlend.Types.IScreen> TopScreen_;
+    public ComplexObservableProperty<IEdgeBlend.Types.IScreen> BottomScreen_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IEdgeBlend : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IComplexObservableProperty<IEdgeBlend.Types.IScreen> LeftScreen { get; }
+    IComplexObservableProperty<IEdgeBlend.Types.IScreen> RightScreen { get; }
+    IComplexObservableProperty<IEdgeBlend.Types.IScreen> TopScreen { get; }
+    IComplexObservableProperty<IEdgeBlend.Types.IScreen> BottomScreen { get; }
+}

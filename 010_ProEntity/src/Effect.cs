@@ -176,3 +176,30 @@ internal sealed partial class Effect : IEffect, IWithChangeHappened
 	
 	public IComplexCollection<IEffect.Types.IEffectVariable> Variables => Variables_;
 }
+
+partial class Effect : IEffect, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public BoolObservableProperty Enabled_;
+    public StringObservableProperty Name_;
+    public StringObservableProperty RenderId_;
+    public StringObservableProperty BehaviorDescription_;
+    public StringObservableProperty Category_;
+    public MapCollection<IEffect.Types.IEffectVariable> Variables_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IEffect : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<bool> Enabled { get; }
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<string> RenderId { get; }
+    IObservableProperty<string> BehaviorDescription { get; }
+    IObservableProperty<string> Category { get; }
+    IComplexCollection<IEffect.Types.IEffectVariable> Variables { get; }
+}

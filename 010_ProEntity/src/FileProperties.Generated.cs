@@ -133,6 +133,21 @@ namespace Pro.Entity
                 }
             }
 
+            partial class RemoteProperties : IRemoteProperties, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IRemoteProperties.Types.IProContent> Procontent_;
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IRemoteProperties : IEntity
+            {
+                IComplexObservableProperty<IRemoteProperties.Types.IProContent> Procontent { get; }
+            }
+
             public partial interface IRemoteProperties : IDisposable
             {
                 public partial class Types
@@ -247,6 +262,21 @@ namespace Pro.Entity
                         {
                             get { return DownloadIdentifier_; }
                         }
+                    }
+
+                    partial class ProContent : IProContent, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public OptionalStringObservableProperty DownloadIdentifier_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IProContent : IEntity
+                    {
+                        IObservableProperty<string?> DownloadIdentifier { get; }
                     }
                 }
             }

@@ -114,3 +114,20 @@ internal sealed partial class FileProperties : IFileProperties, IWithChangeHappe
 	
 	public IComplexObservableProperty<IFileProperties.Types.IRemoteProperties> RemoteProperties => RemoteProperties_;
 }
+
+partial class FileProperties : IFileProperties, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public AtomicObservableProperty<Url> LocalUrl_;
+    public ComplexObservableProperty<IFileProperties.Types.IRemoteProperties> RemoteProperties_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IFileProperties : IEntity
+{
+    IObservableProperty<Url> LocalUrl { get; }
+    IComplexObservableProperty<IFileProperties.Types.IRemoteProperties> RemoteProperties { get; }
+}

@@ -76,3 +76,16 @@ internal sealed partial class Graphics : IGraphics, IWithChangeHappened
 		_linkedDisposables.Dispose();
 	}
 }
+
+partial class Graphics : IGraphics, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IGraphics : IEntity
+{
+}

@@ -147,3 +147,26 @@ internal sealed partial class Group : IGroup, IWithChangeHappened
 	
 	public IObservableProperty<Guid?> ApplicationGroupIdentifier => ApplicationGroupIdentifier_;
 }
+
+partial class Group : IGroup, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public StringObservableProperty Name_;
+    public OptionalAtomicObservableProperty<Color> Color_;
+    public ComplexObservableProperty<IHotKey> HotKey_;
+    public OptionalGuidObservableProperty ApplicationGroupIdentifier_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IGroup : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<Color> Color { get; }
+    IComplexObservableProperty<IHotKey> HotKey { get; }
+    IObservableProperty<Guid?> ApplicationGroupIdentifier { get; }
+}

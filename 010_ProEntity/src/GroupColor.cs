@@ -113,6 +113,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class GroupColor : IGroupColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor> _GroupColor_;
+                                }
+
+                                public partial interface IGroupColor : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor value);
+                                }
                             }
                         }
                     }

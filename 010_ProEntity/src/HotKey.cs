@@ -96,3 +96,18 @@ internal sealed partial class HotKey : IHotKey, IWithChangeHappened
 	
 	public IObservableProperty<KeyCode> Code => Code_;
 }
+
+partial class HotKey : IHotKey, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public EnumObservableProperty<KeyCode> Code_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IHotKey : IEntity
+{
+    IObservableProperty<KeyCode> Code { get; }
+}

@@ -143,6 +143,21 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class AudienceLookType : IAudienceLookType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> Identification_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IAudienceLookType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> Identification { get; }
+        }
+
         #endregion
 
         #region Audio input
@@ -316,6 +331,29 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class AudioInputType : IAudioInputType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public IntObservableProperty Index_;
+            public BoolObservableProperty OverrideMode_;
+            public ComplexObservableProperty<IAudioInput.Types.IBehaviorMode> BehaviorMode_;
+            public BoolObservableProperty OverrideVolume_;
+            public DoubleObservableProperty Volume_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IAudioInputType : IEntity
+        {
+            IObservableProperty<int> Index { get; }
+            IObservableProperty<bool> OverrideMode { get; }
+            IComplexObservableProperty<IAudioInput.Types.IBehaviorMode> BehaviorMode { get; }
+            IObservableProperty<bool> OverrideVolume { get; }
+            IObservableProperty<double> Volume { get; }
         }
 
         #endregion
@@ -527,6 +565,21 @@ public partial interface IAction : IDisposable
                         #endregion
                     }
 
+                    partial class Start : IStart, ICaptureAction, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStart> _Start_;
+                    }
+
+                    public partial interface IStart : IEntity
+                    {
+                        IObservable<IAction.Types.ICaptureType.Types.ICaptureStart> WhenValueChanges { get; }
+                        IAction.Types.ICaptureType.Types.ICaptureStart Value { get; }
+                        void Set(IAction.Types.ICaptureType.Types.ICaptureStart value);
+                    }
+
                     // union ICaptureStop
 
                     internal partial class Stop : IDisposable
@@ -627,6 +680,21 @@ public partial interface IAction : IDisposable
                         }
 
                         #endregion
+                    }
+
+                    partial class Stop : IStop, ICaptureAction, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStop> _Stop_;
+                    }
+
+                    public partial interface IStop : IEntity
+                    {
+                        IObservable<IAction.Types.ICaptureType.Types.ICaptureStop> WhenValueChanges { get; }
+                        IAction.Types.ICaptureType.Types.ICaptureStop Value { get; }
+                        void Set(IAction.Types.ICaptureType.Types.ICaptureStop value);
                     }
                 }
 
@@ -734,6 +802,21 @@ public partial interface IAction : IDisposable
                     #endregion
                 }
 
+                partial class CaptureStart : ICaptureStart, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public OptionalComplexObservableProperty<ICollectionElementType> PresetIdentification_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ICaptureStart : IEntity
+                {
+                    IComplexObservableProperty<ICollectionElementType> PresetIdentification { get; }
+                }
+
                 #endregion
 
                 #region stops
@@ -829,6 +912,21 @@ public partial interface IAction : IDisposable
                     }
 
                     #endregion
+                }
+
+                partial class CaptureStop : ICaptureStop, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public BoolObservableProperty ShowsAlertBeforeStopping_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ICaptureStop : IEntity
+                {
+                    IObservableProperty<bool> ShowsAlertBeforeStopping { get; }
                 }
 
                 #endregion
@@ -937,6 +1035,21 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class CaptureType : ICaptureType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalUnionObservableProperty<IAction.Types.ICaptureType.Types.ICaptureAction> CaptureAction_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ICaptureType : IEntity
+        {
+            IComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureAction> CaptureAction { get; }
+        }
+
         #endregion
 
         #region Clear group
@@ -1034,6 +1147,21 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class ClearGroupType : IClearGroupType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> Identification_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IClearGroupType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> Identification { get; }
         }
 
         #endregion
@@ -1261,6 +1389,21 @@ public partial interface IAction : IDisposable
 
                         #endregion
                     }
+
+                    partial class MidiCommand : IMidiCommand, ICommandTypeData, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IAction.Types.ICommunicationType.Types.IMidiCommand> _MidiCommand_;
+                    }
+
+                    public partial interface IMidiCommand : IEntity
+                    {
+                        IObservable<IAction.Types.ICommunicationType.Types.IMidiCommand> WhenValueChanges { get; }
+                        IAction.Types.ICommunicationType.Types.IMidiCommand Value { get; }
+                        void Set(IAction.Types.ICommunicationType.Types.IMidiCommand value);
+                    }
                 }
 
                 #endregion
@@ -1415,6 +1558,27 @@ public partial interface IAction : IDisposable
                     #endregion
                 }
 
+                partial class Command : ICommand, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public StringObservableProperty Name_;
+                    public StringObservableProperty Value_;
+                    public AtomicObservableProperty<IntRange> ReplacementRange_;
+                    public StringArrayObservableProperty PossibleValues_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ICommand : IEntity
+                {
+                    IObservableProperty<string> Name { get; }
+                    IObservableProperty<string> Value { get; }
+                    IObservableProperty<IntRange> ReplacementRange { get; }
+                    IObservableProperty<ImmutableArray<string>> PossibleValues { get; }
+                }
+
                 #endregion
 
                 #region midi commands
@@ -1563,6 +1727,27 @@ public partial interface IAction : IDisposable
                     }
 
                     #endregion
+                }
+
+                partial class MidiCommand : IMidiCommand, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public EnumObservableProperty<IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State> State_;
+                    public UintObservableProperty Channel_;
+                    public UintObservableProperty Note_;
+                    public UintObservableProperty Intensity_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IMidiCommand : IEntity
+                {
+                    IObservableProperty<IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State> State { get; }
+                    IObservableProperty<uint> Channel { get; }
+                    IObservableProperty<uint> Note { get; }
+                    IObservableProperty<uint> Intensity { get; }
                 }
 
                 #endregion
@@ -1735,6 +1920,29 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class CommunicationType : ICommunicationType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> DeviceIdentification_;
+            public StringObservableProperty Format_;
+            public StringObservableProperty Description_;
+            public MapCollection<ICommunicationType.Types.ICommand> Commands_;
+            public OptionalUnionObservableProperty<ICommunicationType.Types.ICommandTypeData> CommandTypeData_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ICommunicationType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> DeviceIdentification { get; }
+            IObservableProperty<string> Format { get; }
+            IObservableProperty<string> Description { get; }
+            IComplexCollection<ICommunicationType.Types.ICommand> Commands { get; }
+            IComplexObservableProperty<ICommunicationType.Types.ICommandTypeData> CommandTypeData { get; }
+        }
+
         #endregion
 
         #region Document
@@ -1843,6 +2051,23 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class DocumentType : IDocumentType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalGuidObservableProperty SelectedArrangement_;
+            public EnumObservableProperty<ContentDestination> ContentDestination_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IDocumentType : IEntity
+        {
+            IObservableProperty<Guid?> SelectedArrangement { get; }
+            IObservableProperty<ContentDestination> ContentDestination { get; }
+        }
+
         #endregion
 
         #region External presentation
@@ -1936,6 +2161,21 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class ExternalPresentationType : IExternalPresentationType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public AtomicObservableProperty<Url> Url_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IExternalPresentationType : IEntity
+        {
+            IObservableProperty<Url> Url { get; }
         }
 
         #endregion
@@ -2049,6 +2289,23 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class Label : ILabel, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalStringObservableProperty Text_;
+            public OptionalAtomicObservableProperty<Color> Color_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ILabel : IEntity
+        {
+            IObservableProperty<string> Text { get; }
+            IObservableProperty<Color> Color { get; }
+        }
+
         #endregion
 
         #region Macro
@@ -2142,6 +2399,21 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class MacroType : IMacroType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> Identification_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMacroType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> Identification { get; }
+        }
+
         #endregion
 
         #region Mask
@@ -2233,6 +2505,21 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class MaskType : IMaskType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> Identification_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMaskType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> Identification { get; }
         }
 
         #endregion
@@ -2402,6 +2689,21 @@ public partial interface IAction : IDisposable
 
                         #endregion
                     }
+
+                    partial class Audio : IAudio, IMediaType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IAction.Types.IMediaType.Types.IAudio> _Audio_;
+                    }
+
+                    public partial interface IAudio : IEntity
+                    {
+                        IObservable<IAction.Types.IMediaType.Types.IAudio> WhenValueChanges { get; }
+                        IAction.Types.IMediaType.Types.IAudio Value { get; }
+                        void Set(IAction.Types.IMediaType.Types.IAudio value);
+                    }
                 }
 
                 #endregion
@@ -2502,6 +2804,21 @@ public partial interface IAction : IDisposable
                     }
 
                     #endregion
+                }
+
+                partial class Audio : IAudio, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public EnumObservableProperty<IAction.Types.IMediaType.Types.IAudio.Types.MediaActionAudioType> AudioType_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IAudio : IEntity
+                {
+                    IObservableProperty<IAction.Types.IMediaType.Types.IAudio.Types.MediaActionAudioType> AudioType { get; }
                 }
 
                 #endregion
@@ -2669,6 +2986,29 @@ public partial interface IAction : IDisposable
                     }
 
                     #endregion
+                }
+
+                partial class PlaybackMarker : IPlaybackMarker, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public GuidObservableProperty Uuid_;
+                    public DoubleObservableProperty Time_;
+                    public AtomicObservableProperty<Color> Color_;
+                    public OptionalStringObservableProperty Name_;
+                    public MapCollection<IAction> Actions_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IPlaybackMarker : IEntity
+                {
+                    IObservableProperty<Guid> Uuid { get; }
+                    IObservableProperty<double> Time { get; }
+                    IObservableProperty<Color> Color { get; }
+                    IObservableProperty<string> Name { get; }
+                    IComplexCollection<IAction> Actions { get; }
                 }
 
                 #endregion
@@ -2842,6 +3182,29 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class MediaType : IMediaType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalComplexObservableProperty<ITransition> Transition_;
+            public ComplexObservableProperty<IMedia> Element_;
+            public EnumObservableProperty<IAction.Types.LayerType> LayerType_;
+            public MapCollection<IAction.Types.IMediaType.Types.IPlaybackMarker> Markers_;
+            public OptionalUnionObservableProperty<IAction.Types.IMediaType.Types.IMediaType> _MediaType_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMediaType : IEntity
+        {
+            IComplexObservableProperty<ITransition> Transition { get; }
+            IComplexObservableProperty<IMedia> Element { get; }
+            IObservableProperty<LayerType> LayerType { get; }
+            IComplexCollection<IAction.Types.IMediaType.Types.IPlaybackMarker> Markers { get; }
+            IComplexObservableProperty<IAction.Types.IMediaType.Types.IMediaType> _MediaType { get; }
+        }
+
         #endregion
 
         #region Message
@@ -2956,6 +3319,23 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class MessageType : IMessageType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> MessageIdentificaton_;
+            public MapCollection<IMessage.Types.ITokenValue> Content_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMessageType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> MessageIdentificaton { get; }
+            IComplexCollection<IMessage.Types.ITokenValue> Content { get; }
+        }
+
         #endregion
 
         #region Multi screen
@@ -3047,6 +3427,21 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class MultiScreenType : IMultiScreenType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> Identification_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMultiScreenType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> Identification { get; }
         }
 
         #endregion
@@ -3215,6 +3610,31 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class PlaylistItemType : IPlaylistItemType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalGuidObservableProperty PlaylistUuid_;
+            public OptionalStringObservableProperty PlaylistName_;
+            public OptionalGuidObservableProperty ItemUuid_;
+            public OptionalStringObservableProperty ItemName_;
+            public BoolObservableProperty SelectPlaylist_;
+            public BoolObservableProperty AlwaysRetrigger_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IPlaylistItemType : IEntity
+        {
+            IObservableProperty<Guid?> PlaylistUuid { get; }
+            IObservableProperty<string> PlaylistName { get; }
+            IObservableProperty<Guid?> ItemUuid { get; }
+            IObservableProperty<string> ItemName { get; }
+            IObservableProperty<bool> SelectPlaylist { get; }
+            IObservableProperty<bool> AlwaysRetrigger { get; }
         }
 
         #endregion
@@ -3394,6 +3814,21 @@ public partial interface IAction : IDisposable
                         #endregion
                     }
 
+                    partial class Trigger : ITrigger, ITriggerType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IAction.Types.IPropType.Types.IPropTrigger> _Trigger_;
+                    }
+
+                    public partial interface ITrigger : IEntity
+                    {
+                        IObservable<IAction.Types.IPropType.Types.IPropTrigger> WhenValueChanges { get; }
+                        IAction.Types.IPropType.Types.IPropTrigger Value { get; }
+                        void Set(IAction.Types.IPropType.Types.IPropTrigger value);
+                    }
+
                     // union IPropClear
 
                     internal partial class Clear : IDisposable
@@ -3490,6 +3925,21 @@ public partial interface IAction : IDisposable
                         }
 
                         #endregion
+                    }
+
+                    partial class Clear : IClear, ITriggerType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IAction.Types.IPropType.Types.IPropClear> _Clear_;
+                    }
+
+                    public partial interface IClear : IEntity
+                    {
+                        IObservable<IAction.Types.IPropType.Types.IPropClear> WhenValueChanges { get; }
+                        IAction.Types.IPropType.Types.IPropClear Value { get; }
+                        void Set(IAction.Types.IPropType.Types.IPropClear value);
                     }
                 }
 
@@ -3617,6 +4067,25 @@ public partial interface IAction : IDisposable
                     #endregion
                 }
 
+                partial class PropTrigger : IPropTrigger, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public BoolObservableProperty AutoClearEnabled_;
+                    public BoolObservableProperty AutoClearFollowsPropDuration_;
+                    public DoubleObservableProperty AutoClearDuration_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IPropTrigger : IEntity
+                {
+                    IObservableProperty<bool> AutoClearEnabled { get; }
+                    IObservableProperty<bool> AutoClearFollowsPropDuration { get; }
+                    IObservableProperty<double> AutoClearDuration { get; }
+                }
+
                 #endregion
 
                 #region clears
@@ -3697,6 +4166,19 @@ public partial interface IAction : IDisposable
                     }
 
                     #endregion
+                }
+
+                partial class PropClear : IPropClear, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IPropClear : IEntity
+                {
                 }
 
                 #endregion
@@ -3812,6 +4294,23 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class PropType : IPropType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> Identification_;
+            public OptionalUnionObservableProperty<IAction.Types.IPropType.Types.ITriggerType> TriggerType_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IPropType : IEntity
+        {
+            IComplexObservableProperty<ICollectionElementType> Identification { get; }
+            IComplexObservableProperty<IAction.Types.IPropType.Types.ITriggerType> TriggerType { get; }
+        }
+
         #endregion
 
         #region Slide destination
@@ -3904,6 +4403,21 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class SlideDestinationType : ISlideDestinationType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public EnumObservableProperty<IAction.Types.IStageLayoutType.Types.SlideTarget> SlideTarget_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ISlideDestinationType : IEntity
+        {
+            IObservableProperty<IAction.Types.IStageLayoutType.Types.SlideTarget> SlideTarget { get; }
+        }
+
         #endregion
 
         #region Slide
@@ -3911,7 +4425,7 @@ public partial interface IAction : IDisposable
         /// <summary>
         /// Container for the slide union and its factory.
         /// </summary>
-        public interface ISlideType : IDisposable
+        public partial interface ISlideType : IDisposable
         {
             public class Types
             {
@@ -4081,6 +4595,21 @@ public partial interface IAction : IDisposable
                         #endregion
                     }
 
+                    partial class Presentation : IPresentation, ISlide, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IPresentationSlide> _Presentation_;
+                    }
+
+                    public partial interface IPresentation : IEntity
+                    {
+                        IObservable<IPresentationSlide> WhenValueChanges { get; }
+                        IPresentationSlide Value { get; }
+                        void Set(IPresentationSlide value);
+                    }
+
                     // union IPropSlide
 
                     internal partial class Prop : IDisposable
@@ -4173,6 +4702,21 @@ public partial interface IAction : IDisposable
                         }
 
                         #endregion
+                    }
+
+                    partial class Prop : IProp, ISlide, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IPropSlide> _Prop_;
+                    }
+
+                    public partial interface IProp : IEntity
+                    {
+                        IObservable<IPropSlide> WhenValueChanges { get; }
+                        IPropSlide Value { get; }
+                        void Set(IPropSlide value);
                     }
                 }
 
@@ -4269,6 +4813,21 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class SlideType : ISlideType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalUnionObservableProperty<IAction.Types.ISlideType.Types.ISlide> Slide_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ISlideType : IEntity
+        {
+            IComplexObservableProperty<IAction.Types.ISlideType.Types.ISlide> Slide { get; }
         }
 
         #endregion
@@ -4387,6 +4946,23 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class StageLayoutType : IStageLayoutType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public MapCollection<IStage.Types.IScreenAssignment> StageScreenAssignments_;
+            public EnumObservableProperty<IAction.Types.IStageLayoutType.Types.SlideTarget> SlideTarget_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IStageLayoutType : IEntity
+        {
+            IComplexCollection<IStage.Types.IScreenAssignment> StageScreenAssignments { get; }
+            IObservableProperty<IAction.Types.IStageLayoutType.Types.SlideTarget> SlideTarget { get; }
         }
 
         #endregion
@@ -4540,6 +5116,27 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class TimerType : ITimerType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public EnumObservableProperty<ITimerType.Types.TimerAction> ActionType_;
+            public ComplexObservableProperty<ICollectionElementType> TimerIdentification_;
+            public ComplexObservableProperty<ITimer.Types.IConfiguration> TimerConfiguration_;
+            public DoubleObservableProperty IncrementAmount_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ITimerType : IEntity
+        {
+            IObservableProperty<ITimerType.Types.TimerAction> ActionType { get; }
+            IComplexObservableProperty<ICollectionElementType> TimerIdentification { get; }
+            IComplexObservableProperty<ITimer.Types.IConfiguration> TimerConfiguration { get; }
+            IObservableProperty<double> IncrementAmount { get; }
+        }
+
         #endregion
 
         #region Transport control
@@ -4547,7 +5144,7 @@ public partial interface IAction : IDisposable
         /// <summary>
         /// Container for the transport commands JumpToTime, Pause and Play.
         /// </summary>
-        public interface ITransportControlType : IDisposable
+        public partial interface ITransportControlType : IDisposable
         {
             public class Types
             {
@@ -4642,6 +5239,21 @@ public partial interface IAction : IDisposable
                     #endregion
                 }
 
+                partial class JumpToTime : IJumpToTime, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public DoubleObservableProperty Time_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IJumpToTime : IEntity
+                {
+                    IObservableProperty<double> Time { get; }
+                }
+
                 #endregion
 
                 #region pauses
@@ -4715,6 +5327,19 @@ public partial interface IAction : IDisposable
                     }
 
                     #endregion
+                }
+
+                partial class Pause : IPause, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IPause : IEntity
+                {
                 }
 
                 #endregion
@@ -4791,6 +5416,19 @@ public partial interface IAction : IDisposable
                     #endregion
                 }
 
+                partial class Play : IPlay, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IPlay : IEntity
+                {
+                }
+
                 #endregion
             }
         }
@@ -4857,6 +5495,19 @@ public partial interface IAction : IDisposable
             }
 
             #endregion
+        }
+
+        partial class TransportControlType : ITransportControlType, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ITransportControlType : IEntity
+        {
         }
 
         #endregion
@@ -5189,6 +5840,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class PlaylistItem : IPlaylistItem, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IPlaylistItemType> _PlaylistItem_;
+            }
+
+            public partial interface IPlaylistItem : IEntity
+            {
+                IObservable<IAction.Types.IPlaylistItemType> WhenValueChanges { get; }
+                IAction.Types.IPlaylistItemType Value { get; }
+                void Set(IAction.Types.IPlaylistItemType value);
+            }
             
             #endregion
 
@@ -5286,6 +5952,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class Media : IMedia, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IMediaType> _Media_;
+            }
+
+            public partial interface IMedia : IEntity
+            {
+                IObservable<IAction.Types.IMediaType> WhenValueChanges { get; }
+                IAction.Types.IMediaType Value { get; }
+                void Set(IAction.Types.IMediaType value);
             }
             
             #endregion
@@ -5385,6 +6066,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class Slide : ISlide, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.ISlideType> _Slide_;
+            }
+
+            public partial interface ISlide : IEntity
+            {
+                IObservable<IAction.Types.ISlideType> WhenValueChanges { get; }
+                IAction.Types.ISlideType Value { get; }
+                void Set(IAction.Types.ISlideType value);
+            }
             
             #endregion
 
@@ -5482,6 +6178,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class Timer : ITimer, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.ITimerType> _Timer_;
+            }
+
+            public partial interface ITimer : IEntity
+            {
+                IObservable<IAction.Types.ITimerType> WhenValueChanges { get; }
+                IAction.Types.ITimerType Value { get; }
+                void Set(IAction.Types.ITimerType value);
             }
             
             #endregion
@@ -5593,6 +6304,22 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class Clear : IClear, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public AtomicObservableProperty<IAction.Types.ClearType> _Clear_;
+            }
+
+            public partial interface IClear : IEntity
+            {
+                IObservable<IAction.Types.ClearType> WhenValueChanges { get; }
+                IAction.Types.ClearType Value { get; }
+                void Set(IAction.Types.ClearType value);
+            }
             
             #endregion
 
@@ -5690,6 +6417,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class Stage : IStage, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IStageLayoutType> _Stage_;
+            }
+
+            public partial interface IStage : IEntity
+            {
+                IObservable<IAction.Types.IStageLayoutType> WhenValueChanges { get; }
+                IAction.Types.IStageLayoutType Value { get; }
+                void Set(IAction.Types.IStageLayoutType value);
             }
             
             #endregion
@@ -5789,6 +6531,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class Prop : IProp, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IPropType> _Prop_;
+            }
+
+            public partial interface IProp : IEntity
+            {
+                IObservable<IAction.Types.IPropType> WhenValueChanges { get; }
+                IAction.Types.IPropType Value { get; }
+                void Set(IAction.Types.IPropType value);
+            }
             
             #endregion
 
@@ -5886,6 +6643,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class Message : IMessage, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IMessageType> _Message_;
+            }
+
+            public partial interface IMessage : IEntity
+            {
+                IObservable<IAction.Types.IMessageType> WhenValueChanges { get; }
+                IAction.Types.IMessageType Value { get; }
+                void Set(IAction.Types.IMessageType value);
             }
             
             #endregion
@@ -5986,6 +6758,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class Communication : ICommunication, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.ICommunicationType> _Communication_;
+            }
+
+            public partial interface ICommunication : IEntity
+            {
+                IObservable<IAction.Types.ICommunicationType> WhenValueChanges { get; }
+                IAction.Types.ICommunicationType Value { get; }
+                void Set(IAction.Types.ICommunicationType value);
+            }
             
             #endregion
 
@@ -6084,6 +6871,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class PresentationDocument : IPresentationDocument, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IDocumentType> _PresentationDocument_;
+            }
+
+            public partial interface IPresentationDocument : IEntity
+            {
+                IObservable<IAction.Types.IDocumentType> WhenValueChanges { get; }
+                IAction.Types.IDocumentType Value { get; }
+                void Set(IAction.Types.IDocumentType value);
             }
             
             #endregion
@@ -6185,6 +6987,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class ExternalPresentation : IExternalPresentation, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IExternalPresentationType> _ExternalPresentation_;
+            }
+
+            public partial interface IExternalPresentation : IEntity
+            {
+                IObservable<IAction.Types.IExternalPresentationType> WhenValueChanges { get; }
+                IAction.Types.IExternalPresentationType Value { get; }
+                void Set(IAction.Types.IExternalPresentationType value);
+            }
             
             #endregion
 
@@ -6285,6 +7102,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class AudienceLook : IAudienceLook, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IAudienceLookType> _AudienceLook_;
+            }
+
+            public partial interface IAudienceLook : IEntity
+            {
+                IObservable<IAction.Types.IAudienceLookType> WhenValueChanges { get; }
+                IAction.Types.IAudienceLookType Value { get; }
+                void Set(IAction.Types.IAudienceLookType value);
+            }
             
             #endregion
 
@@ -6382,6 +7214,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class AudioInput : IAudioInput, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IAudioInputType> _AudioInput_;
+            }
+
+            public partial interface IAudioInput : IEntity
+            {
+                IObservable<IAction.Types.IAudioInputType> WhenValueChanges { get; }
+                IAction.Types.IAudioInputType Value { get; }
+                void Set(IAction.Types.IAudioInputType value);
             }
             
             #endregion
@@ -6483,6 +7330,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class SlideDestination : ISlideDestination, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.ISlideDestinationType> _SlideDestination_;
+            }
+
+            public partial interface ISlideDestination : IEntity
+            {
+                IObservable<IAction.Types.ISlideDestinationType> WhenValueChanges { get; }
+                IAction.Types.ISlideDestinationType Value { get; }
+                void Set(IAction.Types.ISlideDestinationType value);
+            }
             
             #endregion
 
@@ -6581,6 +7443,21 @@ public partial interface IAction : IDisposable
 
                 #endregion
             }
+
+            partial class Macro : IMacro, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IMacroType> _Macro_;
+            }
+
+            public partial interface IMacro : IEntity
+            {
+                IObservable<IAction.Types.IMacroType> WhenValueChanges { get; }
+                IAction.Types.IMacroType Value { get; }
+                void Set(IAction.Types.IMacroType value);
+            }
             
             #endregion
 
@@ -6678,6 +7555,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class ClearGroup : IClearGroup, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.IClearGroupType> _ClearGroup_;
+            }
+
+            public partial interface IClearGroup : IEntity
+            {
+                IObservable<IAction.Types.IClearGroupType> WhenValueChanges { get; }
+                IAction.Types.IClearGroupType Value { get; }
+                void Set(IAction.Types.IClearGroupType value);
             }
             
             #endregion
@@ -6779,6 +7671,21 @@ public partial interface IAction : IDisposable
                 }
 
                 #endregion
+            }
+
+            partial class Capture : ICapture, IActionTypeData, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IAction.Types.ICaptureType> _Capture_;
+            }
+
+            public partial interface ICapture : IEntity
+            {
+                IObservable<IAction.Types.ICaptureType> WhenValueChanges { get; }
+                IAction.Types.ICaptureType Value { get; }
+                void Set(IAction.Types.ICaptureType value);
             }
             
             #endregion

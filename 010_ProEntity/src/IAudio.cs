@@ -165,6 +165,29 @@ public partial interface IAudio : IDisposable
             public Entity.Collections.IComplexCollection<Types.IDevice.Types.IFormat> Formats => Formats_;
         }
 
+        partial class Device : IDevice, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Loro.IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public StringObservableProperty Name_;
+            public StringObservableProperty RenderId_;
+            public UintObservableProperty InputChannelCount_;
+            public UintObservableProperty OutputChannelCount_;
+            public MapCollection<Types.IDevice.Types.IFormat> Formats_;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface IDevice : IEntity
+        {
+            Entity.Properties.IObservableProperty<string> Name { get; }
+            Entity.Properties.IObservableProperty<string> RenderId { get; }
+            Entity.Properties.IObservableProperty<uint> InputChannelCount { get; }
+            Entity.Properties.IObservableProperty<uint> OutputChannelCount { get; }
+            Entity.Collections.IComplexCollection<Types.IDevice.Types.IFormat> Formats { get; }
+        }
+
         internal sealed partial class LogicalChannel : IDisposable
         {
             public LoroMap LoroMap => _map;
@@ -308,6 +331,33 @@ public partial interface IAudio : IDisposable
             public Entity.Properties.IObservableProperty<bool> TestTone => TestTone_;
         }
 
+        partial class LogicalChannel : ILogicalChannel, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Loro.IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public GuidObservableProperty Uuid_;
+            public StringObservableProperty Name_;
+            public UintObservableProperty Index_;
+            public BoolObservableProperty Muted_;
+            public MapCollection<Types.ILogicalChannel.Types.IOutputChannel> PhysicalAudioChannels_;
+            public BoolObservableProperty Solo_;
+            public BoolObservableProperty TestTone_;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface ILogicalChannel : IEntity
+        {
+            Entity.Properties.IObservableProperty<Guid> Uuid { get; }
+            Entity.Properties.IObservableProperty<string> Name { get; }
+            Entity.Properties.IObservableProperty<uint> Index { get; }
+            Entity.Properties.IObservableProperty<bool> Muted { get; }
+            Entity.Collections.IComplexCollection<Types.ILogicalChannel.Types.IOutputChannel> PhysicalAudioChannels { get; }
+            Entity.Properties.IObservableProperty<bool> Solo { get; }
+            Entity.Properties.IObservableProperty<bool> TestTone { get; }
+        }
+
         internal sealed partial class OutputSetup : IDisposable
         {
             public LoroMap LoroMap => _map;
@@ -448,6 +498,31 @@ public partial interface IAudio : IDisposable
             public Entity.Collections.IComplexCollection<IPhysicalChannel> PhysicalChanels => PhysicalChanels_;
         }
 
+        partial class OutputSetup : IOutputSetup, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Loro.IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public GuidObservableProperty Uuid_;
+            public ComplexObservableProperty<Types.IDevice> AudioDevice_;
+            public MapCollection<Types.ILogicalChannel> LogicalChannels_;
+            public DoubleObservableProperty AudioDelay_;
+            public DoubleObservableProperty MasterLevel_;
+            public MapCollection<IPhysicalChannel> PhysicalChanels_;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface IOutputSetup : IEntity
+        {
+            Entity.Properties.IObservableProperty<Guid> Uuid { get; }
+            Entity.Properties.IComplexObservableProperty<Types.IDevice> AudioDevice { get; }
+            Entity.Collections.IComplexCollection<Types.ILogicalChannel> LogicalChannels { get; }
+            Entity.Properties.IObservableProperty<double> AudioDelay { get; }
+            Entity.Properties.IObservableProperty<double> MasterLevel { get; }
+            Entity.Collections.IComplexCollection<IPhysicalChannel> PhysicalChanels { get; }
+        }
+
         internal sealed partial class PhysicalChannel : IDisposable
         {
             public LoroMap LoroMap => _map;
@@ -558,6 +633,27 @@ public partial interface IAudio : IDisposable
             public Entity.Properties.IObservableProperty<bool> ToneEnable => ToneEnable_;
         }
 
+        partial class PhysicalChannel : IPhysicalChannel, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Loro.IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public UintObservableProperty Index_;
+            public BoolObservableProperty MuteEnable_;
+            public BoolObservableProperty SoloEnable_;
+            public BoolObservableProperty ToneEnable_;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface IPhysicalChannel : IEntity
+        {
+            Entity.Properties.IObservableProperty<uint> Index { get; }
+            Entity.Properties.IObservableProperty<bool> MuteEnable { get; }
+            Entity.Properties.IObservableProperty<bool> SoloEnable { get; }
+            Entity.Properties.IObservableProperty<bool> ToneEnable { get; }
+        }
+
         internal sealed partial class SettingsDocument : IDisposable
         {
             public LoroMap LoroMap => _map;
@@ -666,6 +762,25 @@ public partial interface IAudio : IDisposable
             public Entity.Properties.IObservableProperty<bool> MonitorOnMains => MonitorOnMains_;
         }
 
+        partial class SettingsDocument : ISettingsDocument, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Loro.IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<Types.IOutputSetup> OutputSetup_;
+            public ComplexObservableProperty<Types.IDevice> MonitorDevice_;
+            public BoolObservableProperty MonitorOnMains_;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface ISettingsDocument : IEntity
+        {
+            Entity.Properties.IComplexObservableProperty<Types.IOutputSetup> OutputSetup { get; }
+            Entity.Properties.IComplexObservableProperty<Types.IDevice> MonitorDevice { get; }
+            Entity.Properties.IObservableProperty<bool> MonitorOnMains { get; }
+        }
+
         public partial interface IDevice : IDisposable
         {
             public partial class Types
@@ -772,6 +887,25 @@ public partial interface IAudio : IDisposable
                     public Entity.Properties.IObservableProperty<IAudio.Types.IDevice.Types.IFormat.Types.Type> Type => Type_;
                 }
 
+                partial class Format : IFormat, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Loro.IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public UintObservableProperty SampleRate_;
+                    public UintObservableProperty BitDepth_;
+                    public EnumObservableProperty<IAudio.Types.IDevice.Types.IFormat.Types.Type> Type_;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                }
+
+                public partial interface IFormat : IEntity
+                {
+                    Entity.Properties.IObservableProperty<uint> SampleRate { get; }
+                    Entity.Properties.IObservableProperty<uint> BitDepth { get; }
+                    Entity.Properties.IObservableProperty<IAudio.Types.IDevice.Types.IFormat.Types.Type> Type { get; }
+                }
+
                 public partial interface IFormat : IDisposable
                 {
                     public partial class Types
@@ -873,6 +1007,21 @@ public partial interface IAudio : IDisposable
                     }
 
                     public Entity.Properties.IObservableProperty<uint> Index => Index_;
+                }
+
+                partial class OutputChannel : IOutputChannel, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Loro.IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public UintObservableProperty Index_;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                }
+
+                public partial interface IOutputChannel : IEntity
+                {
+                    Entity.Properties.IObservableProperty<uint> Index { get; }
                 }
             }
         }

@@ -106,6 +106,21 @@ public partial interface IAudioInput : IDisposable
 
             public Pro.Entity.Properties.IComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IMode> Mode => Mode_;
         }
+
+        partial class BehaviorMode : IBehaviorMode, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Pro.Entity.Properties.OptionalUnionObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IMode> Mode_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IBehaviorMode : IEntity
+        {
+            Pro.Entity.Properties.IComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IMode> Mode { get; }
+        }
     }
 }
 
@@ -267,6 +282,21 @@ public partial interface IAudioInput
                 }
             }
 
+            partial class AudioDevice : IAudioDevice, ISource, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly Pro.Loro.IEntityScheduler _scheduler;
+                private Pro.Loro.LoroMap _map;
+                public Pro.Entity.Properties.ComplexObservableProperty<IDigitalAudio.Types.IDevice> _AudioDevice_;
+            }
+
+            public partial interface IAudioDevice : IEntity
+            {
+                IObservable<IDigitalAudio.Types.IDevice> WhenValueChanges { get; }
+                IDigitalAudio.Types.IDevice Value { get; }
+                void Set(IDigitalAudio.Types.IDevice value);
+            }
+
             internal partial class VideoDevice : IDisposable
             {
                 public Pro.Loro.LoroMap LoroMap => _map;
@@ -359,6 +389,21 @@ public partial interface IAudioInput
                 }
             }
 
+            partial class VideoDevice : IVideoDevice, ISource, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly Pro.Loro.IEntityScheduler _scheduler;
+                private Pro.Loro.LoroMap _map;
+                public Pro.Entity.Properties.ComplexObservableProperty<IMedia.Types.IVideoDevice> _VideoDevice_;
+            }
+
+            public partial interface IVideoDevice : IEntity
+            {
+                IObservable<IMedia.Types.IVideoDevice> WhenValueChanges { get; }
+                IMedia.Types.IVideoDevice Value { get; }
+                void Set(IMedia.Types.IVideoDevice value);
+            }
+
 
 
 
@@ -438,6 +483,19 @@ public partial interface IAudioInput
                     {
                         _linkedDisposables.Dispose();
                     }
+                }
+
+                partial class AutoOff : IAutoOff, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                    private Pro.Loro.LoroMap _map;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IAutoOff : IEntity
+                {
                 }
 
                 internal sealed partial class AutoOn : IDisposable
@@ -523,6 +581,21 @@ public partial interface IAudioInput
                     public Pro.Entity.Properties.IObservableProperty<ImmutableArray<uint>> LinkedVideoInputs => LinkedVideoInputs_;
                 }
 
+                partial class AutoOn : IAutoOn, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                    private Pro.Loro.LoroMap _map;
+                    public Pro.Entity.Properties.UintArrayObservableProperty LinkedVideoInputs_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IAutoOn : IEntity
+                {
+                    Pro.Entity.Properties.IObservableProperty<ImmutableArray<uint>> LinkedVideoInputs { get; }
+                }
+
                 internal sealed partial class Off : IDisposable
                 {
 
@@ -589,6 +662,19 @@ public partial interface IAudioInput
                     }
                 }
 
+                partial class Off : IOff, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                    private Pro.Loro.LoroMap _map;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IOff : IEntity
+                {
+                }
+
                 internal sealed partial class On : IDisposable
                 {
 
@@ -653,6 +739,19 @@ public partial interface IAudioInput
                     {
                         _linkedDisposables.Dispose();
                     }
+                }
+
+                partial class On : IOn, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                    private Pro.Loro.LoroMap _map;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IOn : IEntity
+                {
                 }
 
                 internal partial class ModeFactory
@@ -800,6 +899,21 @@ public partial interface IAudioInput
                         }
                     }
 
+                    partial class On : IOn, IMode, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOn> _On_;
+                    }
+
+                    public partial interface IOn : IEntity
+                    {
+                        IObservable<IAudioInput.Types.IBehaviorMode.Types.IOn> WhenValueChanges { get; }
+                        IAudioInput.Types.IBehaviorMode.Types.IOn Value { get; }
+                        void Set(IAudioInput.Types.IBehaviorMode.Types.IOn value);
+                    }
+
                     internal partial class Off : IDisposable
                     {
                         public Pro.Loro.LoroMap LoroMap => _map;
@@ -884,6 +998,21 @@ public partial interface IAudioInput
                         {
                             _Off_.Set(value);
                         }
+                    }
+
+                    partial class Off : IOff, IMode, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOff> _Off_;
+                    }
+
+                    public partial interface IOff : IEntity
+                    {
+                        IObservable<IAudioInput.Types.IBehaviorMode.Types.IOff> WhenValueChanges { get; }
+                        IAudioInput.Types.IBehaviorMode.Types.IOff Value { get; }
+                        void Set(IAudioInput.Types.IBehaviorMode.Types.IOff value);
                     }
 
                     internal partial class AutoOn : IDisposable
@@ -972,6 +1101,21 @@ public partial interface IAudioInput
                         }
                     }
 
+                    partial class AutoOn : IAutoOn, IMode, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOn> _AutoOn_;
+                    }
+
+                    public partial interface IAutoOn : IEntity
+                    {
+                        IObservable<IAudioInput.Types.IBehaviorMode.Types.IAutoOn> WhenValueChanges { get; }
+                        IAudioInput.Types.IBehaviorMode.Types.IAutoOn Value { get; }
+                        void Set(IAudioInput.Types.IBehaviorMode.Types.IAutoOn value);
+                    }
+
                     internal partial class AutoOff : IDisposable
                     {
                         public Pro.Loro.LoroMap LoroMap => _map;
@@ -1056,6 +1200,21 @@ public partial interface IAudioInput
                         {
                             _AutoOff_.Set(value);
                         }
+                    }
+
+                    partial class AutoOff : IAutoOff, IMode, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOff> _AutoOff_;
+                    }
+
+                    public partial interface IAutoOff : IEntity
+                    {
+                        IObservable<IAudioInput.Types.IBehaviorMode.Types.IAutoOff> WhenValueChanges { get; }
+                        IAudioInput.Types.IBehaviorMode.Types.IAutoOff Value { get; }
+                        void Set(IAudioInput.Types.IBehaviorMode.Types.IAutoOff value);
                     }
 
 

@@ -186,6 +186,22 @@ namespace Pro.Entity
                         _Color_.Set(value);
                     }
                 }
+
+                partial class Color : IColor, IFill, Pro.Entity.Properties.IInternalEntity
+                {
+                    private CompositeDisposable _linkedDisposables;
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public AtomicObservableProperty<Pro.Entity.Color> _Color_;
+                }
+
+                public partial interface IColor : IEntity
+                {
+                    IObservable<Pro.Entity.Color> WhenValueChanges { get; }
+                    Pro.Entity.Color Value { get; }
+                    void Set(Pro.Entity.Color value);
+                }
                 internal partial class Gradient : IDisposable
                 {
                     public LoroMap LoroMap => _map;
@@ -284,6 +300,21 @@ namespace Pro.Entity
                     {
                         _Gradient_.Set(value);
                     }
+                }
+
+                partial class Gradient : IGradient, IFill, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public ComplexObservableProperty<IGraphics.Types.IGradient> _Gradient_;
+                }
+
+                public partial interface IGradient : IEntity
+                {
+                    IObservable<IGraphics.Types.IGradient> WhenValueChanges { get; }
+                    IGraphics.Types.IGradient Value { get; }
+                    void Set(IGraphics.Types.IGradient value);
                 }
 
             }

@@ -12,7 +12,7 @@ namespace Pro.Entity
     /// <summary>
     /// Calendar record; its nested types describe events and what they trigger.
     /// </summary>
-    public interface ICalendar : IDisposable
+    public partial interface ICalendar : IDisposable
     {
         public class Types
         {
@@ -212,7 +212,36 @@ namespace Pro.Entity
                 public Collections.IKeyedCollection<long, Timestamp> RecurrenceExcludedDatesV2 => RecurrenceExcludedDatesV2_;
             }
 
-            public interface IEvent : IDisposable
+            partial class Event : IEvent, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public GuidObservableProperty Uuid_;
+                public StringObservableProperty Name_;
+                public OptionalStringObservableProperty Description_;
+                public AtomicObservableProperty<Timestamp> Date_;
+                public EnumObservableProperty<System.Collections.Immutable.ImmutableArray<IEvent.Types.DayOfWeek>> RecurrenceDays_;
+                public OptionalAtomicObservableProperty<Timestamp> RecurrenceLimitDate_;
+                public MapCollection<IEvent.Types.IAction> Actions_;
+                public AtomicMapDictionary<long,Timestamp> RecurrenceExcludedDatesV2_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IEvent : IEntity
+            {
+                IObservableProperty<Guid> Uuid { get; }
+                IObservableProperty<string> Name { get; }
+                IObservableProperty<string?> Description { get; }
+                IObservableProperty<Timestamp> Date { get; }
+                IObservableProperty<System.Collections.Immutable.ImmutableArray<IEvent.Types.DayOfWeek>> RecurrenceDays { get; }
+                IObservableProperty<Timestamp?> RecurrenceLimitDate { get; }
+                Collections.IComplexCollection<IEvent.Types.IAction> Actions { get; }
+                Collections.IKeyedCollection<long, Timestamp> RecurrenceExcludedDatesV2 { get; }
+            }
+
+            public partial interface IEvent : IDisposable
             {
                 public partial class Types
                 {
@@ -276,7 +305,20 @@ namespace Pro.Entity
                         }
                     }
 
-                    public interface IAction : IDisposable
+                    partial class Action : IAction, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        private CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IAction : IEntity
+                    {
+                    }
+
+                    public partial interface IAction : IDisposable
                     {
                         public class Types
                         {
@@ -354,6 +396,21 @@ namespace Pro.Entity
                                 }
 
                                 public IComplexObservableProperty<ICollectionElementType> Identification => Identification_;
+                            }
+
+                            partial class Macro : IMacro, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ICollectionElementType> Identification_;
+                                private CompositeDisposable _linkedDisposables;
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface IMacro : IEntity
+                            {
+                                IComplexObservableProperty<ICollectionElementType> Identification { get; }
                             }
 
                             internal sealed partial class Playlist : IDisposable
@@ -442,6 +499,23 @@ namespace Pro.Entity
                                 public IObservableProperty<Guid?> PlaylistUuid => PlaylistUuid_;
 
                                 public IObservableProperty<Guid?> PlaylistItemUuid => PlaylistItemUuid_;
+                            }
+
+                            partial class Playlist : IPlaylist, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public OptionalGuidObservableProperty PlaylistUuid_;
+                                public OptionalGuidObservableProperty PlaylistItemUuid_;
+                                private CompositeDisposable _linkedDisposables;
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface IPlaylist : IEntity
+                            {
+                                IObservableProperty<Guid?> PlaylistUuid { get; }
+                                IObservableProperty<Guid?> PlaylistItemUuid { get; }
                             }
                         }
                     }

@@ -10,7 +10,7 @@ namespace Pro.Entity
     /// <summary>
     /// Document record that has no fields and no variant types.
     /// </summary>
-    public interface ICcliDocument : IDisposable
+    public partial interface ICcliDocument : IDisposable
     {
         public class Types
         {

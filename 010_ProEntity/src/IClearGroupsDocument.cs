@@ -170,6 +170,39 @@ namespace Pro.Entity {
 				public IObservableProperty<ImmutableArray<IAction.Types.ContentDestination>> TimelineTargets => TimelineTargets_;
 				public IObservableProperty<bool> ClearPresentationNextSlide => ClearPresentationNextSlide_;
 			}
+
+			partial class ClearGroup : IClearGroup, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public GuidObservableProperty Uuid_;
+			    public StringObservableProperty Name_;
+			    public AtomicArrayObservableProperty<IAction.Types.ClearType> LayerTargets_;
+			    public BoolObservableProperty IsHiddenInPreview_;
+			    public OptionalBytesObservableProperty ImageData_;
+			    public EnumObservableProperty<IClearGroupsDocument.Types.IClearGroup.Types.ImageType> ImageType_;
+			    public BoolObservableProperty IsIconTinted_;
+			    public OptionalAtomicObservableProperty<Color> IconTintColor_;
+			    public EnumArrayObservableProperty<IAction.Types.ContentDestination> TimelineTargets_;
+			    public BoolObservableProperty ClearPresentationNextSlide_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IClearGroup : IEntity
+			{
+			    IObservableProperty<Guid> Uuid { get; }
+			    IObservableProperty<string> Name { get; }
+			    IObservableProperty<ImmutableArray<IAction.Types.ClearType>> LayerTargets { get; }
+			    IObservableProperty<bool> IsHiddenInPreview { get; }
+			    IObservableProperty<byte[]?> ImageData { get; }
+			    IObservableProperty<IClearGroupsDocument.Types.IClearGroup.Types.ImageType> ImageType { get; }
+			    IObservableProperty<bool> IsIconTinted { get; }
+			    IObservableProperty<Color> IconTintColor { get; }
+			    IObservableProperty<ImmutableArray<IAction.Types.ContentDestination>> TimelineTargets { get; }
+			    IObservableProperty<bool> ClearPresentationNextSlide { get; }
+			}
 			public partial interface IClearGroup : IDisposable {
 				public partial class Types {}
 			}

@@ -96,6 +96,25 @@ namespace Pro.Entity {
 				public IObservableProperty<IClock.Types.IFormat.Types.DateFormatterStyle> TimeFormat => TimeFormat_;
 				public IObservableProperty<bool> MilitaryTimeEnabled => MilitaryTimeEnabled_;
 			}
+
+			partial class Format : IFormat, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public EnumObservableProperty<IClock.Types.IFormat.Types.DateFormatterStyle> DateType_;
+			    public EnumObservableProperty<IClock.Types.IFormat.Types.DateFormatterStyle> TimeFormat_;
+			    public BoolObservableProperty MilitaryTimeEnabled_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IFormat : IEntity
+			{
+			    IObservableProperty<IClock.Types.IFormat.Types.DateFormatterStyle> DateType { get; }
+			    IObservableProperty<IClock.Types.IFormat.Types.DateFormatterStyle> TimeFormat { get; }
+			    IObservableProperty<bool> MilitaryTimeEnabled { get; }
+			}
 			public partial interface IFormat : IDisposable {
 				public partial class Types {}
 			}

@@ -107,6 +107,27 @@ namespace Pro.Entity {
 				public IObservableProperty<ImmutableArray<string>> PossibleValues => PossibleValues_;
 				public IObservableProperty<string?> Value => Value_;
 			}
+
+			partial class Parameters : IParameters, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public StringObservableProperty Name_;
+			    public AtomicObservableProperty<IntRange> ReplacementRange_;
+			    public StringArrayObservableProperty PossibleValues_;
+			    public StringObservableProperty Value_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IParameters : IEntity
+			{
+			    IObservableProperty<string?> Name { get; }
+			    IObservableProperty<IntRange> ReplacementRange { get; }
+			    IObservableProperty<ImmutableArray<string>> PossibleValues { get; }
+			    IObservableProperty<string?> Value { get; }
+			}
 		}
 	}
 }

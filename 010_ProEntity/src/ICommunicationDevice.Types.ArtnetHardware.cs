@@ -67,6 +67,19 @@ namespace Pro.Entity
 					_linkedDisposables.Dispose();
 				}
 			}
+
+			partial class ArtnetHardware : IArtnetHardware, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly Loro.IEntityScheduler _scheduler;
+			    private Loro.LoroMap _map;
+			    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IArtnetHardware : IEntity
+			{
+			}
 		}
 	}
 }

@@ -110,6 +110,27 @@ namespace Pro.Entity
 							_linkedDisposables.Dispose();
 						}
 					}
+
+					partial class Port : IPort, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly Loro.IEntityScheduler _scheduler;
+					    private Loro.LoroMap _map;
+					    public Properties.StringObservableProperty Name_;
+					    public Properties.UintObservableProperty ManufacturerId_;
+					    public Properties.UintObservableProperty ProductId_;
+					    public Properties.UintObservableProperty DriverVersion_;
+					    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+					    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+					}
+
+					public partial interface IPort : IEntity
+					{
+					    Properties.IObservableProperty<string> Name { get; }
+					    Properties.IObservableProperty<uint> ManufacturerId { get; }
+					    Properties.IObservableProperty<uint> ProductId { get; }
+					    Properties.IObservableProperty<uint> DriverVersion { get; }
+					}
 				}
 			}
 		}

@@ -94,6 +94,23 @@ Destinations_ = new Collections.MapCollection<ICommunicationDevice.Types.IMidiHa
 					Destinations_.ReleaseLinkedDisposables();
 				}
 			}
+
+			partial class MidiHardware : IMidiHardware, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly Loro.IEntityScheduler _scheduler;
+			    private Loro.LoroMap _map;
+			    public Collections.MapCollection<ICommunicationDevice.Types.IMidiHardware.Types.IPort> Sources_;
+			    public Collections.MapCollection<ICommunicationDevice.Types.IMidiHardware.Types.IPort> Destinations_;
+			    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IMidiHardware : IEntity
+			{
+			    Collections.IComplexCollection<ICommunicationDevice.Types.IMidiHardware.Types.IPort> Sources { get; }
+			    Collections.IComplexCollection<ICommunicationDevice.Types.IMidiHardware.Types.IPort> Destinations { get; }
+			}
 		}
 	}
 }

@@ -145,6 +145,35 @@ Hfco_ = new Properties.EnumObservableProperty<ICommunicationDevice.Types.ISerial
 					_linkedDisposables.Dispose();
 				}
 			}
+
+			partial class SerialHardware : ISerialHardware, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly Loro.IEntityScheduler _scheduler;
+			    private Loro.LoroMap _map;
+			    public Properties.StringObservableProperty InterfaceId_;
+			    public Properties.StringObservableProperty Name_;
+			    public Properties.EnumObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Speed> Speed_;
+			    public Properties.EnumObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.DataBits> DataBits_;
+			    public Properties.EnumObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Parity> Parity_;
+			    public Properties.EnumObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.StopBits> StopBits_;
+			    public Properties.EnumObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfci> Hfci_;
+			    public Properties.EnumObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfco> Hfco_;
+			    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface ISerialHardware : IEntity
+			{
+			    Properties.IObservableProperty<string> InterfaceId { get; }
+			    Properties.IObservableProperty<string> Name { get; }
+			    Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Speed> Speed { get; }
+			    Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.DataBits> DataBits { get; }
+			    Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Parity> Parity { get; }
+			    Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.StopBits> StopBits { get; }
+			    Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfci> Hfci { get; }
+			    Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfco> Hfco { get; }
+			}
 		}
 	}
 }

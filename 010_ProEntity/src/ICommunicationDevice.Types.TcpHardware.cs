@@ -113,6 +113,29 @@ Mode_ = new Properties.EnumObservableProperty<ICommunicationDevice.Types.ITcpHar
 					_linkedDisposables.Dispose();
 				}
 			}
+
+			partial class TcpHardware : ITcpHardware, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly Loro.IEntityScheduler _scheduler;
+			    private Loro.LoroMap _map;
+			    public Properties.StringObservableProperty InterfaceId_;
+			    public Properties.StringObservableProperty Name_;
+			    public Properties.StringObservableProperty Address_;
+			    public Properties.UintObservableProperty Port_;
+			    public Properties.EnumObservableProperty<ICommunicationDevice.Types.ITcpHardware.Types.Mode> Mode_;
+			    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface ITcpHardware : IEntity
+			{
+			    Properties.IObservableProperty<string> InterfaceId { get; }
+			    Properties.IObservableProperty<string> Name { get; }
+			    Properties.IObservableProperty<string> Address { get; }
+			    Properties.IObservableProperty<uint> Port { get; }
+			    Properties.IObservableProperty<ICommunicationDevice.Types.ITcpHardware.Types.Mode> Mode { get; }
+			}
 		}
 	}
 }

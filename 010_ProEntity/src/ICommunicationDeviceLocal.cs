@@ -170,6 +170,21 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public void Set(ICommunicationDevice.Types.ISerialHardware value) => _Serial_.Set(value);
             }
 
+            partial class Serial : ISerial, IHardwareType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<ICommunicationDevice.Types.ISerialHardware> _Serial_;
+            }
+
+            public partial interface ISerial : IEntity
+            {
+                IObservable<ICommunicationDevice.Types.ISerialHardware> WhenValueChanges { get; }
+                ICommunicationDevice.Types.ISerialHardware Value { get; }
+                void Set(ICommunicationDevice.Types.ISerialHardware value);
+            }
+
             internal partial class TcpNetwork : IDisposable
             {
                 public LoroMap LoroMap => _map;
@@ -252,6 +267,21 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public void Set(ICommunicationDevice.Types.ITcpHardware value) => _TcpNetwork_.Set(value);
             }
 
+            partial class TcpNetwork : ITcpNetwork, IHardwareType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<ICommunicationDevice.Types.ITcpHardware> _TcpNetwork_;
+            }
+
+            public partial interface ITcpNetwork : IEntity
+            {
+                IObservable<ICommunicationDevice.Types.ITcpHardware> WhenValueChanges { get; }
+                ICommunicationDevice.Types.ITcpHardware Value { get; }
+                void Set(ICommunicationDevice.Types.ITcpHardware value);
+            }
+
             internal partial class UdpNetwork : IDisposable
             {
                 public LoroMap LoroMap => _map;
@@ -329,6 +359,21 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public IObservable<ICommunicationDevice.Types.IUdpHardware> WhenValueChanges => _UdpNetwork_.WhenValueChanges;
                 public ICommunicationDevice.Types.IUdpHardware Value => _UdpNetwork_.Value;
                 public void Set(ICommunicationDevice.Types.IUdpHardware value) => _UdpNetwork_.Set(value);
+            }
+
+            partial class UdpNetwork : IUdpNetwork, IHardwareType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<ICommunicationDevice.Types.IUdpHardware> _UdpNetwork_;
+            }
+
+            public partial interface IUdpNetwork : IEntity
+            {
+                IObservable<ICommunicationDevice.Types.IUdpHardware> WhenValueChanges { get; }
+                ICommunicationDevice.Types.IUdpHardware Value { get; }
+                void Set(ICommunicationDevice.Types.IUdpHardware value);
             }
 
             internal partial class Artnet : IDisposable
@@ -410,6 +455,21 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public void Set(ICommunicationDevice.Types.IArtnetHardware value) => _Artnet_.Set(value);
             }
 
+            partial class Artnet : IArtnet, IHardwareType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<ICommunicationDevice.Types.IArtnetHardware> _Artnet_;
+            }
+
+            public partial interface IArtnet : IEntity
+            {
+                IObservable<ICommunicationDevice.Types.IArtnetHardware> WhenValueChanges { get; }
+                ICommunicationDevice.Types.IArtnetHardware Value { get; }
+                void Set(ICommunicationDevice.Types.IArtnetHardware value);
+            }
+
             internal partial class Midi : IDisposable
             {
                 public LoroMap LoroMap => _map;
@@ -487,6 +547,21 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public IObservable<ICommunicationDevice.Types.IMidiHardware> WhenValueChanges => _Midi_.WhenValueChanges;
                 public ICommunicationDevice.Types.IMidiHardware Value => _Midi_.Value;
                 public void Set(ICommunicationDevice.Types.IMidiHardware value) => _Midi_.Set(value);
+            }
+
+            partial class Midi : IMidi, IHardwareType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<ICommunicationDevice.Types.IMidiHardware> _Midi_;
+            }
+
+            public partial interface IMidi : IEntity
+            {
+                IObservable<ICommunicationDevice.Types.IMidiHardware> WhenValueChanges { get; }
+                ICommunicationDevice.Types.IMidiHardware Value { get; }
+                void Set(ICommunicationDevice.Types.IMidiHardware value);
             }
         }
     }

@@ -97,6 +97,21 @@ public partial interface ICommunicationDeviceOption : IDisposable
             public IObservableProperty<bool> Enable => Enable_;
         }
 
+        partial class OesProMode : IOesProMode, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public BoolObservableProperty Enable_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IOesProMode : IEntity
+        {
+            IObservableProperty<bool> Enable { get; }
+        }
+
         internal partial class OptionTypeFactory
         {
             public OptionTypeFactory(
@@ -220,6 +235,21 @@ public partial interface ICommunicationDeviceOption : IDisposable
                 public IObservable<ICommunicationDeviceOption.Types.IOesProMode> WhenValueChanges => _OesProMode_.WhenValueChanges;
                 public ICommunicationDeviceOption.Types.IOesProMode Value => _OesProMode_.Value;
                 public void Set(ICommunicationDeviceOption.Types.IOesProMode value) => _OesProMode_.Set(value);
+            }
+
+            partial class OesProMode : IOesProMode, IOptionType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<ICommunicationDeviceOption.Types.IOesProMode> _OesProMode_;
+            }
+
+            public partial interface IOesProMode : IEntity
+            {
+                IObservable<ICommunicationDeviceOption.Types.IOesProMode> WhenValueChanges { get; }
+                ICommunicationDeviceOption.Types.IOesProMode Value { get; }
+                void Set(ICommunicationDeviceOption.Types.IOesProMode value);
             }
         }
     }

@@ -12,7 +12,7 @@ namespace Pro.Entity;
 /// <summary>
 /// A marker interface with no members other than Dispose.
 /// </summary>
-public interface ICue : IDisposable
+public partial interface ICue : IDisposable
 {
     public class Types
     { }

@@ -161,6 +161,29 @@ namespace Pro.Entity
                 public IObservableProperty<bool> TestTone => TestTone_;
                 public IObservableProperty<double> MasterLevel => MasterLevel_;
             }
+
+            partial class Bus : IBus, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public StringObservableProperty Name_;
+                public BoolObservableProperty Muted_;
+                public BoolObservableProperty Solo_;
+                public BoolObservableProperty TestTone_;
+                public DoubleObservableProperty MasterLevel_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IBus : IEntity
+            {
+                IObservableProperty<string> Name { get; }
+                IObservableProperty<bool> Muted { get; }
+                IObservableProperty<bool> Solo { get; }
+                IObservableProperty<bool> TestTone { get; }
+                IObservableProperty<double> MasterLevel { get; }
+            }
             internal sealed partial class Device : System.IDisposable
             {
                 public LoroMap LoroMap => _map;
@@ -287,6 +310,27 @@ namespace Pro.Entity
                 public IObservableProperty<string> RenderId => RenderId_;
                 public IComplexCollection<IDigitalAudio.Types.IDevice.Types.IFormat> Formats => Formats_;
                 public IComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IRouting> Routing => Routing_;
+            }
+
+            partial class Device : IDevice, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public StringObservableProperty Name_;
+                public StringObservableProperty RenderId_;
+                public MapCollection<IDigitalAudio.Types.IDevice.Types.IFormat> Formats_;
+                public ComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IRouting> Routing_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IDevice : IEntity
+            {
+                IObservableProperty<string> Name { get; }
+                IObservableProperty<string> RenderId { get; }
+                IComplexCollection<IDigitalAudio.Types.IDevice.Types.IFormat> Formats { get; }
+                IComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IRouting> Routing { get; }
             }
             internal sealed partial class Setup : System.IDisposable
             {
@@ -437,6 +481,33 @@ namespace Pro.Entity
                 public IObservableProperty<bool> MonitorOnMains => MonitorOnMains_;
                 public IObservableProperty<bool> DisableMainOutputDevice => DisableMainOutputDevice_;
             }
+
+            partial class Setup : ISetup, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public MapCollection<IDigitalAudio.Types.IBus> Buses_;
+                public OptionalComplexObservableProperty<IDigitalAudio.Types.IDevice> MonitorDevice_;
+                public OptionalComplexObservableProperty<IDigitalAudio.Types.IDevice> MainOutputDevice_;
+                public BoolObservableProperty EnableSdiNdiDevice_;
+                public OptionalComplexObservableProperty<IDigitalAudio.Types.IDevice> SdiNdiDevice_;
+                public BoolObservableProperty MonitorOnMains_;
+                public BoolObservableProperty DisableMainOutputDevice_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface ISetup : IEntity
+            {
+                IComplexCollection<IDigitalAudio.Types.IBus> Buses { get; }
+                IComplexObservableProperty<IDigitalAudio.Types.IDevice?> MonitorDevice { get; }
+                IComplexObservableProperty<IDigitalAudio.Types.IDevice?> MainOutputDevice { get; }
+                IObservableProperty<bool> EnableSdiNdiDevice { get; }
+                IComplexObservableProperty<IDigitalAudio.Types.IDevice?> SdiNdiDevice { get; }
+                IObservableProperty<bool> MonitorOnMains { get; }
+                IObservableProperty<bool> DisableMainOutputDevice { get; }
+            }
             public partial interface IDevice : IDisposable
             {
                 public partial class Types
@@ -571,6 +642,29 @@ namespace Pro.Entity
                         public IObservableProperty<double> AudioDelay => AudioDelay_;
                         public IObservableProperty<double> Level => Level_;
                     }
+
+                    partial class Channel : IChannel, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public BoolObservableProperty MuteEnable_;
+                        public BoolObservableProperty SoloEnable_;
+                        public BoolObservableProperty ToneEnable_;
+                        public DoubleObservableProperty AudioDelay_;
+                        public DoubleObservableProperty Level_;
+                        private CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IChannel : IEntity
+                    {
+                        IObservableProperty<bool> MuteEnable { get; }
+                        IObservableProperty<bool> SoloEnable { get; }
+                        IObservableProperty<bool> ToneEnable { get; }
+                        IObservableProperty<double> AudioDelay { get; }
+                        IObservableProperty<double> Level { get; }
+                    }
                     internal sealed partial class Format : System.IDisposable
                     {
                         public LoroMap LoroMap => _map;
@@ -681,6 +775,25 @@ namespace Pro.Entity
                         public IObservableProperty<uint> BitDepth => BitDepth_;
                         public IObservableProperty<IDigitalAudio.Types.IDevice.Types.IFormat.Types.Type> Type => Type_;
                     }
+
+                    partial class Format : IFormat, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public UintObservableProperty SampleRate_;
+                        public UintObservableProperty BitDepth_;
+                        public EnumObservableProperty<IDigitalAudio.Types.IDevice.Types.IFormat.Types.Type> Type_;
+                        private CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IFormat : IEntity
+                    {
+                        IObservableProperty<uint> SampleRate { get; }
+                        IObservableProperty<uint> BitDepth { get; }
+                        IObservableProperty<IDigitalAudio.Types.IDevice.Types.IFormat.Types.Type> Type { get; }
+                    }
                     internal sealed partial class Map : System.IDisposable
                     {
                         public LoroMap LoroMap => _map;
@@ -778,6 +891,23 @@ namespace Pro.Entity
 
                         public IObservableProperty<uint> ChannelIndex => ChannelIndex_;
                         public IObservableProperty<System.Collections.Immutable.ImmutableArray<uint>> MappedIndices => MappedIndices_;
+                    }
+
+                    partial class Map : IMap, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public UintObservableProperty ChannelIndex_;
+                        public UintArrayObservableProperty MappedIndices_;
+                        private CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IMap : IEntity
+                    {
+                        IObservableProperty<uint> ChannelIndex { get; }
+                        IObservableProperty<System.Collections.Immutable.ImmutableArray<uint>> MappedIndices { get; }
                     }
                     internal sealed partial class Routing : System.IDisposable
                     {
@@ -899,6 +1029,27 @@ namespace Pro.Entity
                         public IComplexCollection<IDigitalAudio.Types.IDevice.Types.IMap> Map => Map_;
                         public IObservableProperty<bool> IsCustomMap => IsCustomMap_;
                         public IComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IChannel?> MasterChannel => MasterChannel_;
+                    }
+
+                    partial class Routing : IRouting, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public MapCollection<IDigitalAudio.Types.IDevice.Types.IChannel> Channels_;
+                        public MapCollection<IDigitalAudio.Types.IDevice.Types.IMap> Map_;
+                        public BoolObservableProperty IsCustomMap_;
+                        public OptionalComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IChannel> MasterChannel_;
+                        private CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IRouting : IEntity
+                    {
+                        IComplexCollection<IDigitalAudio.Types.IDevice.Types.IChannel> Channels { get; }
+                        IComplexCollection<IDigitalAudio.Types.IDevice.Types.IMap> Map { get; }
+                        IObservableProperty<bool> IsCustomMap { get; }
+                        IComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IChannel?> MasterChannel { get; }
                     }
                     public partial interface IFormat : IDisposable
                     {

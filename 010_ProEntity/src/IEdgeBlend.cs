@@ -104,7 +104,30 @@ namespace Pro.Entity
                 public IObservableProperty<double> Intensity => Intensity_;
             }
 
-            public interface IScreen : IDisposable {
+			partial class Screen : IScreen, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly Pro.Loro.IEntityScheduler _scheduler;
+			    private Pro.Loro.LoroMap _map;
+			    public GuidObservableProperty Uuid_;
+			    public DoubleObservableProperty Gamma_;
+			    public EnumObservableProperty<IEdgeBlend.Types.Mode> Mode_;
+			    public DoubleObservableProperty Radius_;
+			    public DoubleObservableProperty Intensity_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IScreen : IEntity
+			{
+			    IObservableProperty<Guid> Uuid { get; }
+			    IObservableProperty<double> Gamma { get; }
+			    IObservableProperty<IEdgeBlend.Types.Mode> Mode { get; }
+			    IObservableProperty<double> Radius { get; }
+			    IObservableProperty<double> Intensity { get; }
+			}
+
+            public partial interface IScreen : IDisposable {
 				public class Types {
 }
 			}

@@ -58,6 +58,25 @@ public partial interface IEffect : IDisposable
       public Properties.IObservableProperty<string> Description => Description_;
       public Properties.IComplexObservableProperty<IEffectVariable.Types.IType> Type => Type_;
     }
+
+    partial class EffectVariable : IEffectVariable, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly Pro.Loro.IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        public Properties.StringObservableProperty Name_;
+        public Properties.StringObservableProperty Description_;
+        public Properties.OptionalUnionObservableProperty<IEffectVariable.Types.IType> Type_;
+        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IEffectVariable : IEntity
+    {
+        Properties.IObservableProperty<string> Name { get; }
+        Properties.IObservableProperty<string> Description { get; }
+        Properties.IComplexObservableProperty<IEffectVariable.Types.IType> Type { get; }
+    }
     internal sealed partial class Preset : IDisposable
     {
       public Pro.Loro.LoroMap LoroMap => _map;
@@ -109,6 +128,25 @@ public partial interface IEffect : IDisposable
       public Properties.IObservableProperty<string> Name => Name_;
       public Collections.IComplexCollection<IEffect> Effects => Effects_;
     }
+
+    partial class Preset : IPreset, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly Pro.Loro.IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        public Properties.GuidObservableProperty Uuid_;
+        public Properties.StringObservableProperty Name_;
+        public Collections.MapCollection<IEffect> Effects_;
+        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IPreset : IEntity
+    {
+        Properties.IObservableProperty<System.Guid> Uuid { get; }
+        Properties.IObservableProperty<string> Name { get; }
+        Collections.IComplexCollection<IEffect> Effects { get; }
+    }
     internal sealed partial class PresetDoc : Document.EntityDocumentBase, IDisposable, IAsyncDisposable
     {
       public PresetDoc(ValuesFactory valuesFactory, Pro.Loro.IEntityScheduler scheduler, Pro.Loro.LoroDoc doc, ulong peerId)
@@ -128,6 +166,18 @@ public partial interface IEffect : IDisposable
       public Properties.IObservableProperty<System.Guid> Uuid => _entity.Uuid;
       public Properties.IObservableProperty<string> Name => _entity.Name;
       public Collections.IComplexCollection<IEffect> Effects => _entity.Effects;
+    }
+
+    partial class PresetDoc : IPresetDoc
+    {
+        private IEffect.Types.Preset _entity;
+    }
+
+    public partial interface IPresetDoc : IEntityDocument
+    {
+        Properties.IObservableProperty<System.Guid> Uuid { get; }
+        Properties.IObservableProperty<string> Name { get; }
+        Collections.IComplexCollection<IEffect> Effects { get; }
     }
 
     public partial interface IEffectVariable : IDisposable
@@ -180,6 +230,23 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<Color> DefaultColor => DefaultColor_;
         }
 
+        partial class EffectColor : IEffectColor, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.AtomicObservableProperty<Color> Color_;
+            public Properties.AtomicObservableProperty<Color> DefaultColor_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectColor : IEntity
+        {
+            Properties.IObservableProperty<Color> Color { get; }
+            Properties.IObservableProperty<Color> DefaultColor { get; }
+        }
+
         internal sealed partial class EffectDirection : IDisposable
         {
           public Pro.Loro.LoroMap LoroMap => _map;
@@ -229,6 +296,25 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<IEffectVariable.Types.IEffectDirection.Types.EffectDirection> Direction => Direction_;
           public Properties.IObservableProperty<IEffectVariable.Types.IEffectDirection.Types.EffectDirection> DefaultDirection => DefaultDirection_;
           public Properties.IObservableProperty<uint> AvailableDirections => AvailableDirections_;
+        }
+
+        partial class EffectDirection : IEffectDirection, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectDirection.Types.EffectDirection> Direction_;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectDirection.Types.EffectDirection> DefaultDirection_;
+            public Properties.UintObservableProperty AvailableDirections_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectDirection : IEntity
+        {
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectDirection.Types.EffectDirection> Direction { get; }
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectDirection.Types.EffectDirection> DefaultDirection { get; }
+            Properties.IObservableProperty<uint> AvailableDirections { get; }
         }
 
         internal sealed partial class EffectDouble : IDisposable
@@ -287,6 +373,27 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<double> Max => Max_;
         }
 
+        partial class EffectDouble : IEffectDouble, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.DoubleObservableProperty Value_;
+            public Properties.DoubleObservableProperty DefaultValue_;
+            public Properties.DoubleObservableProperty Min_;
+            public Properties.DoubleObservableProperty Max_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectDouble : IEntity
+        {
+            Properties.IObservableProperty<double> Value { get; }
+            Properties.IObservableProperty<double> DefaultValue { get; }
+            Properties.IObservableProperty<double> Min { get; }
+            Properties.IObservableProperty<double> Max { get; }
+        }
+
         internal sealed partial class EffectFloat : IDisposable
         {
           public Pro.Loro.LoroMap LoroMap => _map;
@@ -343,6 +450,27 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<float> Max => Max_;
         }
 
+        partial class EffectFloat : IEffectFloat, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.FloatObservableProperty Value_;
+            public Properties.FloatObservableProperty DefaultValue_;
+            public Properties.FloatObservableProperty Min_;
+            public Properties.FloatObservableProperty Max_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectFloat : IEntity
+        {
+            Properties.IObservableProperty<float> Value { get; }
+            Properties.IObservableProperty<float> DefaultValue { get; }
+            Properties.IObservableProperty<float> Min { get; }
+            Properties.IObservableProperty<float> Max { get; }
+        }
+
         internal sealed partial class EffectGrouping : IDisposable
         {
           public Pro.Loro.LoroMap LoroMap => _map;
@@ -392,6 +520,25 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<IEffectVariable.Types.IEffectGrouping.Types.EffectGrouping> Grouping => Grouping_;
           public Properties.IObservableProperty<IEffectVariable.Types.IEffectGrouping.Types.EffectGrouping> DefaultGrouping => DefaultGrouping_;
           public Properties.IObservableProperty<uint> AvailableGroupings => AvailableGroupings_;
+        }
+
+        partial class EffectGrouping : IEffectGrouping, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectGrouping.Types.EffectGrouping> Grouping_;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectGrouping.Types.EffectGrouping> DefaultGrouping_;
+            public Properties.UintObservableProperty AvailableGroupings_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectGrouping : IEntity
+        {
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectGrouping.Types.EffectGrouping> Grouping { get; }
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectGrouping.Types.EffectGrouping> DefaultGrouping { get; }
+            Properties.IObservableProperty<uint> AvailableGroupings { get; }
         }
 
         internal sealed partial class EffectInt : IDisposable
@@ -450,6 +597,27 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<int> Max => Max_;
         }
 
+        partial class EffectInt : IEffectInt, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.IntObservableProperty Value_;
+            public Properties.IntObservableProperty DefaultValue_;
+            public Properties.IntObservableProperty Min_;
+            public Properties.IntObservableProperty Max_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectInt : IEntity
+        {
+            Properties.IObservableProperty<int> Value { get; }
+            Properties.IObservableProperty<int> DefaultValue { get; }
+            Properties.IObservableProperty<int> Min { get; }
+            Properties.IObservableProperty<int> Max { get; }
+        }
+
         internal sealed partial class EffectMotion : IDisposable
         {
           public Pro.Loro.LoroMap LoroMap => _map;
@@ -501,6 +669,25 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<uint> AvailableMotions => AvailableMotions_;
         }
 
+        partial class EffectMotion : IEffectMotion, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectMotion.Types.EffectMotion> Motion_;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectMotion.Types.EffectMotion> DefaultMotion_;
+            public Properties.UintObservableProperty AvailableMotions_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectMotion : IEntity
+        {
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectMotion.Types.EffectMotion> Motion { get; }
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectMotion.Types.EffectMotion> DefaultMotion { get; }
+            Properties.IObservableProperty<uint> AvailableMotions { get; }
+        }
+
         internal sealed partial class EffectMotionStyle : IDisposable
         {
           public Pro.Loro.LoroMap LoroMap => _map;
@@ -550,6 +737,25 @@ public partial interface IEffect : IDisposable
           public Properties.IObservableProperty<IEffectVariable.Types.IEffectMotionStyle.Types.EffectMotionStyle> MotionStyle => MotionStyle_;
           public Properties.IObservableProperty<IEffectVariable.Types.IEffectMotionStyle.Types.EffectMotionStyle> DefaultMotionStyle => DefaultMotionStyle_;
           public Properties.IObservableProperty<uint> AvailableMotionStyles => AvailableMotionStyles_;
+        }
+
+        partial class EffectMotionStyle : IEffectMotionStyle, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectMotionStyle.Types.EffectMotionStyle> MotionStyle_;
+            public Properties.EnumObservableProperty<IEffectVariable.Types.IEffectMotionStyle.Types.EffectMotionStyle> DefaultMotionStyle_;
+            public Properties.UintObservableProperty AvailableMotionStyles_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IEffectMotionStyle : IEntity
+        {
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectMotionStyle.Types.EffectMotionStyle> MotionStyle { get; }
+            Properties.IObservableProperty<IEffectVariable.Types.IEffectMotionStyle.Types.EffectMotionStyle> DefaultMotionStyle { get; }
+            Properties.IObservableProperty<uint> AvailableMotionStyles { get; }
         }
         internal partial class TypeFactory
         {
@@ -647,6 +853,21 @@ public partial interface IEffect : IDisposable
             public IEffectVariable.Types.IEffectInt Value => _Int_.Value;
             public void Set(IEffectVariable.Types.IEffectInt value) => _Int_.Set(value);
           }
+
+          partial class Int : IInt, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectInt> _Int_;
+          }
+
+          public partial interface IInt : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectInt> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectInt Value { get; }
+              void Set(IEffectVariable.Types.IEffectInt value);
+          }
           internal partial class Float : IDisposable
           {
             public Pro.Loro.LoroMap LoroMap => _map;
@@ -689,6 +910,21 @@ public partial interface IEffect : IDisposable
             public System.IObservable<IEffectVariable.Types.IEffectFloat> WhenValueChanges => _Float_.WhenValueChanges;
             public IEffectVariable.Types.IEffectFloat Value => _Float_.Value;
             public void Set(IEffectVariable.Types.IEffectFloat value) => _Float_.Set(value);
+          }
+
+          partial class Float : IFloat, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectFloat> _Float_;
+          }
+
+          public partial interface IFloat : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectFloat> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectFloat Value { get; }
+              void Set(IEffectVariable.Types.IEffectFloat value);
           }
           internal partial class Color : IDisposable
           {
@@ -733,6 +969,21 @@ public partial interface IEffect : IDisposable
             public IEffectVariable.Types.IEffectColor Value => _Color_.Value;
             public void Set(IEffectVariable.Types.IEffectColor value) => _Color_.Set(value);
           }
+
+          partial class Color : IColor, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectColor> _Color_;
+          }
+
+          public partial interface IColor : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectColor> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectColor Value { get; }
+              void Set(IEffectVariable.Types.IEffectColor value);
+          }
           internal partial class Direction : IDisposable
           {
             public Pro.Loro.LoroMap LoroMap => _map;
@@ -775,6 +1026,21 @@ public partial interface IEffect : IDisposable
             public System.IObservable<IEffectVariable.Types.IEffectDirection> WhenValueChanges => _Direction_.WhenValueChanges;
             public IEffectVariable.Types.IEffectDirection Value => _Direction_.Value;
             public void Set(IEffectVariable.Types.IEffectDirection value) => _Direction_.Set(value);
+          }
+
+          partial class Direction : IDirection, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectDirection> _Direction_;
+          }
+
+          public partial interface IDirection : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectDirection> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectDirection Value { get; }
+              void Set(IEffectVariable.Types.IEffectDirection value);
           }
           internal partial class Double : IDisposable
           {
@@ -819,6 +1085,21 @@ public partial interface IEffect : IDisposable
             public IEffectVariable.Types.IEffectDouble Value => _Double_.Value;
             public void Set(IEffectVariable.Types.IEffectDouble value) => _Double_.Set(value);
           }
+
+          partial class Double : IDouble, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectDouble> _Double_;
+          }
+
+          public partial interface IDouble : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectDouble> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectDouble Value { get; }
+              void Set(IEffectVariable.Types.IEffectDouble value);
+          }
           internal partial class Grouping : IDisposable
           {
             public Pro.Loro.LoroMap LoroMap => _map;
@@ -861,6 +1142,21 @@ public partial interface IEffect : IDisposable
             public System.IObservable<IEffectVariable.Types.IEffectGrouping> WhenValueChanges => _Grouping_.WhenValueChanges;
             public IEffectVariable.Types.IEffectGrouping Value => _Grouping_.Value;
             public void Set(IEffectVariable.Types.IEffectGrouping value) => _Grouping_.Set(value);
+          }
+
+          partial class Grouping : IGrouping, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectGrouping> _Grouping_;
+          }
+
+          public partial interface IGrouping : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectGrouping> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectGrouping Value { get; }
+              void Set(IEffectVariable.Types.IEffectGrouping value);
           }
           internal partial class Motion : IDisposable
           {
@@ -905,6 +1201,21 @@ public partial interface IEffect : IDisposable
             public IEffectVariable.Types.IEffectMotion Value => _Motion_.Value;
             public void Set(IEffectVariable.Types.IEffectMotion value) => _Motion_.Set(value);
           }
+
+          partial class Motion : IMotion, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectMotion> _Motion_;
+          }
+
+          public partial interface IMotion : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectMotion> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectMotion Value { get; }
+              void Set(IEffectVariable.Types.IEffectMotion value);
+          }
           internal partial class MotionStyle : IDisposable
           {
             public Pro.Loro.LoroMap LoroMap => _map;
@@ -947,6 +1258,21 @@ public partial interface IEffect : IDisposable
             public System.IObservable<IEffectVariable.Types.IEffectMotionStyle> WhenValueChanges => _MotionStyle_.WhenValueChanges;
             public IEffectVariable.Types.IEffectMotionStyle Value => _MotionStyle_.Value;
             public void Set(IEffectVariable.Types.IEffectMotionStyle value) => _MotionStyle_.Set(value);
+          }
+
+          partial class MotionStyle : IMotionStyle, IType, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly ValuesFactory _valuesFactory;
+              private readonly Pro.Loro.IEntityScheduler _scheduler;
+              private Pro.Loro.LoroMap _map;
+              public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectMotionStyle> _MotionStyle_;
+          }
+
+          public partial interface IMotionStyle : IEntity
+          {
+              System.IObservable<IEffectVariable.Types.IEffectMotionStyle> WhenValueChanges { get; }
+              IEffectVariable.Types.IEffectMotionStyle Value { get; }
+              void Set(IEffectVariable.Types.IEffectMotionStyle value);
           }
         }
       }

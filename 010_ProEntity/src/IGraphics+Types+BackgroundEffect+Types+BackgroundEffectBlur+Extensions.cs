@@ -108,6 +108,23 @@ namespace Pro.Entity
 
                         public IObservableProperty<double> BlurAmount { get => BlurAmount_; }
                     }
+
+                    partial class BackgroundEffectBlur : IBackgroundEffectBlur, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public DoubleObservableProperty Saturation_;
+                        public DoubleObservableProperty BlurAmount_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IBackgroundEffectBlur : IEntity
+                    {
+                        IObservableProperty<double> Saturation { get; }
+                        IObservableProperty<double> BlurAmount { get; }
+                    }
                 }
             }
         }

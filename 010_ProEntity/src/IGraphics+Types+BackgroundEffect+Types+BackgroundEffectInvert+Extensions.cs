@@ -85,6 +85,19 @@ namespace Pro.Entity
 
                         public void ReleaseLinkedDisposables() => _linkedDisposables.Dispose();
                     }
+
+                    partial class BackgroundEffectInvert : IBackgroundEffectInvert, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IBackgroundEffectInvert : IEntity
+                    {
+                    }
                 }
             }
         }

@@ -201,6 +201,21 @@ public partial interface IGraphics : IDisposable
                                         }
                                     }
 
+                                    partial class CutOutFill : ICutOutFill, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<ICutOutFill> _CutOutFill_;
+                                    }
+
+                                    public partial interface ICutOutFill : IEntity
+                                    {
+                                        IObservable<ICutOutFill> WhenValueChanges { get; }
+                                        ICutOutFill Value { get; }
+                                        void Set(ICutOutFill value);
+                                    }
+
                                     /// <summary>
                                     /// Leitet die Darstellung einer Medien (bspw. Bild, Video, Ton) Füllung in einem Text.
                                     /// </summary>
@@ -308,6 +323,21 @@ public partial interface IGraphics : IDisposable
                                         {
                                             _MediaFill_.Set(value);
                                         }
+                                    }
+
+                                    partial class MediaFill : IMediaFill, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<IMediaFill> _MediaFill_;
+                                    }
+
+                                    public partial interface IMediaFill : IEntity
+                                    {
+                                        IObservable<IMediaFill> WhenValueChanges { get; }
+                                        IMediaFill Value { get; }
+                                        void Set(IMediaFill value);
                                     }
 
 
@@ -418,6 +448,21 @@ public partial interface IGraphics : IDisposable
                                         {
                                             _BackgroundEffect_.Set(value);
                                         }
+                                    }
+
+                                    partial class BackgroundEffect : IBackgroundEffect, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<IBackgroundEffect> _BackgroundEffect_;
+                                    }
+
+                                    public partial interface IBackgroundEffect : IEntity
+                                    {
+                                        IObservable<IBackgroundEffect> WhenValueChanges { get; }
+                                        IBackgroundEffect Value { get; }
+                                        void Set(IBackgroundEffect value);
                                     }
 
                                     /// <summary>
@@ -536,6 +581,22 @@ public partial interface IGraphics : IDisposable
                                         {
                                             _OriginalFont_.Set(value);
                                         }
+                                    }
+
+                                    partial class OriginalFont : IOriginalFont, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private CompositeDisposable _linkedDisposables;
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public AtomicObservableProperty<Font> _OriginalFont_;
+                                    }
+
+                                    public partial interface IOriginalFont : IEntity
+                                    {
+                                        IObservable<Font> WhenValueChanges { get; }
+                                        Font Value { get; }
+                                        void Set(Font value);
                                     }
                                 }
                                 internal partial class AttributeFactory

@@ -97,6 +97,22 @@ public partial interface IGraphics
                                             _Capitalization_.Set(value);
                                     }
 
+                                    partial class Capitalization : ICapitalization, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public EnumObservableProperty<IText.Types.IAttributes.Types.Capitalization> _Capitalization_;
+                                    }
+
+                                    public partial interface ICapitalization : IEntity
+                                    {
+                                        IObservable<IText.Types.IAttributes.Types.Capitalization> WhenValueChanges { get; }
+                                        IText.Types.IAttributes.Types.Capitalization Value { get; }
+                                        void Set(IText.Types.IAttributes.Types.Capitalization value);
+                                    }
+
                                     internal partial class OriginalFontSize : IDisposable
                                     {
                                         public LoroMap LoroMap => _map;
@@ -166,6 +182,22 @@ public partial interface IGraphics
                                         public double Value => _OriginalFontSize_.Value;
 
                                         public void Set(double value) => _OriginalFontSize_.Set(value);
+                                    }
+
+                                    partial class OriginalFontSize : IOriginalFontSize, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public DoubleObservableProperty _OriginalFontSize_;
+                                    }
+
+                                    public partial interface IOriginalFontSize : IEntity
+                                    {
+                                        IObservable<double> WhenValueChanges { get; }
+                                        double Value { get; }
+                                        void Set(double value);
                                     }
 
                                     internal partial class FontScaleFactor : IDisposable
@@ -239,6 +271,22 @@ public partial interface IGraphics
                                         public void Set(double value) => _FontScaleFactor_.Set(value);
                                     }
 
+                                    partial class FontScaleFactor : IFontScaleFactor, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public DoubleObservableProperty _FontScaleFactor_;
+                                    }
+
+                                    public partial interface IFontScaleFactor : IEntity
+                                    {
+                                        IObservable<double> WhenValueChanges { get; }
+                                        double Value { get; }
+                                        void Set(double value);
+                                    }
+
                                     internal partial class TextGradientFill : IDisposable
                                     {
                                         public LoroMap LoroMap => _map;
@@ -308,6 +356,21 @@ public partial interface IGraphics
                                         public IText.Types.IGradientFill Value => _TextGradientFill_.Value;
 
                                         public void Set(IText.Types.IGradientFill value) => _TextGradientFill_.Set(value);
+                                    }
+
+                                    partial class TextGradientFill : ITextGradientFill, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<IText.Types.IGradientFill> _TextGradientFill_;
+                                    }
+
+                                    public partial interface ITextGradientFill : IEntity
+                                    {
+                                        IObservable<IText.Types.IGradientFill> WhenValueChanges { get; }
+                                        IText.Types.IGradientFill Value { get; }
+                                        void Set(IText.Types.IGradientFill value);
                                     }
 
                                     internal partial class ShouldPreserveForegroundColor : IDisposable
@@ -384,6 +447,22 @@ public partial interface IGraphics
                                         public void Set(bool value) => _ShouldPreserveForegroundColor_.Set(value);
                                     }
 
+                                    partial class ShouldPreserveForegroundColor : IShouldPreserveForegroundColor, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public BoolObservableProperty _ShouldPreserveForegroundColor_;
+                                    }
+
+                                    public partial interface IShouldPreserveForegroundColor : IEntity
+                                    {
+                                        IObservable<bool> WhenValueChanges { get; }
+                                        bool Value { get; }
+                                        void Set(bool value);
+                                    }
+
                                     internal partial class Chord : IDisposable
                                     {
                                         public LoroMap LoroMap => _map;
@@ -435,6 +514,22 @@ public partial interface IGraphics
                                             _Chord_.Dispose();
                                             LoroMap.Dispose();
                                         }
+                                    }
+
+                                    partial class Chord : IChord, IAttribute, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public StringObservableProperty _Chord_;
+                                    }
+
+                                    public partial interface IChord : IEntity
+                                    {
+                                        IObservable<string> WhenValueChanges { get; }
+                                        string Value { get; }
+                                        void Set(string value);
                                     }
                                 }
 

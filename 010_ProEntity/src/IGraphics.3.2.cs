@@ -113,6 +113,29 @@ public partial interface IGraphics
                                     public IObservableProperty<string> Postfix => Postfix_;
                                     public IObservableProperty<int> StartingNumber => StartingNumber_;
                                 }
+
+                                partial class TextList : ITextList, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public BoolObservableProperty IsEnabled_;
+                                    public EnumObservableProperty<IText.Types.IAttributes.Types.IParagraph.Types.ITextList.Types.NumberType> NumberType_;
+                                    public StringObservableProperty Prefix_;
+                                    public StringObservableProperty Postfix_;
+                                    public IntObservableProperty StartingNumber_;
+                                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                }
+
+                                public partial interface ITextList : IEntity
+                                {
+                                    IObservableProperty<bool> IsEnabled { get; }
+                                    IObservableProperty<IText.Types.IAttributes.Types.IParagraph.Types.ITextList.Types.NumberType> NumberType { get; }
+                                    IObservableProperty<string> Prefix { get; }
+                                    IObservableProperty<string> Postfix { get; }
+                                    IObservableProperty<int> StartingNumber { get; }
+                                }
                             }
                         }
                     }

@@ -120,6 +120,25 @@ namespace Pro.Entity
 
                         public IObservableProperty<double> BlendPoint { get => BlendPoint_; }
                     }
+
+                    partial class ColorStop : IColorStop, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public AtomicObservableProperty<Color> Color_;
+                        public DoubleObservableProperty Position_;
+                        public DoubleObservableProperty BlendPoint_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IColorStop : IEntity
+                    {
+                        IObservableProperty<Color> Color { get; }
+                        IObservableProperty<double> Position { get; }
+                        IObservableProperty<double> BlendPoint { get; }
+                    }
                 }
             }
         }

@@ -88,6 +88,23 @@ public partial interface IGraphics
                                     public IObservableProperty<double> Location => Location_;
                                     public IObservableProperty<IText.Types.IAttributes.Types.Alignment> Alignment => Alignment_;
                                 }
+
+                                partial class TabStop : ITabStop, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public DoubleObservableProperty Location_;
+                                    public EnumObservableProperty<IText.Types.IAttributes.Types.Alignment> Alignment_;
+                                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                }
+
+                                public partial interface ITabStop : IEntity
+                                {
+                                    IObservableProperty<double> Location { get; }
+                                    IObservableProperty<IText.Types.IAttributes.Types.Alignment> Alignment { get; }
+                                }
                             }
                         }
                     }

@@ -129,6 +129,27 @@ namespace Pro.Entity
 
                         public IObservableProperty<bool> Curved { get => Curved_; }
                     }
+
+                    partial class BezierPoint : IBezierPoint, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public AtomicObservableProperty<Point> Point_;
+                        public AtomicObservableProperty<Point> Q0_;
+                        public AtomicObservableProperty<Point> Q1_;
+                        public BoolObservableProperty Curved_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IBezierPoint : IEntity
+                    {
+                        IObservableProperty<Point> Point { get; }
+                        IObservableProperty<Point> Q0 { get; }
+                        IObservableProperty<Point> Q1 { get; }
+                        IObservableProperty<bool> Curved { get; }
+                    }
                 }
             }
         }

@@ -112,6 +112,23 @@ namespace Pro.Entity
 
                         public IComplexObservableProperty<Types.IAlternateText.Types.IContentType> ContentType { get => ContentType_; }
                     }
+
+                    partial class AlternateText : IAlternateText, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public StringObservableProperty Key_;
+                        public OptionalUnionObservableProperty<Types.IAlternateText.Types.IContentType> ContentType_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IAlternateText : IEntity
+                    {
+                        IObservableProperty<string> Key { get; }
+                        IComplexObservableProperty<Types.IAlternateText.Types.IContentType> ContentType { get; }
+                    }
                 }
             }
         }

@@ -150,6 +150,22 @@ namespace Pro.Entity
                                     public System.String Value{get{return(_PlainText_.Value);}}
                                     public void Set(System.String value){_PlainText_.Set(value);}
                                 }
+
+                                partial class PlainText : IPlainText, IContentType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                                    private Pro.Loro.LoroMap _map;
+                                    public Pro.Entity.Properties.StringObservableProperty _PlainText_;
+                                }
+
+                                public partial interface IPlainText : IEntity
+                                {
+                                    System.IObservable<System.String> WhenValueChanges { get; }
+                                    System.String Value { get; }
+                                    void Set(System.String value);
+                                }
                             }
 
                             internal partial class ContentTypeFactory{}
@@ -217,6 +233,22 @@ namespace Pro.Entity
                                     public void Set(Color value){_TextSolidFill_.Set(value);}
                                 }
 
+                                partial class TextSolidFill : ITextSolidFill, IFill, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                                    private Pro.Loro.LoroMap _map;
+                                    public Pro.Entity.Properties.AtomicObservableProperty<Color> _TextSolidFill_;
+                                }
+
+                                public partial interface ITextSolidFill : IEntity
+                                {
+                                    System.IObservable<Color> WhenValueChanges { get; }
+                                    Color Value { get; }
+                                    void Set(Color value);
+                                }
+
                                 internal partial class TextGradientFill : System.IDisposable
                                 {
                                     public Pro.Loro.LoroMap LoroMap{get{return _map;}}
@@ -258,6 +290,21 @@ namespace Pro.Entity
                                     public void Set(IGraphics.Types.IText.Types.IGradientFill value){_TextGradientFill_.Set(value);}
                                 }
 
+                                partial class TextGradientFill : ITextGradientFill, IFill, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                                    private Pro.Loro.LoroMap _map;
+                                    public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IText.Types.IGradientFill> _TextGradientFill_;
+                                }
+
+                                public partial interface ITextGradientFill : IEntity
+                                {
+                                    System.IObservable< IGraphics.Types.IText.Types.IGradientFill> WhenValueChanges { get; }
+                                    IGraphics.Types.IText.Types.IGradientFill Value { get; }
+                                    void Set(IGraphics.Types.IText.Types.IGradientFill value);
+                                }
+
                                 internal partial class CutOutFill : System.IDisposable
                                 {
                                     public Pro.Loro.LoroMap LoroMap{get{return _map;}}
@@ -283,6 +330,21 @@ namespace Pro.Entity
                                     public System.IObservable< IGraphics.Types.IText.Types.ICutOutFill> WhenValueChanges{get{return(_CutOutFill_.WhenValueChanges);}}
                                     public IGraphics.Types.IText.Types.ICutOutFill Value{get{return(_CutOutFill_.Value);}}
                                     public void Set(IGraphics.Types.IText.Types.ICutOutFill value){_CutOutFill_.Set(value);}
+                                }
+
+                                partial class CutOutFill : ICutOutFill, IFill, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                                    private Pro.Loro.LoroMap _map;
+                                    public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IText.Types.ICutOutFill> _CutOutFill_;
+                                }
+
+                                public partial interface ICutOutFill : IEntity
+                                {
+                                    System.IObservable< IGraphics.Types.IText.Types.ICutOutFill> WhenValueChanges { get; }
+                                    IGraphics.Types.IText.Types.ICutOutFill Value { get; }
+                                    void Set(IGraphics.Types.IText.Types.ICutOutFill value);
                                 }
 
                                 internal partial class MediaFill : System.IDisposable
@@ -312,6 +374,21 @@ namespace Pro.Entity
                                     public void Set(IGraphics.Types.IText.Types.IMediaFill value){_MediaFill_.Set(value);}
                                 }
 
+                                partial class MediaFill : IMediaFill, IFill, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                                    private Pro.Loro.LoroMap _map;
+                                    public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IText.Types.IMediaFill> _MediaFill_;
+                                }
+
+                                public partial interface IMediaFill : IEntity
+                                {
+                                    System.IObservable< IGraphics.Types.IText.Types.IMediaFill> WhenValueChanges { get; }
+                                    IGraphics.Types.IText.Types.IMediaFill Value { get; }
+                                    void Set(IGraphics.Types.IText.Types.IMediaFill value);
+                                }
+
                                 internal partial class BackgroundEffect : System.IDisposable
                                 {
                                     public Pro.Loro.LoroMap LoroMap{get{return _map;}}
@@ -337,6 +414,21 @@ namespace Pro.Entity
                                     public System.IObservable< IGraphics.Types.IBackgroundEffect> WhenValueChanges{get{return(_BackgroundEffect_.WhenValueChanges);}}
                                     public IGraphics.Types.IBackgroundEffect Value{get{return(_BackgroundEffect_.Value);}}
                                     public void Set(IGraphics.Types.IBackgroundEffect value){_BackgroundEffect_.Set(value);}
+                                }
+
+                                partial class BackgroundEffect : IBackgroundEffect, IFill, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                                    private Pro.Loro.LoroMap _map;
+                                    public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IBackgroundEffect> _BackgroundEffect_;
+                                }
+
+                                public partial interface IBackgroundEffect : IEntity
+                                {
+                                    System.IObservable< IGraphics.Types.IBackgroundEffect> WhenValueChanges { get; }
+                                    IGraphics.Types.IBackgroundEffect Value { get; }
+                                    void Set(IGraphics.Types.IBackgroundEffect value);
                                 }
                             }
                         }

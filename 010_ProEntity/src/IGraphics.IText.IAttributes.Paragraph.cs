@@ -198,6 +198,47 @@ namespace Pro.Entity;
                 public IProperties.IObservableProperty<double> DefaultTabInterval => DefaultTabInterval_;
                 public IProperties.IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITextList> TextList => TextList_;
                 public Collections.IComplexCollection<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITextList> TextLists => TextLists_;
+            }
+
+            partial class Paragraph : IParagraph, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public EnumObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.Alignment> Alignment_;
+                public DoubleObservableProperty FirstLineHeadIndent_;
+                public DoubleObservableProperty HeadIndent_;
+                public DoubleObservableProperty TailIndent_;
+                public DoubleObservableProperty LineHeightMultiple_;
+                public DoubleObservableProperty MaximumLineHeight_;
+                public DoubleObservableProperty MinimumLineHeight_;
+                public DoubleObservableProperty LineSpacing_;
+                public DoubleObservableProperty ParagraphSpacing_;
+                public DoubleObservableProperty ParagraphSpacingBefore_;
+                public MapCollection<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITabStop> TabStops_;
+                public DoubleObservableProperty DefaultTabInterval_;
+                public ComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITextList> TextList_;
+                public MapCollection<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITextList> TextLists_;
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IParagraph : IEntity
+            {
+                IProperties.IObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.Alignment> Alignment { get; }
+                IProperties.IObservableProperty<double> FirstLineHeadIndent { get; }
+                IProperties.IObservableProperty<double> HeadIndent { get; }
+                IProperties.IObservableProperty<double> TailIndent { get; }
+                IProperties.IObservableProperty<double> LineHeightMultiple { get; }
+                IProperties.IObservableProperty<double> MaximumLineHeight { get; }
+                IProperties.IObservableProperty<double> MinimumLineHeight { get; }
+                IProperties.IObservableProperty<double> LineSpacing { get; }
+                IProperties.IObservableProperty<double> ParagraphSpacing { get; }
+                IProperties.IObservableProperty<double> ParagraphSpacingBefore { get; }
+                Collections.IComplexCollection<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITabStop> TabStops { get; }
+                IProperties.IObservableProperty<double> DefaultTabInterval { get; }
+                IProperties.IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITextList> TextList { get; }
+                Collections.IComplexCollection<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITextList> TextLists { get; }
             } // class Paragraph
         } // class Types
         } // interface IText.IAttributes

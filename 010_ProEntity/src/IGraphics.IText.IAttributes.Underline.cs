@@ -106,6 +106,25 @@ namespace Pro.Entity;
                 public IProperties.IObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline.Types.Style> Style => Style_;
                 public IProperties.IObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline.Types.Pattern> Pattern => Pattern_;
                 public IProperties.IObservableProperty<bool> ByWord => ByWord_;
+            }
+
+            partial class Underline : IUnderline, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public EnumObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline.Types.Style> Style_;
+                public EnumObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline.Types.Pattern> Pattern_;
+                public BoolObservableProperty ByWord_;
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IUnderline : IEntity
+            {
+                IProperties.IObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline.Types.Style> Style { get; }
+                IProperties.IObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline.Types.Pattern> Pattern { get; }
+                IProperties.IObservableProperty<bool> ByWord { get; }
             } // class Underline
         } // class Types
         } // interface IText.IAttributes

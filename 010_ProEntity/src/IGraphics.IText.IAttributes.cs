@@ -105,6 +105,23 @@ namespace Pro.Entity;
                 }
                 public IProperties.IObservableProperty<IntRange> Range => Range_;
                 public IProperties.IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute> Attribute => Attribute_;
+            }
+
+            partial class CustomAttribute : ICustomAttribute, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public AtomicObservableProperty<IntRange> Range_;
+                public OptionalUnionObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute> Attribute_;
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface ICustomAttribute : IEntity
+            {
+                IProperties.IObservableProperty<IntRange> Range { get; }
+                IProperties.IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute> Attribute { get; }
             } // class CustomAttribute
         } // class Types
         } // interface IText.IAttributes

@@ -97,6 +97,21 @@ public partial interface IGraphics : IDisposable {
                         public void Set(IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert value) => _BackgroundInvert_.Set(value);
                     }
 
+                    partial class BackgroundInvert : IBackgroundInvert, IEffectType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public ComplexObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert> _BackgroundInvert_;
+                    }
+
+                    public partial interface IBackgroundInvert : IEntity
+                    {
+                        IObservable<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert> WhenValueChanges { get; }
+                        IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert Value { get; }
+                        void Set(IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert value);
+                    }
+
                 }
 
                 internal partial class EffectTypeFactory {

@@ -111,6 +111,21 @@ public partial interface IGraphics : IDisposable {
                         public void Set(IGraphics.Types.IText.Types.ILineFillMask value) => _TextLineMask_.Set(value);
                     }
 
+                    partial class TextLineMask : ITextLineMask, IMask, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public ComplexObservableProperty<IGraphics.Types.IText.Types.ILineFillMask> _TextLineMask_;
+                    }
+
+                    public partial interface ITextLineMask : IEntity
+                    {
+                        IObservable<IGraphics.Types.IText.Types.ILineFillMask> WhenValueChanges { get; }
+                        IGraphics.Types.IText.Types.ILineFillMask Value { get; }
+                        void Set(IGraphics.Types.IText.Types.ILineFillMask value);
+                    }
+
                 }
 
                 internal partial class MaskFactory {

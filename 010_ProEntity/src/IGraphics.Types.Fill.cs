@@ -111,6 +111,22 @@ public partial interface IGraphics : IDisposable {
                         public void Set(Pro.Entity.Color value) => _Color_.Set(value);
                     }
 
+                    partial class Color : IColor, IFillType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private CompositeDisposable _linkedDisposables;
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public AtomicObservableProperty<Pro.Entity.Color> _Color_;
+                    }
+
+                    public partial interface IColor : IEntity
+                    {
+                        IObservable<Pro.Entity.Color> WhenValueChanges { get; }
+                        Pro.Entity.Color Value { get; }
+                        void Set(Pro.Entity.Color value);
+                    }
+
                     internal partial class Gradient : IDisposable {
 
                         public Loro.LoroMap LoroMap => _map;
@@ -192,6 +208,21 @@ public partial interface IGraphics : IDisposable {
                         public IObservable<IGraphics.Types.IGradient> WhenValueChanges => _Gradient_.WhenValueChanges;
                         public IGraphics.Types.IGradient Value => _Gradient_.Value;
                         public void Set(IGraphics.Types.IGradient value) => _Gradient_.Set(value);
+                    }
+
+                    partial class Gradient : IGradient, IFillType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public ComplexObservableProperty<IGraphics.Types.IGradient> _Gradient_;
+                    }
+
+                    public partial interface IGradient : IEntity
+                    {
+                        IObservable<IGraphics.Types.IGradient> WhenValueChanges { get; }
+                        IGraphics.Types.IGradient Value { get; }
+                        void Set(IGraphics.Types.IGradient value);
                     }
 
                     internal partial class Media : IDisposable {
@@ -278,6 +309,21 @@ public partial interface IGraphics : IDisposable {
                         public void Set(Pro.Entity.IMedia value) => _Media_.Set(value);
                     }
 
+                    partial class Media : IMedia, IFillType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public ComplexObservableProperty<Pro.Entity.IMedia> _Media_;
+                    }
+
+                    public partial interface IMedia : IEntity
+                    {
+                        IObservable<Pro.Entity.IMedia> WhenValueChanges { get; }
+                        Pro.Entity.IMedia Value { get; }
+                        void Set(Pro.Entity.IMedia value);
+                    }
+
                     internal partial class BackgroundEffect : IDisposable {
 
                         public Loro.LoroMap LoroMap => _map;
@@ -361,6 +407,21 @@ public partial interface IGraphics : IDisposable {
                         public IObservable<IGraphics.Types.IBackgroundEffect> WhenValueChanges => _BackgroundEffect_.WhenValueChanges;
                         public IGraphics.Types.IBackgroundEffect Value => _BackgroundEffect_.Value;
                         public void Set(IGraphics.Types.IBackgroundEffect value) => _BackgroundEffect_.Set(value);
+                    }
+
+                    partial class BackgroundEffect : IBackgroundEffect, IFillType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public ComplexObservableProperty<IGraphics.Types.IBackgroundEffect> _BackgroundEffect_;
+                    }
+
+                    public partial interface IBackgroundEffect : IEntity
+                    {
+                        IObservable<IGraphics.Types.IBackgroundEffect> WhenValueChanges { get; }
+                        IGraphics.Types.IBackgroundEffect Value { get; }
+                        void Set(IGraphics.Types.IBackgroundEffect value);
                     }
 
                 }

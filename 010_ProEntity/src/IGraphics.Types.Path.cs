@@ -298,6 +298,33 @@ public partial interface IGraphics : System.IDisposable
             public Pro.Entity.Properties.IObservableProperty<Color> Color => Color_;
             public Pro.Entity.Properties.IObservableProperty<double> Opacity => Opacity_;
             public Pro.Entity.Properties.IObservableProperty<bool> Enable => Enable_;
+        }
+
+        partial class Shadow : IShadow, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Pro.Entity.Properties.EnumObservableProperty<IGraphics.Types.IShadow.Types.Style> Style_;
+            public Pro.Entity.Properties.DoubleObservableProperty Angle_;
+            public Pro.Entity.Properties.DoubleObservableProperty Offset_;
+            public Pro.Entity.Properties.DoubleObservableProperty Radius_;
+            public Pro.Entity.Properties.AtomicObservableProperty<Color> Color_;
+            public Pro.Entity.Properties.DoubleObservableProperty Opacity_;
+            public Pro.Entity.Properties.BoolObservableProperty Enable_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IShadow : IEntity
+        {
+            Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IShadow.Types.Style> Style { get; }
+            Pro.Entity.Properties.IObservableProperty<double> Angle { get; }
+            Pro.Entity.Properties.IObservableProperty<double> Offset { get; }
+            Pro.Entity.Properties.IObservableProperty<double> Radius { get; }
+            Pro.Entity.Properties.IObservableProperty<Color> Color { get; }
+            Pro.Entity.Properties.IObservableProperty<double> Opacity { get; }
+            Pro.Entity.Properties.IObservableProperty<bool> Enable { get; }
         } // class IGraphics.Types.Shadow
 
         public record Size
@@ -455,6 +482,27 @@ public partial interface IGraphics : System.IDisposable
             public Pro.Entity.Properties.IObservableProperty<double> Width => Width_;
             public Pro.Entity.Properties.IObservableProperty<Color> Color => Color_;
             public Pro.Entity.Properties.IObservableProperty<bool> Enable => Enable_;
+        }
+
+        partial class Stroke : IStroke, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Pro.Entity.Properties.EnumObservableProperty<IGraphics.Types.IStroke.Types.Style> Style_;
+            public Pro.Entity.Properties.DoubleObservableProperty Width_;
+            public Pro.Entity.Properties.AtomicObservableProperty<Color> Color_;
+            public Pro.Entity.Properties.BoolObservableProperty Enable_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IStroke : IEntity
+        {
+            Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IStroke.Types.Style> Style { get; }
+            Pro.Entity.Properties.IObservableProperty<double> Width { get; }
+            Pro.Entity.Properties.IObservableProperty<Color> Color { get; }
+            Pro.Entity.Properties.IObservableProperty<bool> Enable { get; }
         } // class IGraphics.Types.Stroke
 
         public partial interface IElement : System.IDisposable

@@ -164,6 +164,39 @@ public partial interface IGraphics
             public Pro.Entity.Properties.IObservableProperty<string> TransformDelimiter => TransformDelimiter_;
             public Pro.Entity.Properties.IComplexObservableProperty<IGraphics.Types.IText.Types.IChordPro> ChordPro => ChordPro_;
             public Pro.Entity.Collections.IKeyedCollection<string, IGraphics.Types.IText.Types.IAlternateText> AlternateTexts => AlternateTexts_;
+        }
+
+        partial class Text : IText, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public Pro.Entity.Properties.OptionalComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes> Attributes_;
+            public Pro.Entity.Properties.ComplexObservableProperty<IGraphics.Types.IShadow> Shadow_;
+            public Pro.Entity.Properties.OptionalBytesObservableProperty RtfData_;
+            public Pro.Entity.Properties.EnumObservableProperty<IGraphics.Types.IText.Types.VerticalAlignment> VerticalAlignment_;
+            public Pro.Entity.Properties.EnumObservableProperty<IGraphics.Types.IText.Types.ScaleBehavior> ScaleBehavior_;
+            public Pro.Entity.Properties.ComplexObservableProperty<IGraphics.Types.IEdgeInsets> Margins_;
+            public Pro.Entity.Properties.EnumObservableProperty<IGraphics.Types.IText.Types.Transform> Transform_;
+            public Pro.Entity.Properties.StringObservableProperty TransformDelimiter_;
+            public Pro.Entity.Properties.OptionalComplexObservableProperty<IGraphics.Types.IText.Types.IChordPro> ChordPro_;
+            public Pro.Entity.Collections.MapDictionary<string, IGraphics.Types.IText.Types.IAlternateText> AlternateTexts_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IText : IEntity
+        {
+            Pro.Entity.Properties.IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes> Attributes { get; }
+            Pro.Entity.Properties.IComplexObservableProperty<IGraphics.Types.IShadow> Shadow { get; }
+            Pro.Entity.Properties.IObservableProperty<byte[]> RtfData { get; }
+            Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IText.Types.VerticalAlignment> VerticalAlignment { get; }
+            Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IText.Types.ScaleBehavior> ScaleBehavior { get; }
+            Pro.Entity.Properties.IComplexObservableProperty<IGraphics.Types.IEdgeInsets> Margins { get; }
+            Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IText.Types.Transform> Transform { get; }
+            Pro.Entity.Properties.IObservableProperty<string> TransformDelimiter { get; }
+            Pro.Entity.Properties.IComplexObservableProperty<IGraphics.Types.IText.Types.IChordPro> ChordPro { get; }
+            Pro.Entity.Collections.IKeyedCollection<string, IGraphics.Types.IText.Types.IAlternateText> AlternateTexts { get; }
         } // class IGraphics.Types.Text
     } // class IGraphics.Types
 } // interface IGraphics

@@ -113,6 +113,21 @@ public void ReleaseLinkedDisposables()
 public IComplexObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IEffectType> EffectType => EffectType_;
 }
 
+partial class BackgroundEffect : IBackgroundEffect, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public OptionalUnionObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IEffectType> EffectType_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IBackgroundEffect : IEntity
+{
+    IComplexObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IEffectType> EffectType { get; }
+}
+
 // ===============EdgeInsets===============
 
 internal sealed partial class EdgeInsets : IDisposable
@@ -206,6 +221,27 @@ public IObservableProperty<double> Left => Left_;
 public IObservableProperty<double> Right => Right_;
 public IObservableProperty<double> Top => Top_;
 public IObservableProperty<double> Bottom => Bottom_;
+}
+
+partial class EdgeInsets : IEdgeInsets, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public DoubleObservableProperty Left_;
+    public DoubleObservableProperty Right_;
+    public DoubleObservableProperty Top_;
+    public DoubleObservableProperty Bottom_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IEdgeInsets : IEntity
+{
+    IObservableProperty<double> Left { get; }
+    IObservableProperty<double> Right { get; }
+    IObservableProperty<double> Top { get; }
+    IObservableProperty<double> Bottom { get; }
 }
 
 // ===============Element===============
@@ -404,6 +440,51 @@ public IObservableProperty<bool> Hidden => Hidden_;
 public IComplexObservableProperty<IGraphics.Types.IElement.Types.IMask> Mask => Mask_;
 }
 
+partial class Element : IElement, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public StringObservableProperty Name_;
+    public AtomicObservableProperty<IGraphics.Types.Rect> Bounds_;
+    public DoubleObservableProperty Rotation_;
+    public DoubleObservableProperty Opacity_;
+    public BoolObservableProperty Locked_;
+    public BoolObservableProperty AspectRatioLocked_;
+    public ComplexObservableProperty<IGraphics.Types.IPath> Path_;
+    public ComplexObservableProperty<IGraphics.Types.IFill> Fill_;
+    public ComplexObservableProperty<IGraphics.Types.IStroke> Stroke_;
+    public ComplexObservableProperty<IGraphics.Types.IShadow> Shadow_;
+    public ComplexObservableProperty<IGraphics.Types.IFeather> Feather_;
+    public ComplexObservableProperty<IGraphics.Types.IText> Text_;
+    public EnumObservableProperty<IGraphics.Types.IElement.Types.FlipMode> FlipMode_;
+    public BoolObservableProperty Hidden_;
+    public OptionalUnionObservableProperty<IGraphics.Types.IElement.Types.IMask> Mask_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IElement : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<IGraphics.Types.Rect> Bounds { get; }
+    IObservableProperty<double> Rotation { get; }
+    IObservableProperty<double> Opacity { get; }
+    IObservableProperty<bool> Locked { get; }
+    IObservableProperty<bool> AspectRatioLocked { get; }
+    IComplexObservableProperty<IGraphics.Types.IPath> Path { get; }
+    IComplexObservableProperty<IGraphics.Types.IFill> Fill { get; }
+    IComplexObservableProperty<IGraphics.Types.IStroke> Stroke { get; }
+    IComplexObservableProperty<IGraphics.Types.IShadow> Shadow { get; }
+    IComplexObservableProperty<IGraphics.Types.IFeather> Feather { get; }
+    IComplexObservableProperty<IGraphics.Types.IText> Text { get; }
+    IObservableProperty<IGraphics.Types.IElement.Types.FlipMode> FlipMode { get; }
+    IObservableProperty<bool> Hidden { get; }
+    IComplexObservableProperty<IGraphics.Types.IElement.Types.IMask> Mask { get; }
+}
+
 // ===============Feather===============
 
 internal sealed partial class Feather : IDisposable
@@ -486,6 +567,25 @@ public IObservableProperty<double> Radius => Radius_;
 public IObservableProperty<bool> Enable => Enable_;
 }
 
+partial class Feather : IFeather, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public EnumObservableProperty<IGraphics.Types.IFeather.Types.Style> Style_;
+    public DoubleObservableProperty Radius_;
+    public BoolObservableProperty Enable_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IFeather : IEntity
+{
+    IObservableProperty<IGraphics.Types.IFeather.Types.Style> Style { get; }
+    IObservableProperty<double> Radius { get; }
+    IObservableProperty<bool> Enable { get; }
+}
+
 // ===============Fill===============
 
 internal sealed partial class Fill : IDisposable
@@ -565,6 +665,23 @@ public void ReleaseLinkedDisposables()
 }
 public IObservableProperty<bool> Enable => Enable_;
 public IComplexObservableProperty<IGraphics.Types.IFill.Types.IFillType> FillType => FillType_;
+}
+
+partial class Fill : IFill, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public BoolObservableProperty Enable_;
+    public OptionalUnionObservableProperty<IGraphics.Types.IFill.Types.IFillType> FillType_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IFill : IEntity
+{
+    IObservableProperty<bool> Enable { get; }
+    IComplexObservableProperty<IGraphics.Types.IFill.Types.IFillType> FillType { get; }
 }
 
 // ===============Gradient===============
@@ -662,6 +779,27 @@ public IObservableProperty<double> Length => Length_;
 public IComplexCollection<IGraphics.Types.IGradient.Types.IColorStop> Stops => Stops_;
 }
 
+partial class Gradient : IGradient, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public EnumObservableProperty<IGraphics.Types.IGradient.Types.Type> Type_;
+    public DoubleObservableProperty Angle_;
+    public DoubleObservableProperty Length_;
+    public MapCollection<IGraphics.Types.IGradient.Types.IColorStop> Stops_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IGradient : IEntity
+{
+    IObservableProperty<IGraphics.Types.IGradient.Types.Type> Type { get; }
+    IObservableProperty<double> Angle { get; }
+    IObservableProperty<double> Length { get; }
+    IComplexCollection<IGraphics.Types.IGradient.Types.IColorStop> Stops { get; }
+}
+
 // ===============Path===============
 
 internal sealed partial class Path : IDisposable
@@ -727,6 +865,25 @@ public void Dispose()
     Shape_.Dispose();
     LoroMap.Dispose();
 }
+}
+
+partial class Path : IPath, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public BoolObservableProperty Closed_;
+    public MapCollection<IGraphics.Types.IPath.Types.IBezierPoint> Points_;
+    public AtomicObservableProperty<IGraphics.Types.IPath.Types.Shape> Shape_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IPath : IEntity
+{
+    Pro.Entity.Properties.IObservableProperty<bool> Closed { get; }
+    Pro.Entity.Collections.IComplexCollection<IGraphics.Types.IPath.Types.IBezierPoint> Points { get; }
+    Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IPath.Types.Shape> Shape { get; }
 }
         }
     }

@@ -246,6 +246,49 @@ public partial interface IGraphics : IDisposable
                     }
                 }
 
+                partial class Attributes : IAttributes, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public OptionalAtomicObservableProperty<Font> Font_;
+                    public EnumObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.Capitalization> Capitalization_;
+                    public OptionalComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline> UnderlineStyle_;
+                    public OptionalAtomicObservableProperty<Color> UnderlineColor_;
+                    public OptionalComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph> ParagraphStyle_;
+                    public DoubleObservableProperty Kerning_;
+                    public IntObservableProperty Superscript_;
+                    public OptionalComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline> StrikethroughStyle_;
+                    public OptionalAtomicObservableProperty<Color> StrikethroughColor_;
+                    public DoubleObservableProperty StrokeWidth_;
+                    public OptionalAtomicObservableProperty<Color> StrokeColor_;
+                    public MapCollection<IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute> CustomAttributes_;
+                    public OptionalAtomicObservableProperty<Color> BackgroundColor_;
+                    public EnumObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.LigatureStyle> LigatureStyle_;
+                    public OptionalUnionObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IFill> Fill_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IAttributes : IEntity
+                {
+                    IObservableProperty<Font> Font { get; }
+                    IObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.Capitalization> Capitalization { get; }
+                    IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline> UnderlineStyle { get; }
+                    IObservableProperty<Color> UnderlineColor { get; }
+                    IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IParagraph> ParagraphStyle { get; }
+                    IObservableProperty<double> Kerning { get; }
+                    IObservableProperty<int> Superscript { get; }
+                    IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IUnderline> StrikethroughStyle { get; }
+                    IObservableProperty<Color> StrikethroughColor { get; }
+                    IObservableProperty<double> StrokeWidth { get; }
+                    IObservableProperty<Color> StrokeColor { get; }
+                    IComplexCollection<IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute> CustomAttributes { get; }
+                    IObservableProperty<Color> BackgroundColor { get; }
+                    IObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.LigatureStyle> LigatureStyle { get; }
+                    IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes.Types.IFill> Fill { get; }
+                }
+
                 internal sealed partial class ChordPro : IDisposable
                 {
                     public LoroMap LoroMap
@@ -363,6 +406,25 @@ public partial interface IGraphics : IDisposable
                     }
                 }
 
+                partial class ChordPro : IChordPro, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public BoolObservableProperty Enabled_;
+                    public EnumObservableProperty<IGraphics.Types.IText.Types.IChordPro.Types.Notation> Notation_;
+                    public AtomicObservableProperty<Color> Color_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IChordPro : IEntity
+                {
+                    IObservableProperty<bool> Enabled { get; }
+                    IObservableProperty<IGraphics.Types.IText.Types.IChordPro.Types.Notation> Notation { get; }
+                    IObservableProperty<Color> Color { get; }
+                }
+
                 /// <summary>
                 /// Empty interface / support only. There is no additional data 
                 /// apart from children (param)
@@ -437,6 +499,19 @@ public partial interface IGraphics : IDisposable
                         _linkedDisposables.Dispose();
                     }
 
+                }
+
+                partial class CutOutFill : ICutOutFill, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ICutOutFill : IEntity
+                {
                 }
 
                 internal sealed partial class GradientFill : IDisposable
@@ -532,6 +607,23 @@ public partial interface IGraphics : IDisposable
                     {
                         get { return StretchToDocumentBounds_; }
                     }
+                }
+
+                partial class GradientFill : IGradientFill, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public ComplexObservableProperty<IGraphics.Types.IGradient> Gradient_;
+                    public BoolObservableProperty StretchToDocumentBounds_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IGradientFill : IEntity
+                {
+                    IComplexObservableProperty<IGraphics.Types.IGradient> Gradient { get; }
+                    IObservableProperty<bool> StretchToDocumentBounds { get; }
                 }
 
                 internal sealed partial class LineFillMask : IDisposable
@@ -675,6 +767,31 @@ public partial interface IGraphics : IDisposable
                     }
                 }
 
+                partial class LineFillMask : ILineFillMask, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public BoolObservableProperty Enabled_;
+                    public DoubleObservableProperty HeightOffset_;
+                    public DoubleObservableProperty VerticalOffset_;
+                    public EnumObservableProperty<IGraphics.Types.IText.Types.ILineFillMask.Types.LineMaskStyle> MaskStyle_;
+                    public DoubleObservableProperty WidthOffset_;
+                    public DoubleObservableProperty HorizontalOffset_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ILineFillMask : IEntity
+                {
+                    IObservableProperty<bool> Enabled { get; }
+                    IObservableProperty<double> HeightOffset { get; }
+                    IObservableProperty<double> VerticalOffset { get; }
+                    IObservableProperty<IGraphics.Types.IText.Types.ILineFillMask.Types.LineMaskStyle> MaskStyle { get; }
+                    IObservableProperty<double> WidthOffset { get; }
+                    IObservableProperty<double> HorizontalOffset { get; }
+                }
+
                 internal sealed partial class MediaFill : IDisposable
                 {
                     public LoroMap LoroMap
@@ -754,6 +871,21 @@ public partial interface IGraphics : IDisposable
                     {
                         get { return Media_; }
                     }
+                }
+
+                partial class MediaFill : IMediaFill, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public ComplexObservableProperty<IMedia> Media_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IMediaFill : IEntity
+                {
+                    IComplexObservableProperty<IMedia> Media { get; }
                 }
             }
         }
@@ -876,6 +1008,21 @@ public partial interface IGraphics : IDisposable
                         {
                             _BackgroundBlur_.Set(value);
                         }
+                    }
+
+                    partial class BackgroundBlur : IBackgroundBlur, IEffectType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur> _BackgroundBlur_;
+                    }
+
+                    public partial interface IBackgroundBlur : IEntity
+                    {
+                        System.IObservable<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur> WhenValueChanges { get; }
+                        IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur Value { get; }
+                        void Set(IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur value);
                     }
 
                     internal partial class BackgroundInvert : IDisposable

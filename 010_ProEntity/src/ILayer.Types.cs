@@ -50,6 +50,19 @@ public partial interface ILayer : IDisposable
             #endregion IEntityLike Implementation
         }
 
+        partial class Blending : IBlending, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Loro.IEntityScheduler _scheduler;
+            private Loro.LoroMap _map;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IBlending : IEntity
+        {
+        }
+
         public partial interface IBlending : IDisposable
         {
             public partial class Types
@@ -139,6 +152,23 @@ public partial interface ILayer : IDisposable
     #endregion Properties
                 }
 
+                partial class Standard : IStandard, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Loro.IEntityScheduler _scheduler;
+                    private Loro.LoroMap _map;
+                    public EnumObservableProperty<BlendMode> Mode_;
+                    public DoubleObservableProperty Opacity_;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IStandard : IEntity
+                {
+                    IObservableProperty<BlendMode> Mode { get; }
+                    IObservableProperty<double> Opacity { get; }
+                }
+
                 internal sealed partial class Matte : IDisposable
                 {
     public Loro.LoroMap LoroMap => _map;
@@ -201,6 +231,21 @@ public partial interface ILayer : IDisposable
     #endregion Properties
                 }
 
+                partial class Matte : IMatte, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Loro.IEntityScheduler _scheduler;
+                    private Loro.LoroMap _map;
+                    public OptionalUnionObservableProperty<ILayer.Types.IBlending.Types.IMatte.Types.IMatteType> MatteType_;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IMatte : IEntity
+                {
+                    IComplexObservableProperty<IMatte.Types.IMatteType> MatteType { get; }
+                }
+
                 public partial interface IMatte : IDisposable
                 {
                     public partial class Types
@@ -260,6 +305,21 @@ public partial interface ILayer : IDisposable
     #endregion Properties
                         }
 
+                        partial class Alpha : IAlpha, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly Loro.IEntityScheduler _scheduler;
+                            private Loro.LoroMap _map;
+                            public BoolObservableProperty Inverted_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IAlpha : IEntity
+                        {
+                            IObservableProperty<bool> Inverted { get; }
+                        }
+
                         /// <summary>
                         /// Use luminance as the matte mask.
                         /// </summary>
@@ -313,6 +373,21 @@ public partial interface ILayer : IDisposable
     #endregion Properties
                         }
 
+                        partial class Luma : ILuma, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly Loro.IEntityScheduler _scheduler;
+                            private Loro.LoroMap _map;
+                            public BoolObservableProperty Inverted_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface ILuma : IEntity
+                        {
+                            IObservableProperty<bool> Inverted { get; }
+                        }
+
                         /// <summary>
                         /// Use a white plane as the matte mask.
                         /// </summary>
@@ -350,6 +425,19 @@ public partial interface ILayer : IDisposable
     public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);
     public void ReleaseLinkedDisposables() => _linkedDisposables.Dispose();
     #endregion IEntityLike Implementation
+                        }
+
+                        partial class White : IWhite, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly Loro.IEntityScheduler _scheduler;
+                            private Loro.LoroMap _map;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IWhite : IEntity
+                        {
                         }
 
                         internal partial class MatteTypeFactory
@@ -464,6 +552,21 @@ public partial interface ILayer : IDisposable
     #endregion Properties
                             }
 
+                            partial class Alpha : IAlpha, IMatteType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly Loro.IEntityScheduler _scheduler;
+                                private Loro.LoroMap _map;
+                                public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha> _Alpha_;
+                            }
+
+                            public partial interface IAlpha : IEntity
+                            {
+                                IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha> WhenValueChanges { get; }
+                                Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha Value { get; }
+                                void Set(Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha value);
+                            }
+
                             internal partial class Luma : IDisposable
                             {
     public Loro.LoroMap LoroMap => _map;
@@ -521,6 +624,21 @@ public partial interface ILayer : IDisposable
     #endregion Properties
                             }
 
+                            partial class Luma : ILuma, IMatteType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly Loro.IEntityScheduler _scheduler;
+                                private Loro.LoroMap _map;
+                                public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma> _Luma_;
+                            }
+
+                            public partial interface ILuma : IEntity
+                            {
+                                IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma> WhenValueChanges { get; }
+                                Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma Value { get; }
+                                void Set(Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma value);
+                            }
+
                             internal partial class White : IDisposable
                             {
     public Loro.LoroMap LoroMap => _map;
@@ -576,6 +694,21 @@ public partial interface ILayer : IDisposable
     public Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite Value => _White_.Value;
     public void Set(Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite value) => _White_.Set(value);
     #endregion Properties
+                            }
+
+                            partial class White : IWhite, IMatteType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly Loro.IEntityScheduler _scheduler;
+                                private Loro.LoroMap _map;
+                                public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite> _White_;
+                            }
+
+                            public partial interface IWhite : IEntity
+                            {
+                                IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite> WhenValueChanges { get; }
+                                Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite Value { get; }
+                                void Set(Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite value);
                             }
                         }
                     }

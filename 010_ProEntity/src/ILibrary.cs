@@ -121,6 +121,21 @@ public partial interface ILibrary : IDisposable
             public IComplexCollection<ILibrary> Libraries => Libraries_;
         }
 
+        partial class LibraryArray : ILibraryArray, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public MapCollection<ILibrary> Libraries_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ILibraryArray : IEntity
+        {
+            IComplexCollection<ILibrary> Libraries { get; }
+        }
+
         internal sealed partial class LibraryItems
             : IDisposable
         {
@@ -205,6 +220,21 @@ public partial interface ILibrary : IDisposable
             }
         
             public IComplexCollection<ILibraryItem> Items => Items_;
+        }
+
+        partial class LibraryItems : ILibraryItems, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public MapCollection<ILibraryItem> Items_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ILibraryItems : IEntity
+        {
+            IComplexCollection<ILibraryItem> Items { get; }
         }
 
         internal partial class ChildTypeFactory
@@ -360,6 +390,21 @@ public partial interface ILibrary : IDisposable
                 }
             }
 
+            partial class LibraryChildren : ILibraryChildren, IChildType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly Pro.Loro.IEntityScheduler _scheduler;
+                private Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<ILibrary.Types.ILibraryArray?> _LibraryChildren_;
+            }
+
+            public partial interface ILibraryChildren : IEntity
+            {
+                IObservable<ILibrary.Types.ILibraryArray?> WhenValueChanges { get; }
+                ILibrary.Types.ILibraryArray? Value { get; }
+                void Set(ILibrary.Types.ILibraryArray value);
+            }
+
             internal partial class LibraryItems
                 : IDisposable
             {
@@ -443,6 +488,21 @@ public partial interface ILibrary : IDisposable
                 {
                     _LibraryItems_.Set(value);
                 }
+            }
+
+            partial class LibraryItems : ILibraryItems, IChildType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly Pro.Loro.IEntityScheduler _scheduler;
+                private Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<ILibrary.Types.ILibraryItems?> _LibraryItems_;
+            }
+
+            public partial interface ILibraryItems : IEntity
+            {
+                IObservable<ILibrary.Types.ILibraryItems?> WhenValueChanges { get; }
+                ILibrary.Types.ILibraryItems? Value { get; }
+                void Set(ILibrary.Types.ILibraryItems value);
             }
         }
     }

@@ -194,6 +194,33 @@ public partial interface IMacrosDocument : IDisposable
             public IObservableProperty<byte[]?> ImageData => ImageData_;
         }
 
+        partial class Macro : IMacro, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public GuidObservableProperty Uuid_;
+            public StringObservableProperty Name_;
+            public AtomicObservableProperty<Color> Color_;
+            public MapCollection<IAction> Actions_;
+            public BoolObservableProperty TriggerOnStartup_;
+            public EnumObservableProperty<IMacrosDocument.Types.IMacro.Types.ImageType> ImageType_;
+            public OptionalBytesObservableProperty ImageData_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMacro : IEntity
+        {
+            IObservableProperty<Guid> Uuid { get; }
+            IObservableProperty<string> Name { get; }
+            IObservableProperty<Color> Color { get; }
+            IComplexCollection<IAction> Actions { get; }
+            IObservableProperty<bool> TriggerOnStartup { get; }
+            IObservableProperty<IMacrosDocument.Types.IMacro.Types.ImageType> ImageType { get; }
+            IObservableProperty<byte[]?> ImageData { get; }
+        }
+
         internal sealed partial class MacroCollection
             : IDisposable
         {
@@ -302,6 +329,25 @@ public partial interface IMacrosDocument : IDisposable
             public IObservableProperty<Guid> Uuid => Uuid_;
             public IObservableProperty<string> Name => Name_;
             public IComplexCollection<IMacrosDocument.Types.IMacro> Macros => Macros_;
+        }
+
+        partial class MacroCollection : IMacroCollection, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public GuidObservableProperty Uuid_;
+            public StringObservableProperty Name_;
+            public MapCollection<IMacrosDocument.Types.IMacro> Macros_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMacroCollection : IEntity
+        {
+            IObservableProperty<Guid> Uuid { get; }
+            IObservableProperty<string> Name { get; }
+            IComplexCollection<IMacrosDocument.Types.IMacro> Macros { get; }
         }
 
         public partial interface IMacro : IDisposable

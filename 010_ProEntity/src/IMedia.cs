@@ -89,6 +89,19 @@ public partial interface IMedia : IDisposable
             }
         }
 
+        partial class Audio : IAudio, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IAudio : IEntity
+        {
+        }
+
         internal sealed partial class AudioProperties : IAudioProperties
         {
             public LoroMap LoroMap => _map;
@@ -229,6 +242,25 @@ public partial interface IMedia : IDisposable
             public IObservableProperty<bool> IsCustomMapping => IsCustomMapping_;
         }
 
+        partial class AudioProperties : IAudioProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public DoubleObservableProperty Volume_;
+            public MapCollection<Types.IAudio.Types.IChannel> AudioChannels_;
+            public BoolObservableProperty IsCustomMapping_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IAudioProperties : IEntity
+        {
+            IObservableProperty<double> Volume { get; }
+            IComplexCollection<Types.IAudio.Types.IChannel> AudioChannels { get; }
+            IObservableProperty<bool> IsCustomMapping { get; }
+        }
+
         internal sealed partial class AudioTypeProperties : IAudioTypeProperties
         {
             public LoroMap LoroMap => _map;
@@ -363,6 +395,27 @@ public partial interface IMedia : IDisposable
             public IComplexObservableProperty<IFileProperties> File => File_;
 
             public IComplexObservableProperty<ISourceInfo> Source => Source_;
+        }
+
+        partial class AudioTypeProperties : IAudioTypeProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<IMedia.Types.IAudioProperties> Audio_;
+            public ComplexObservableProperty<IMedia.Types.ITransportProperties> Transport_;
+            public ComplexObservableProperty<IFileProperties> File_;
+            public ComplexObservableProperty<ISourceInfo> Source_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IAudioTypeProperties : IEntity
+        {
+            IComplexObservableProperty<IMedia.Types.IAudioProperties> Audio { get; }
+            IComplexObservableProperty<IMedia.Types.ITransportProperties> Transport { get; }
+            IComplexObservableProperty<IFileProperties> File { get; }
+            IComplexObservableProperty<ISourceInfo> Source { get; }
         }
 
         internal sealed partial class DrawingProperties : IDrawingProperties
@@ -676,6 +729,51 @@ public partial interface IMedia : IDisposable
             public IObservableProperty<bool> IsBlurred => IsBlurred_;
         }
 
+        partial class DrawingProperties : IDrawingProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public EnumObservableProperty<ScaleBehavior> ScaleBehavior_;
+            public EnumObservableProperty<ScaleAlignment> ScaleAlignment_;
+            public BoolObservableProperty FlippedHorizontally_;
+            public BoolObservableProperty FlippedVertically_;
+            public AtomicObservableProperty<IGraphics.Types.Size> NaturalSize_;
+            public DoubleObservableProperty CustomImageRotation_;
+            public AtomicObservableProperty<IGraphics.Types.Rect> CustomImageBounds_;
+            public BoolObservableProperty CustomImageAspectLocked_;
+            public BoolObservableProperty AlphaInverted_;
+            public EnumObservableProperty<IDrawingProperties.Types.NativeRotationType> NativeRotation_;
+            public OptionalGuidObservableProperty SelectedEffectPresetUuid_;
+            public MapCollection<IEffect> Effects_;
+            public BoolObservableProperty CropEnable_;
+            public OptionalComplexObservableProperty<IGraphics.Types.IEdgeInsets> CropInsets_;
+            public EnumObservableProperty<AlphaType> AlphaType_;
+            public BoolObservableProperty IsBlurred_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IDrawingProperties : IEntity
+        {
+            IObservableProperty<ScaleBehavior> ScaleBehavior { get; }
+            IObservableProperty<ScaleAlignment> ScaleAlignment { get; }
+            IObservableProperty<bool> FlippedHorizontally { get; }
+            IObservableProperty<bool> FlippedVertically { get; }
+            IObservableProperty<IGraphics.Types.Size> NaturalSize { get; }
+            IObservableProperty<double> CustomImageRotation { get; }
+            IObservableProperty<IGraphics.Types.Rect> CustomImageBounds { get; }
+            IObservableProperty<bool> CustomImageAspectLocked { get; }
+            IObservableProperty<bool> AlphaInverted { get; }
+            IObservableProperty<IDrawingProperties.Types.NativeRotationType> NativeRotation { get; }
+            IObservableProperty<Guid?> SelectedEffectPresetUuid { get; }
+            IComplexCollection<IEffect> Effects { get; }
+            IObservableProperty<bool> CropEnable { get; }
+            IComplexObservableProperty<IGraphics.Types.IEdgeInsets> CropInsets { get; }
+            IObservableProperty<AlphaType> AlphaType { get; }
+            IObservableProperty<bool> IsBlurred { get; }
+        }
+
         internal sealed partial class HlsStreamTypeProperties : IHlsStreamTypeProperties
         {
             public LoroMap LoroMap => _map;
@@ -824,6 +922,29 @@ public partial interface IMedia : IDisposable
             public IObservableProperty<string> Url => Url_;
         }
 
+        partial class HlsStreamTypeProperties : IHlsStreamTypeProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<IDrawingProperties> Drawing_;
+            public ComplexObservableProperty<IAudioProperties> Audio_;
+            public ComplexObservableProperty<ITransportProperties> Transport_;
+            public ComplexObservableProperty<IVideoProperties> Video_;
+            public StringObservableProperty Url_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IHlsStreamTypeProperties : IEntity
+        {
+            IComplexObservableProperty<IDrawingProperties> Drawing { get; }
+            IComplexObservableProperty<IAudioProperties> Audio { get; }
+            IComplexObservableProperty<ITransportProperties> Transport { get; }
+            IComplexObservableProperty<IVideoProperties> Video { get; }
+            IObservableProperty<string> Url { get; }
+        }
+
         internal sealed partial class ImageTypeProperties : IImageTypeProperties
         {
             public LoroMap LoroMap => _map;
@@ -936,6 +1057,25 @@ public partial interface IMedia : IDisposable
             public IComplexObservableProperty<ISourceInfo> Source => Source_;
         }
 
+        partial class ImageTypeProperties : IImageTypeProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing_;
+            public ComplexObservableProperty<IFileProperties> File_;
+            public ComplexObservableProperty<ISourceInfo> Source_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IImageTypeProperties : IEntity
+        {
+            IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing { get; }
+            IComplexObservableProperty<IFileProperties> File { get; }
+            IComplexObservableProperty<ISourceInfo> Source { get; }
+        }
+
         internal sealed partial class LiveVideoProperties : ILiveVideoProperties
         {
             public LoroMap LoroMap => _map;
@@ -1013,6 +1153,21 @@ public partial interface IMedia : IDisposable
             }
 
             public IObservableProperty<int> LiveVideoIndex => LiveVideoIndex_;
+        }
+
+        partial class LiveVideoProperties : ILiveVideoProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public IntObservableProperty LiveVideoIndex_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ILiveVideoProperties : IEntity
+        {
+            IObservableProperty<int> LiveVideoIndex { get; }
         }
 
         internal sealed partial class LiveVideoTypeProperties : ILiveVideoTypeProperties
@@ -1129,6 +1284,25 @@ public partial interface IMedia : IDisposable
             public IComplexObservableProperty<IAudioProperties> Audio => Audio_;
 
             public IComplexObservableProperty<ILiveVideoProperties> LiveVideo => LiveVideo_;
+        }
+
+        partial class LiveVideoTypeProperties : ILiveVideoTypeProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing_;
+            public ComplexObservableProperty<IAudioProperties> Audio_;
+            public ComplexObservableProperty<ILiveVideoProperties> LiveVideo_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ILiveVideoTypeProperties : IEntity
+        {
+            IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing { get; }
+            IComplexObservableProperty<IAudioProperties> Audio { get; }
+            IComplexObservableProperty<ILiveVideoProperties> LiveVideo { get; }
         }
 
         internal sealed partial class Metadata : IMetadata
@@ -1282,6 +1456,31 @@ public partial interface IMedia : IDisposable
             public IObservableProperty<string> Format => Format_;
 
             public IObservableProperty<IMetadata.Types.ColorFormat> ColorFormat => ColorFormat_;
+        }
+
+        partial class Metadata : IMetadata, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalStringObservableProperty ManufactureName_;
+            public OptionalAtomicObservableProperty<Url> ManufactureUrl_;
+            public OptionalStringObservableProperty Information_;
+            public OptionalStringObservableProperty Artist_;
+            public StringObservableProperty Format_;
+            public EnumObservableProperty<IMetadata.Types.ColorFormat> ColorFormat_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMetadata : IEntity
+        {
+            IObservableProperty<string> ManufactureName { get; }
+            IObservableProperty<Url> ManufactureUrl { get; }
+            IObservableProperty<string> Information { get; }
+            IObservableProperty<string> Artist { get; }
+            IObservableProperty<string> Format { get; }
+            IObservableProperty<IMetadata.Types.ColorFormat> ColorFormat { get; }
         }
 
         internal sealed partial class TransportProperties : ITransportProperties
@@ -1491,6 +1690,39 @@ public partial interface IMedia : IDisposable
             public IObservableProperty<ITransportProperties.Types.RetriggerSetting> Retrigger => Retrigger_;
         }
 
+        partial class TransportProperties : ITransportProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public DoubleObservableProperty PlayRate_;
+            public DoubleObservableProperty InPoint_;
+            public DoubleObservableProperty OutPoint_;
+            public DoubleObservableProperty FadeInDuration_;
+            public DoubleObservableProperty FadeOutDuration_;
+            public DoubleObservableProperty EndPoint_;
+            public EnumObservableProperty<ITransportProperties.Types.PlaybackBehavior> PlaybackBehavior_;
+            public DoubleObservableProperty LoopTime_;
+            public UintObservableProperty TimesToLoop_;
+            public EnumObservableProperty<ITransportProperties.Types.RetriggerSetting> Retrigger_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ITransportProperties : IEntity
+        {
+            IObservableProperty<double> PlayRate { get; }
+            IObservableProperty<double> InPoint { get; }
+            IObservableProperty<double> OutPoint { get; }
+            IObservableProperty<double> FadeInDuration { get; }
+            IObservableProperty<double> FadeOutDuration { get; }
+            IObservableProperty<double> EndPoint { get; }
+            IObservableProperty<ITransportProperties.Types.PlaybackBehavior> PlaybackBehavior { get; }
+            IObservableProperty<double> LoopTime { get; }
+            IObservableProperty<uint> TimesToLoop { get; }
+            IObservableProperty<ITransportProperties.Types.RetriggerSetting> Retrigger { get; }
+        }
+
         internal sealed partial class VideoDevice : IVideoDevice
         {
             public LoroMap LoroMap => _map;
@@ -1661,6 +1893,33 @@ public partial interface IMedia : IDisposable
             public IComplexObservableProperty<IVideoDevice.Types.IAirCast> Aircast => Aircast_;
         }
 
+        partial class VideoDevice : IVideoDevice, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public EnumObservableProperty<IVideoDevice.Types.Type> Type_;
+            public StringObservableProperty Name_;
+            public StringObservableProperty UniqueId_;
+            public StringObservableProperty ModelId_;
+            public UintObservableProperty FormatIndex_;
+            public ComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IRouting> AudioRouting_;
+            public OptionalComplexObservableProperty<IVideoDevice.Types.IAirCast> Aircast_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IVideoDevice : IEntity
+        {
+            IObservableProperty<IVideoDevice.Types.Type> Type { get; }
+            IObservableProperty<string> Name { get; }
+            IObservableProperty<string> UniqueId { get; }
+            IObservableProperty<string> ModelId { get; }
+            IObservableProperty<uint> FormatIndex { get; }
+            IComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IRouting> AudioRouting { get; }
+            IComplexObservableProperty<IVideoDevice.Types.IAirCast> Aircast { get; }
+        }
+
         internal sealed partial class VideoProperties : IVideoProperties
         {
             public LoroMap LoroMap => _map;
@@ -1823,6 +2082,33 @@ public partial interface IMedia : IDisposable
             public IObservableProperty<IVideoProperties.Types.HardwareDecodingType> HardwareDecoding => HardwareDecoding_;
         }
 
+        partial class VideoProperties : IVideoProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public DoubleObservableProperty FrameRate_;
+            public EnumObservableProperty<IVideoProperties.Types.FieldType> FieldType_;
+            public DoubleObservableProperty ThumbnailPosition_;
+            public EnumObservableProperty<IVideoProperties.Types.EndBehavior> EndBehavior_;
+            public BoolObservableProperty SoftLoop_;
+            public DoubleObservableProperty SoftLoopDuration_;
+            public EnumObservableProperty<IVideoProperties.Types.HardwareDecodingType> HardwareDecoding_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IVideoProperties : IEntity
+        {
+            IObservableProperty<double> FrameRate { get; }
+            IObservableProperty<IVideoProperties.Types.FieldType> FieldType { get; }
+            IObservableProperty<double> ThumbnailPosition { get; }
+            IObservableProperty<IVideoProperties.Types.EndBehavior> EndBehavior { get; }
+            IObservableProperty<bool> SoftLoop { get; }
+            IObservableProperty<double> SoftLoopDuration { get; }
+            IObservableProperty<IVideoProperties.Types.HardwareDecodingType> HardwareDecoding { get; }
+        }
+
         internal sealed partial class VideoTypeProperties : IVideoTypeProperties
         {
             public LoroMap LoroMap => _map;
@@ -1983,6 +2269,31 @@ public partial interface IMedia : IDisposable
             public IComplexObservableProperty<ISourceInfo> Source => Source_;
         }
 
+        partial class VideoTypeProperties : IVideoTypeProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing_;
+            public ComplexObservableProperty<IMedia.Types.IAudioProperties> Audio_;
+            public ComplexObservableProperty<IMedia.Types.ITransportProperties> Transport_;
+            public ComplexObservableProperty<IMedia.Types.IVideoProperties> Video_;
+            public ComplexObservableProperty<IFileProperties> File_;
+            public ComplexObservableProperty<ISourceInfo> Source_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IVideoTypeProperties : IEntity
+        {
+            IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing { get; }
+            IComplexObservableProperty<IMedia.Types.IAudioProperties> Audio { get; }
+            IComplexObservableProperty<IMedia.Types.ITransportProperties> Transport { get; }
+            IComplexObservableProperty<IMedia.Types.IVideoProperties> Video { get; }
+            IComplexObservableProperty<IFileProperties> File { get; }
+            IComplexObservableProperty<ISourceInfo> Source { get; }
+        }
+
         internal sealed partial class WebContentTypeProperties : IWebContentTypeProperties
         {
             public LoroMap LoroMap => _map;
@@ -2081,6 +2392,23 @@ public partial interface IMedia : IDisposable
             public IObservableProperty<Url> Url => Url_;
         }
 
+        partial class WebContentTypeProperties : IWebContentTypeProperties, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing_;
+            public AtomicObservableProperty<Url> Url_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IWebContentTypeProperties : IEntity
+        {
+            IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing { get; }
+            IObservableProperty<Url> Url { get; }
+        }
+
         internal partial class TypePropertiesFactory
             : IInternalValueMapFactory<ITypeProperties>
         {
@@ -2153,7 +2481,7 @@ public partial interface IMedia : IDisposable
             }
         }
 
-        public interface IAudio : IDisposable
+        public partial interface IAudio : IDisposable
         {
             public partial class Types
             {
@@ -2301,10 +2629,33 @@ public partial interface IMedia : IDisposable
 
                     public IComplexCollection<IMedia.Types.IAudio.Types.IChannel.Types.IOutput> Outputs => Outputs_;
                 }
+
+                partial class Channel : IChannel, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public UintObservableProperty Index_;
+                    public BoolObservableProperty Muted_;
+                    public DoubleObservableProperty Volume_;
+                    public BoolObservableProperty CompressLimit_;
+                    public MapCollection<IMedia.Types.IAudio.Types.IChannel.Types.IOutput> Outputs_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IChannel : IEntity
+                {
+                    IObservableProperty<uint> Index { get; }
+                    IObservableProperty<bool> Muted { get; }
+                    IObservableProperty<double> Volume { get; }
+                    IObservableProperty<bool> CompressLimit { get; }
+                    IComplexCollection<IMedia.Types.IAudio.Types.IChannel.Types.IOutput> Outputs { get; }
+                }
             }
             public partial class Types
             {
-                public interface IChannel : IDisposable
+                public partial interface IChannel : IDisposable
                 {
                     public partial class Types
                     {
@@ -2392,33 +2743,48 @@ public partial interface IMedia : IDisposable
 
                             public IObservableProperty<int> ChannelIndex => ChannelIndex_;
                         }
+
+                        partial class Output : IOutput, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public IntObservableProperty ChannelIndex_;
+                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IOutput : IEntity
+                        {
+                            IObservableProperty<int> ChannelIndex { get; }
+                        }
                     }
                 }
             }
         }
 
-        public interface IDrawingProperties : IDisposable
+        public partial interface IDrawingProperties : IDisposable
         {
             public partial class Types
             {
             }
         }
 
-        public interface IMetadata : IDisposable
+        public partial interface IMetadata : IDisposable
         {
             public partial class Types
             {
             }
         }
 
-        public interface ITransportProperties : IDisposable
+        public partial interface ITransportProperties : IDisposable
         {
             public partial class Types
             {
             }
         }
 
-        public interface IVideoDevice : IDisposable
+        public partial interface IVideoDevice : IDisposable
         {
             public partial class Types
             {
@@ -2533,10 +2899,29 @@ public partial interface IMedia : IDisposable
 
                     public IObservableProperty<bool?> PasswordEnabled => PasswordEnabled_;
                 }
+
+                partial class AirCast : IAirCast, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public OptionalStringObservableProperty ServiceName_;
+                    public OptionalStringObservableProperty Password_;
+                    public OptionalBoolObservableProperty PasswordEnabled_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IAirCast : IEntity
+                {
+                    IObservableProperty<string> ServiceName { get; }
+                    IObservableProperty<string> Password { get; }
+                    IObservableProperty<bool?> PasswordEnabled { get; }
+                }
             }
         }
 
-        public interface IVideoProperties : IDisposable
+        public partial interface IVideoProperties : IDisposable
         {
             public partial class Types
             {
@@ -2664,6 +3049,21 @@ public partial interface IMedia : IDisposable
                     _Audio_.Set(value);
             }
 
+            partial class Audio : IAudio, ITypeProperties, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IMedia.Types.IAudioTypeProperties> _Audio_;
+            }
+
+            public partial interface IAudio : IEntity
+            {
+                IObservable<IMedia.Types.IAudioTypeProperties> WhenValueChanges { get; }
+                IMedia.Types.IAudioTypeProperties Value { get; }
+                void Set(IMedia.Types.IAudioTypeProperties value);
+            }
+
             internal partial class Image : ITypeProperties
             {
                 public LoroMap LoroMap => _map;
@@ -2761,6 +3161,21 @@ public partial interface IMedia : IDisposable
 
                 public void Set(IMedia.Types.IImageTypeProperties value) =>
                     _Image_.Set(value);
+            }
+
+            partial class Image : IImage, ITypeProperties, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IMedia.Types.IImageTypeProperties> _Image_;
+            }
+
+            public partial interface IImage : IEntity
+            {
+                IObservable<IMedia.Types.IImageTypeProperties> WhenValueChanges { get; }
+                IMedia.Types.IImageTypeProperties Value { get; }
+                void Set(IMedia.Types.IImageTypeProperties value);
             }
 
             internal partial class Video : ITypeProperties
@@ -2862,6 +3277,21 @@ public partial interface IMedia : IDisposable
                     _Video_.Set(value);
             }
 
+            partial class Video : IVideo, ITypeProperties, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IMedia.Types.IVideoTypeProperties> _Video_;
+            }
+
+            public partial interface IVideo : IEntity
+            {
+                IObservable<IMedia.Types.IVideoTypeProperties> WhenValueChanges { get; }
+                IMedia.Types.IVideoTypeProperties Value { get; }
+                void Set(IMedia.Types.IVideoTypeProperties value);
+            }
+
             internal partial class LiveVideo : ITypeProperties
             {
                 public LoroMap LoroMap => _map;
@@ -2959,6 +3389,21 @@ public partial interface IMedia : IDisposable
 
                 public void Set(IMedia.Types.ILiveVideoTypeProperties value) =>
                     _LiveVideo_.Set(value);
+            }
+
+            partial class LiveVideo : ILiveVideo, ITypeProperties, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IMedia.Types.ILiveVideoTypeProperties> _LiveVideo_;
+            }
+
+            public partial interface ILiveVideo : IEntity
+            {
+                IObservable<IMedia.Types.ILiveVideoTypeProperties> WhenValueChanges { get; }
+                IMedia.Types.ILiveVideoTypeProperties Value { get; }
+                void Set(IMedia.Types.ILiveVideoTypeProperties value);
             }
 
             internal partial class WebContent : ITypeProperties
@@ -3060,6 +3505,21 @@ public partial interface IMedia : IDisposable
                     _WebContent_.Set(value);
             }
 
+            partial class WebContent : IWebContent, ITypeProperties, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IMedia.Types.IWebContentTypeProperties> _WebContent_;
+            }
+
+            public partial interface IWebContent : IEntity
+            {
+                IObservable<IMedia.Types.IWebContentTypeProperties> WhenValueChanges { get; }
+                IMedia.Types.IWebContentTypeProperties Value { get; }
+                void Set(IMedia.Types.IWebContentTypeProperties value);
+            }
+
             internal partial class HlsStream : ITypeProperties
             {
                 public LoroMap LoroMap => _map;
@@ -3157,6 +3617,21 @@ public partial interface IMedia : IDisposable
 
                 public void Set(IMedia.Types.IHlsStreamTypeProperties value) =>
                     _HlsStream_.Set(value);
+            }
+
+            partial class HlsStream : IHlsStream, ITypeProperties, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<IMedia.Types.IHlsStreamTypeProperties> _HlsStream_;
+            }
+
+            public partial interface IHlsStream : IEntity
+            {
+                IObservable<IMedia.Types.IHlsStreamTypeProperties> WhenValueChanges { get; }
+                IMedia.Types.IHlsStreamTypeProperties Value { get; }
+                void Set(IMedia.Types.IHlsStreamTypeProperties value);
             }
         }
     }

@@ -128,6 +128,19 @@ public partial interface IMessage
                     
                 }
 
+                partial class TokenTypeClock : ITokenTypeClock, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ITokenTypeClock : IEntity
+                {
+                }
+
                 #endregion
                 #region IToken.Types.TokenTypeText
 
@@ -229,6 +242,21 @@ public partial interface IMessage
                     }
                     
                     public IObservableProperty<string> Name => Name_;
+                }
+
+                partial class TokenTypeText : ITokenTypeText, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public StringObservableProperty Name_;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ITokenTypeText : IEntity
+                {
+                    IObservableProperty<string> Name { get; }
                 }
 
                 #endregion
@@ -341,6 +369,23 @@ public partial interface IMessage
                     
                     public IObservableProperty<string> Name => Name_;
                     public IObservableProperty<Guid> TimerUuid => TimerUuid_;
+                }
+
+                partial class TokenTypeTimer : ITokenTypeTimer, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public StringObservableProperty Name_;
+                    public GuidObservableProperty TimerUuid_;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ITokenTypeTimer : IEntity
+                {
+                    IObservableProperty<string> Name { get; }
+                    IObservableProperty<Guid> TimerUuid { get; }
                 }
 
                 #endregion
@@ -471,6 +516,21 @@ public partial interface IMessage
                         }
                     }
 
+                    partial class Text : IText, ITokenType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITokenTypeText> _Text_;
+                    }
+
+                    public partial interface IText : IEntity
+                    {
+                        IObservable<IMessage.Types.IToken.Types.ITokenTypeText> WhenValueChanges { get; }
+                        IMessage.Types.IToken.Types.ITokenTypeText Value { get; }
+                        void Set(IMessage.Types.IToken.Types.ITokenTypeText value);
+                    }
+
                     #endregion
                     #region IToken.Types.ITokenType.Timer
 
@@ -576,6 +636,21 @@ public partial interface IMessage
                         }
                     }
 
+                    partial class Timer : ITimer, ITokenType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITokenTypeTimer> _Timer_;
+                    }
+
+                    public partial interface ITimer : IEntity
+                    {
+                        IObservable<IMessage.Types.IToken.Types.ITokenTypeTimer> WhenValueChanges { get; }
+                        IMessage.Types.IToken.Types.ITokenTypeTimer Value { get; }
+                        void Set(IMessage.Types.IToken.Types.ITokenTypeTimer value);
+                    }
+
                     #endregion
                     #region IToken.Types.ITokenType.Clock
 
@@ -678,6 +753,21 @@ public partial interface IMessage
                         {
                             _Clock_.Set(value);
                         }
+                    }
+
+                    partial class Clock : IClock, ITokenType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITokenTypeClock> _Clock_;
+                    }
+
+                    public partial interface IClock : IEntity
+                    {
+                        IObservable<IMessage.Types.IToken.Types.ITokenTypeClock> WhenValueChanges { get; }
+                        IMessage.Types.IToken.Types.ITokenTypeClock Value { get; }
+                        void Set(IMessage.Types.IToken.Types.ITokenTypeClock value);
                     }
 
                     #endregion
@@ -894,6 +984,21 @@ public partial interface IMessage
                     public IComplexObservableProperty<IClock.Types.IFormat> Format => Format_;
                 }
 
+                partial class TokenValueClock : ITokenValueClock, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public ComplexObservableProperty<IClock.Types.IFormat> Format_;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ITokenValueClock : IEntity
+                {
+                    IComplexObservableProperty<IClock.Types.IFormat> Format { get; }
+                }
+
                 #endregion
                 #region ITokenValue.Types.TokenValueText
 
@@ -985,6 +1090,21 @@ public partial interface IMessage
                     }
                     
                     public IObservableProperty<string> Value => Value_;
+                }
+
+                partial class TokenValueText : ITokenValueText, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public StringObservableProperty Value_;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ITokenValueText : IEntity
+                {
+                    IObservableProperty<string> Value { get; }
                 }
 
                 #endregion
@@ -1107,6 +1227,23 @@ public partial interface IMessage
                     public IComplexObservableProperty<ITimer.Types.IFormat> Format => Format_;
                 }
 
+                partial class TokenValueTimer : ITokenValueTimer, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public ComplexObservableProperty<ITimer.Types.IConfiguration> Configuration_;
+                    public ComplexObservableProperty<ITimer.Types.IFormat> Format_;
+                    private CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ITokenValueTimer : IEntity
+                {
+                    IComplexObservableProperty<ITimer.Types.IConfiguration> Configuration { get; }
+                    IComplexObservableProperty<ITimer.Types.IFormat> Format { get; }
+                }
+
                 #endregion
                 public partial interface ITokenValueType : IDisposable
                 {
@@ -1214,6 +1351,21 @@ public partial interface IMessage
                         }
                     }
 
+                    partial class Text : IText, ITokenValueType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITokenValueText> _Text_;
+                    }
+
+                    public partial interface IText : IEntity
+                    {
+                        IObservable<IMessage.Types.ITokenValue.Types.ITokenValueText> WhenValueChanges { get; }
+                        IMessage.Types.ITokenValue.Types.ITokenValueText Value { get; }
+                        void Set(IMessage.Types.ITokenValue.Types.ITokenValueText value);
+                    }
+
                     #endregion
                     #region ITokenValue.Types.ITokenValueType.Timer
 
@@ -1316,6 +1468,21 @@ public partial interface IMessage
                         }
                     }
 
+                    partial class Timer : ITimer, ITokenValueType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITokenValueTimer> _Timer_;
+                    }
+
+                    public partial interface ITimer : IEntity
+                    {
+                        IObservable<IMessage.Types.ITokenValue.Types.ITokenValueTimer> WhenValueChanges { get; }
+                        IMessage.Types.ITokenValue.Types.ITokenValueTimer Value { get; }
+                        void Set(IMessage.Types.ITokenValue.Types.ITokenValueTimer value);
+                    }
+
                     #endregion
                     #region ITokenValue.Types.ITokenValueType.Clock
 
@@ -1416,6 +1583,21 @@ public partial interface IMessage
                         {
                             _Clock_.Set(value);
                         }
+                    }
+
+                    partial class Clock : IClock, ITokenValueType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITokenValueClock> _Clock_;
+                    }
+
+                    public partial interface IClock : IEntity
+                    {
+                        IObservable<IMessage.Types.ITokenValue.Types.ITokenValueClock> WhenValueChanges { get; }
+                        IMessage.Types.ITokenValue.Types.ITokenValueClock Value { get; }
+                        void Set(IMessage.Types.ITokenValue.Types.ITokenValueClock value);
                     }
 
                     #endregion

@@ -165,6 +165,23 @@ public partial interface IMessage : IDisposable
             public IComplexObservableProperty<IToken.Types.ITokenType> TokenType => TokenType_;
         }
 
+        partial class Token : IToken, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public GuidObservableProperty Uuid_;
+            public OptionalUnionObservableProperty<IToken.Types.ITokenType> TokenType_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IToken : IEntity
+        {
+            IObservableProperty<Guid> Uuid { get; }
+            IComplexObservableProperty<IToken.Types.ITokenType> TokenType { get; }
+        }
+
         #endregion
         #region IMessage.ITokenValue
 
@@ -309,6 +326,25 @@ public partial interface IMessage : IDisposable
             public IObservableProperty<Guid> TokenId => TokenId_;
             public IObservableProperty<string> TokenName => TokenName_;
             public IComplexObservableProperty<ITokenValue.Types.ITokenValueType> TokenValueType => TokenValueType_;
+        }
+
+        partial class TokenValue : ITokenValue, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public GuidObservableProperty TokenId_;
+            public StringObservableProperty TokenName_;
+            public OptionalUnionObservableProperty<ITokenValue.Types.ITokenValueType> TokenValueType_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ITokenValue : IEntity
+        {
+            IObservableProperty<Guid> TokenId { get; }
+            IObservableProperty<string> TokenName { get; }
+            IComplexObservableProperty<ITokenValue.Types.ITokenValueType> TokenValueType { get; }
         }
 
         #endregion

@@ -139,6 +139,25 @@ public partial interface IOutputDisplay : IDisposable
 			public IObservableProperty<double> BlendValue => BlendValue_;
 		}
 
+		partial class Blackmagic : IBlackmagic, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public BoolObservableProperty Enabled_;
+		    public EnumObservableProperty<IBlackmagic.Types.KeyMode> KeyMode_;
+		    public DoubleObservableProperty BlendValue_;
+		    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface IBlackmagic : IEntity
+		{
+		    IObservableProperty<bool> Enabled { get; }
+		    IObservableProperty<IBlackmagic.Types.KeyMode> KeyMode { get; }
+		    IObservableProperty<double> BlendValue { get; }
+		}
+
 		public partial interface IBlackmagic : IDisposable
 		{
 			public partial class Types
@@ -223,6 +242,21 @@ public partial interface IOutputDisplay : IDisposable
 
 				public void Set(IBlackmagic value) => _Blackmagic_.Set(value);
 
+			}
+
+			partial class Blackmagic : IBlackmagic, IHardwareOptions, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public ComplexObservableProperty<IBlackmagic> _Blackmagic_;
+			}
+
+			public partial interface IBlackmagic : IEntity
+			{
+			    IObservable<IBlackmagic> WhenValueChanges { get; }
+			    IBlackmagic Value { get; }
+			    void Set(IBlackmagic value);
 			}
 		}
 	}

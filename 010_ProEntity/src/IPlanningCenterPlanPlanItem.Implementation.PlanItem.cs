@@ -150,6 +150,19 @@ public partial interface IPlanningCenterPlan : IDisposable
                             }
                             #endregion
                         }
+
+                        partial class Sequence : ISequence, Pro.Entity.Properties.IInternalEntity
+                        {
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface ISequence : IEntity
+                        {
+                            IObservableProperty<uint> PcoIdNum { get; }
+                            IObservableProperty<string> Name { get; }
+                            IObservableProperty<ImmutableArray<string>> GroupNames { get; }
+                            IObservableProperty<string> PcoIdStr { get; }
+                        }
                         #endregion
                         #endregion
                     }
@@ -303,6 +316,22 @@ public partial interface IPlanningCenterPlan : IDisposable
                     }
                     #endregion
                 }
+
+                partial class Attachment : IAttachment, Pro.Entity.Properties.IInternalEntity
+                {
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IAttachment : IEntity
+                {
+                    IObservableProperty<string> Name { get; }
+                    IObservableProperty<Url> Url { get; }
+                    IObservableProperty<Timestamp> CreatedDate { get; }
+                    IObservableProperty<Url> LinkedPath { get; }
+                    IObservableProperty<uint> PcoIdNum { get; }
+                    IObservableProperty<Timestamp> UpdateDate { get; }
+                    IObservableProperty<string> PcoIdStr { get; }
+                }
                 #endregion
 
                 internal sealed partial class SongItem : IDisposable
@@ -442,6 +471,21 @@ public partial interface IPlanningCenterPlan : IDisposable
                         Sequence_.ReleaseLinkedDisposables();
                     }
                     #endregion
+                }
+
+                partial class SongItem : ISongItem, Pro.Entity.Properties.IInternalEntity
+                {
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ISongItem : IEntity
+                {
+                    IObservableProperty<uint> PcoIdNum { get; }
+                    IObservableProperty<uint> ArrangementIdNum { get; }
+                    IComplexObservableProperty<IPresentation.Types.ICcli> Ccli { get; }
+                    IComplexObservableProperty<IPlanningCenterPlan.Types.IPlanItem.Types.ISongItem.Types.ISequence> Sequence { get; }
+                    IObservableProperty<string> PcoIdStr { get; }
+                    IObservableProperty<string> ArrangementIdStr { get; }
                 }
                 #endregion
             }

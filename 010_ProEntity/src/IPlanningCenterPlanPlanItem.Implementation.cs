@@ -207,6 +207,26 @@ public partial interface IPlanningCenterPlan : IDisposable
             }
             #endregion
         }
+
+        partial class PlanItem : IPlanItem, Pro.Entity.Properties.IInternalEntity
+        {
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IPlanItem : IEntity
+        {
+            IObservableProperty<IPlanningCenterPlan.Types.IPlanItem.Types.PlanItemType> ItemType { get; }
+            IObservableProperty<uint> PcoIdNum { get; }
+            IObservableProperty<uint> ServiceIdNum { get; }
+            IObservableProperty<uint> ParentIdNum { get; }
+            IObservableProperty<string> Name { get; }
+            IComplexCollection<IPlanningCenterPlan.Types.IPlanItem.Types.IAttachment> Attachments { get; }
+            IObservableProperty<Timestamp> UpdateDate { get; }
+            IComplexObservableProperty<IPlanningCenterPlan.Types.IPlanItem.Types.ISongItem> LinkedSong { get; }
+            IObservableProperty<string> PcoIdStr { get; }
+            IObservableProperty<string> ServiceIdStr { get; }
+            IObservableProperty<string> ParentIdStr { get; }
+        }
         #endregion
     }
 }

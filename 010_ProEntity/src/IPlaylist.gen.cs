@@ -126,6 +126,23 @@ namespace Pro.Entity
 				public global::Pro.Entity.Properties.IObservableProperty<global::Url> SmartDirectory => SmartDirectory_;
 				public global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory.Types.ImportBehavior> ImportBehavior => ImportBehavior_;
 			}
+
+			partial class FolderDirectory : IFolderDirectory, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+			    private global::Pro.Loro.LoroMap _map;
+			    public global::Pro.Entity.Properties.AtomicObservableProperty<global::Url> SmartDirectory_;
+			    public global::Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory.Types.ImportBehavior> ImportBehavior_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IFolderDirectory : IEntity
+			{
+			    global::Pro.Entity.Properties.IObservableProperty<global::Url> SmartDirectory { get; }
+			    global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory.Types.ImportBehavior> ImportBehavior { get; }
+			}
 			internal sealed partial class PlaylistArray : IDisposable
 			{
 				public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -203,6 +220,21 @@ namespace Pro.Entity
 				}
 				public global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPlaylist> Playlists => Playlists_;
 			}
+
+			partial class PlaylistArray : IPlaylistArray, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+			    private global::Pro.Loro.LoroMap _map;
+			    public global::Pro.Entity.Collections.MapCollection<global::Pro.Entity.IPlaylist> Playlists_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IPlaylistArray : IEntity
+			{
+			    global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPlaylist> Playlists { get; }
+			}
 			internal sealed partial class PlaylistItems : IDisposable
 			{
 				public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -269,6 +301,21 @@ namespace Pro.Entity
 					Items_.ReleaseLinkedDisposables();
 				}
 				public global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPlaylistItem> Items => Items_;
+			}
+
+			partial class PlaylistItems : IPlaylistItems, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+			    private global::Pro.Loro.LoroMap _map;
+			    public global::Pro.Entity.Collections.MapCollection<global::Pro.Entity.IPlaylistItem> Items_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IPlaylistItems : IEntity
+			{
+			    global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPlaylistItem> Items { get; }
 			}
 			internal partial class ChildrenTypeFactory
 			{
@@ -513,6 +560,21 @@ namespace Pro.Entity
 						_Playlists_.Set(value);
 					}
 				}
+
+				partial class Playlists : IPlaylists, IChildrenType, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+				    private global::Pro.Loro.LoroMap _map;
+				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistArray> _Playlists_;
+				}
+
+				public partial interface IPlaylists : IEntity
+				{
+				    IObservable<global::Pro.Entity.IPlaylist.Types.IPlaylistArray> WhenValueChanges { get; }
+				    global::Pro.Entity.IPlaylist.Types.IPlaylistArray Value { get; }
+				    void Set(global::Pro.Entity.IPlaylist.Types.IPlaylistArray value);
+				}
 				internal partial class Items : IDisposable
 				{
 					public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -585,6 +647,21 @@ namespace Pro.Entity
 					{
 						_Items_.Set(value);
 					}
+				}
+
+				partial class Items : IItems, IChildrenType, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+				    private global::Pro.Loro.LoroMap _map;
+				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistItems> _Items_;
+				}
+
+				public partial interface IItems : IEntity
+				{
+				    IObservable<global::Pro.Entity.IPlaylist.Types.IPlaylistItems> WhenValueChanges { get; }
+				    global::Pro.Entity.IPlaylist.Types.IPlaylistItems Value { get; }
+				    void Set(global::Pro.Entity.IPlaylist.Types.IPlaylistItems value);
 				}
 			}
 			public partial interface ILinkData : IDisposable
@@ -662,6 +739,21 @@ namespace Pro.Entity
 						_SmartDirectory_.Set(value);
 					}
 				}
+
+				partial class SmartDirectory : ISmartDirectory, ILinkData, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+				    private global::Pro.Loro.LoroMap _map;
+				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory> _SmartDirectory_;
+				}
+
+				public partial interface ISmartDirectory : IEntity
+				{
+				    IObservable<global::Pro.Entity.IPlaylist.Types.IFolderDirectory> WhenValueChanges { get; }
+				    global::Pro.Entity.IPlaylist.Types.IFolderDirectory Value { get; }
+				    void Set(global::Pro.Entity.IPlaylist.Types.IFolderDirectory value);
+				}
 				internal partial class PcoPlan : IDisposable
 				{
 					public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -734,6 +826,21 @@ namespace Pro.Entity
 						_PcoPlan_.Set(value);
 					}
 				}
+
+				partial class PcoPlan : IPcoPlan, ILinkData, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+				    private global::Pro.Loro.LoroMap _map;
+				    public global::Pro.Entity.Properties.ComplexObservableProperty<IPlanningCenterPlan> _PcoPlan_;
+				}
+
+				public partial interface IPcoPlan : IEntity
+				{
+				    IObservable<global::Pro.Entity.IPlanningCenterPlan> WhenValueChanges { get; }
+				    global::Pro.Entity.IPlanningCenterPlan Value { get; }
+				    void Set(global::Pro.Entity.IPlanningCenterPlan value);
+				}
 				internal partial class ProviderInfo : IDisposable
 				{
 					public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -805,6 +912,21 @@ namespace Pro.Entity
 					{
 						_ProviderInfo_.Set(value);
 					}
+				}
+
+				partial class ProviderInfo : IProviderInfo, ILinkData, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+				    private global::Pro.Loro.LoroMap _map;
+				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IProviderInfo> _ProviderInfo_;
+				}
+
+				public partial interface IProviderInfo : IEntity
+				{
+				    IObservable<global::Pro.Entity.IProviderInfo> WhenValueChanges { get; }
+				    global::Pro.Entity.IProviderInfo Value { get; }
+				    void Set(global::Pro.Entity.IProviderInfo value);
 				}
 			}
 		}

@@ -10,7 +10,7 @@ using System.Reactive.Subjects;
 
 namespace Pro.Entity;
 
-public interface IPlaylistItem : System.IDisposable
+public partial interface IPlaylistItem : System.IDisposable
 {
     public class Types
     {
@@ -193,6 +193,21 @@ public interface IPlaylistItem : System.IDisposable
                 public void Set(global::Pro.Entity.IPlaylistItem.Types.IHeader value) => _Header_.Set(value);
             }
 
+            partial class Header : IHeader, IItemType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private global::Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IHeader> _Header_;
+            }
+
+            public partial interface IHeader : IEntity
+            {
+                IObservable<global::Pro.Entity.IPlaylistItem.Types.IHeader> WhenValueChanges { get; }
+                global::Pro.Entity.IPlaylistItem.Types.IHeader Value { get; }
+                void Set(global::Pro.Entity.IPlaylistItem.Types.IHeader value);
+            }
+
             internal partial class Presentation : System.IDisposable
             {
                 public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -263,6 +278,21 @@ public interface IPlaylistItem : System.IDisposable
                 public IObservable<global::Pro.Entity.IPlaylistItem.Types.IPresentation> WhenValueChanges => _Presentation_.WhenValueChanges;
                 public global::Pro.Entity.IPlaylistItem.Types.IPresentation Value => _Presentation_.Value;
                 public void Set(global::Pro.Entity.IPlaylistItem.Types.IPresentation value) => _Presentation_.Set(value);
+            }
+
+            partial class Presentation : IPresentation, IItemType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private global::Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPresentation> _Presentation_;
+            }
+
+            public partial interface IPresentation : IEntity
+            {
+                IObservable<global::Pro.Entity.IPlaylistItem.Types.IPresentation> WhenValueChanges { get; }
+                global::Pro.Entity.IPlaylistItem.Types.IPresentation Value { get; }
+                void Set(global::Pro.Entity.IPlaylistItem.Types.IPresentation value);
             }
 
             internal partial class Cue : System.IDisposable
@@ -336,6 +366,21 @@ public interface IPlaylistItem : System.IDisposable
                 public void Set(global::Pro.Entity.ICue value) => _Cue_.Set(value);
             }
 
+            partial class Cue : ICue, IItemType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private global::Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<global::Pro.Entity.ICue> _Cue_;
+            }
+
+            public partial interface ICue : IEntity
+            {
+                IObservable<global::Pro.Entity.ICue> WhenValueChanges { get; }
+                global::Pro.Entity.ICue Value { get; }
+                void Set(global::Pro.Entity.ICue value);
+            }
+
             internal partial class PlanningCenter : System.IDisposable
             {
                 public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -406,6 +451,21 @@ public interface IPlaylistItem : System.IDisposable
                 public void Set(global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter value) => _PlanningCenter_.Set(value);
             }
 
+            partial class PlanningCenter : IPlanningCenter, IItemType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private global::Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter> _PlanningCenter_;
+            }
+
+            public partial interface IPlanningCenter : IEntity
+            {
+                IObservable<global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter> WhenValueChanges { get; }
+                global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter Value { get; }
+                void Set(global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter value);
+            }
+
             internal partial class Placeholder : System.IDisposable
             {
                 public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -474,6 +534,21 @@ public interface IPlaylistItem : System.IDisposable
                 public IObservable<global::Pro.Entity.IPlaylistItem.Types.IPlaceholder> WhenValueChanges => _Placeholder_.WhenValueChanges;
                 public global::Pro.Entity.IPlaylistItem.Types.IPlaceholder Value => _Placeholder_.Value;
                 public void Set(global::Pro.Entity.IPlaylistItem.Types.IPlaceholder value) => _Placeholder_.Set(value);
+            }
+
+            partial class Placeholder : IPlaceholder, IItemType, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private global::Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPlaceholder> _Placeholder_;
+            }
+
+            public partial interface IPlaceholder : IEntity
+            {
+                IObservable<global::Pro.Entity.IPlaylistItem.Types.IPlaceholder> WhenValueChanges { get; }
+                global::Pro.Entity.IPlaylistItem.Types.IPlaceholder Value { get; }
+                void Set(global::Pro.Entity.IPlaylistItem.Types.IPlaceholder value);
             }
         }
 
@@ -568,6 +643,23 @@ public interface IPlaylistItem : System.IDisposable
 
             public IObservableProperty<global::Pro.Entity.Color> Color => Color_;
             public Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IAction> Actions => Actions_;
+        }
+
+        partial class Header : IHeader, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public AtomicObservableProperty<global::Pro.Entity.Color> Color_;
+            public Collections.MapCollection<IAction> Actions_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IHeader : IEntity
+        {
+            IObservableProperty<global::Pro.Entity.Color> Color { get; }
+            Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IAction> Actions { get; }
         }
 
         internal sealed partial class Presentation : System.IDisposable
@@ -679,6 +771,31 @@ public interface IPlaylistItem : System.IDisposable
             public IComplexObservableProperty<global::Pro.Entity.IProviderInfo> Provider => Provider_;
         }
 
+        partial class Presentation : IPresentation, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public AtomicObservableProperty<global::Pro.Entity.Url> DocumentPath_;
+            public OptionalGuidObservableProperty Arrangement_;
+            public EnumObservableProperty<global::Pro.Entity.IAction.Types.ContentDestination> ContentDestination_;
+            public OptionalComplexObservableProperty<global::Pro.Entity.IMusicKeyScale> UserMusicKey_;
+            public StringObservableProperty ArrangementName_;
+            public OptionalComplexObservableProperty<global::Pro.Entity.IProviderInfo> Provider_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IPresentation : IEntity
+        {
+            IObservableProperty<global::Pro.Entity.Url> DocumentPath { get; }
+            IObservableProperty<System.Nullable<System.Guid>> Arrangement { get; }
+            IObservableProperty<global::Pro.Entity.IAction.Types.ContentDestination> ContentDestination { get; }
+            IComplexObservableProperty<global::Pro.Entity.IMusicKeyScale> UserMusicKey { get; }
+            IObservableProperty<global::System.String> ArrangementName { get; }
+            IComplexObservableProperty<global::Pro.Entity.IProviderInfo> Provider { get; }
+        }
+
         internal sealed partial class PlanningCenter : System.IDisposable
         {
             public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -755,6 +872,23 @@ public interface IPlaylistItem : System.IDisposable
             public IComplexObservableProperty<Pro.Entity.IPlaylistItem> LinkedData => LinkedData_;
         }
 
+        partial class PlanningCenter : IPlanningCenter, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<global::Pro.Entity.IPlanningCenterPlan.Types.IPlanItem> Item_;
+            public OptionalComplexObservableProperty<global::Pro.Entity.IPlaylistItem> LinkedData_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IPlanningCenter : IEntity
+        {
+            IComplexObservableProperty<Pro.Entity.IPlanningCenterPlan.Types.IPlanItem> Item { get; }
+            IComplexObservableProperty<Pro.Entity.IPlaylistItem> LinkedData { get; }
+        }
+
         internal sealed partial class Placeholder : System.IDisposable
         {
             public global::Pro.Loro.LoroMap LoroMap => _map;
@@ -824,6 +958,21 @@ public interface IPlaylistItem : System.IDisposable
             }
 
             public IComplexObservableProperty<Pro.Entity.IPlaylistItem> LinkedData => LinkedData_;
+        }
+
+        partial class Placeholder : IPlaceholder, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalComplexObservableProperty<global::Pro.Entity.IPlaylistItem> LinkedData_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IPlaceholder : IEntity
+        {
+            IComplexObservableProperty<Pro.Entity.IPlaylistItem> LinkedData { get; }
         }
     }
 }

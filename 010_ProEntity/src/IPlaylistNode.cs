@@ -113,6 +113,18 @@ public partial interface IPlaylistNode : IDisposable
                 #endregion
             }
 
+        partial class Group : IGroup, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            private CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface IGroup : IEntity
+        {
+        }
+
         internal sealed partial class Item : IDisposable
             {
                 /// <summary>
@@ -239,6 +251,22 @@ public partial interface IPlaylistNode : IDisposable
                 #endregion
             }
 
+        partial class Item : IItem, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public BoolObservableProperty IsHidden_;
+            public OptionalUnionObservableProperty<IPlaylistNode.Types.IItem.Types.IItemType> ItemType_;
+            private CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface IItem : IEntity
+        {
+            IObservableProperty<bool> IsHidden { get; }
+            IComplexObservableProperty<IPlaylistNode.Types.IItem.Types.IItemType> ItemType { get; }
+        }
+
         internal sealed partial class Playlist : IDisposable
             {
                 /// <summary>
@@ -339,6 +367,20 @@ public partial interface IPlaylistNode : IDisposable
 
                 #endregion
             }
+
+        partial class Playlist : IPlaylist, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+            private Pro.Loro.LoroMap _map;
+            public OptionalUnionObservableProperty<IPlaylistNode.Types.IPlaylist.Types.ILinkData> LinkData_;
+            private CompositeDisposable _linkedDisposables;
+        }
+
+        public partial interface IPlaylist : IEntity
+        {
+            IComplexObservableProperty<IPlaylistNode.Types.IPlaylist.Types.ILinkData> LinkData { get; }
+        }
 
         internal partial class KindFactory
         {
@@ -635,6 +677,21 @@ public void Set( IPlaylistNode.Types.IGroup value )
                     #endregion
                 }
 
+            partial class Group : IGroup, IKind, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly Pro.Loro.IEntityScheduler _scheduler;
+                private Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<IPlaylistNode.Types.IGroup> _Group_;
+            }
+
+            public partial interface IGroup : IEntity
+            {
+                IObservable<IPlaylistNode.Types.IGroup> WhenValueChanges { get; }
+                IPlaylistNode.Types.IGroup Value { get; }
+                void Set( IPlaylistNode.Types.IGroup value );
+            }
+
             internal partial class Playlist : IDisposable
                 {
                     /// <summary>
@@ -739,6 +796,21 @@ public void Set( IPlaylistNode.Types.IPlaylist value )
                     #endregion
                 }
 
+            partial class Playlist : IPlaylist, IKind, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly Pro.Loro.IEntityScheduler _scheduler;
+                private Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<IPlaylistNode.Types.IPlaylist> _Playlist_;
+            }
+
+            public partial interface IPlaylist : IEntity
+            {
+                IObservable<IPlaylistNode.Types.IPlaylist> WhenValueChanges { get; }
+                IPlaylistNode.Types.IPlaylist Value { get; }
+                void Set( IPlaylistNode.Types.IPlaylist value );
+            }
+
             internal partial class Item : IDisposable
                 {
                     /// <summary>
@@ -837,6 +909,21 @@ public void Set( IPlaylistNode.Types.IItem value )
 
                     #endregion
                 }
+
+            partial class Item : IItem, IKind, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly Pro.Loro.IEntityScheduler _scheduler;
+                private Pro.Loro.LoroMap _map;
+                public ComplexObservableProperty<IPlaylistNode.Types.IItem> _Item_;
+            }
+
+            public partial interface IItem : IEntity
+            {
+                IObservable<IPlaylistNode.Types.IItem> WhenValueChanges { get; }
+                IPlaylistNode.Types.IItem Value { get; }
+                void Set( IPlaylistNode.Types.IItem value );
+            }
         }
         public partial interface IItem: IDisposable{
             public partial class Types {
@@ -943,6 +1030,21 @@ public void Set( Pro.Entity.ICue value )
                             #endregion
                         }
 
+                    partial class Cue : ICue, IItemType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<Pro.Entity.ICue> _Cue_;
+                    }
+
+                    public partial interface ICue : IEntity
+                    {
+                        IObservable<Pro.Entity.ICue> WhenValueChanges { get; }
+                        Pro.Entity.ICue Value { get; }
+                        void Set( Pro.Entity.ICue value );
+                    }
+
                     internal partial class Header : IDisposable
                         {
                             public LoroMap LoroMap => _map;
@@ -1037,6 +1139,21 @@ public void Set( IPlaylistItem.Types.IHeader value )
                             #endregion
                         }
 
+                    partial class Header : IHeader, IItemType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<IPlaylistItem.Types.IHeader> _Header_;
+                    }
+
+                    public partial interface IHeader : IEntity
+                    {
+                        IObservable<IPlaylistItem.Types.IHeader> WhenValueChanges { get; }
+                        IPlaylistItem.Types.IHeader Value { get; }
+                        void Set( IPlaylistItem.Types.IHeader value );
+                    }
+
                     internal partial class PlanningCenter : IDisposable
                         {
                             public LoroMap LoroMap => _map;
@@ -1129,6 +1246,21 @@ public void Set( IPlaylistItem.Types.IPlanningCenter value )
 
                             #endregion
                         }
+
+                    partial class PlanningCenter : IPlanningCenter, IItemType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<IPlaylistItem.Types.IPlanningCenter> _PlanningCenter_;
+                    }
+
+                    public partial interface IPlanningCenter : IEntity
+                    {
+                        IObservable<IPlaylistItem.Types.IPlanningCenter> WhenValueChanges { get; }
+                        IPlaylistItem.Types.IPlanningCenter Value { get; }
+                        void Set( IPlaylistItem.Types.IPlanningCenter value );
+                    }
 
                     internal partial class Placeholder : IDisposable
                         {
@@ -1223,6 +1355,21 @@ public void Set( IPlaylistItem.Types.IPlaceholder value )
                             #endregion
                         }
 
+                    partial class Placeholder : IPlaceholder, IItemType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<IPlaylistItem.Types.IPlaceholder> _Placeholder_;
+                    }
+
+                    public partial interface IPlaceholder : IEntity
+                    {
+                        IObservable<IPlaylistItem.Types.IPlaceholder> WhenValueChanges { get; }
+                        IPlaylistItem.Types.IPlaceholder Value { get; }
+                        void Set( IPlaylistItem.Types.IPlaceholder value );
+                    }
+
                     internal partial class Presentation : IDisposable
                         {
                             public LoroMap LoroMap => _map;
@@ -1315,6 +1462,21 @@ public void Set( IPlaylistItem.Types.IPresentation value )
 
                             #endregion
                         }
+
+                    partial class Presentation : IPresentation, IItemType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<IPlaylistItem.Types.IPresentation> _Presentation_;
+                    }
+
+                    public partial interface IPresentation : IEntity
+                    {
+                        IObservable<IPlaylistItem.Types.IPresentation> WhenValueChanges { get; }
+                        IPlaylistItem.Types.IPresentation Value { get; }
+                        void Set( IPlaylistItem.Types.IPresentation value );
+                    }
 
                 }
             }
@@ -1421,6 +1583,21 @@ public void Set( Pro.Entity.IPlanningCenterPlan value )
                             #endregion
                         }
 
+                    partial class PcoPlan : IPcoPlan, ILinkData, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<Pro.Entity.IPlanningCenterPlan> _PcoPlan_;
+                    }
+
+                    public partial interface IPcoPlan : IEntity
+                    {
+                        IObservable<Pro.Entity.IPlanningCenterPlan> WhenValueChanges { get; }
+                        Pro.Entity.IPlanningCenterPlan Value { get; }
+                        void Set( Pro.Entity.IPlanningCenterPlan value );
+                    }
+
                     internal partial class ProviderInfo : IDisposable
                         {
                             public LoroMap LoroMap => _map;
@@ -1513,6 +1690,21 @@ public void Set( Pro.Entity.IProviderInfo value )
 
                             #endregion
                         }
+
+                    partial class ProviderInfo : IProviderInfo, ILinkData, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<Pro.Entity.IProviderInfo> _ProviderInfo_;
+                    }
+
+                    public partial interface IProviderInfo : IEntity
+                    {
+                        IObservable<Pro.Entity.IProviderInfo> WhenValueChanges { get; }
+                        Pro.Entity.IProviderInfo Value { get; }
+                        void Set( Pro.Entity.IProviderInfo value );
+                    }
 
                     internal partial class SmartDirectory : IDisposable
                         {
@@ -1607,6 +1799,21 @@ public void Set( Pro.Entity.IPlaylist.Types.IFolderDirectory value )
 
                             #endregion
                         }
+
+                    partial class SmartDirectory : ISmartDirectory, ILinkData, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Pro.Loro.IEntityScheduler _scheduler;
+                        private Pro.Loro.LoroMap _map;
+                        public ComplexObservableProperty<Pro.Entity.IPlaylist.Types.IFolderDirectory> _SmartDirectory_;
+                    }
+
+                    public partial interface ISmartDirectory : IEntity
+                    {
+                        IObservable<Pro.Entity.IPlaylist.Types.IFolderDirectory> WhenValueChanges { get; }
+                        Pro.Entity.IPlaylist.Types.IFolderDirectory Value { get; }
+                        void Set( Pro.Entity.IPlaylist.Types.IFolderDirectory value );
+                    }
 
                 }
             }

@@ -89,6 +89,23 @@ namespace Pro.Entity
                 public IObservableProperty<string> Name => Name_;
                 public IComplexCollection<IPlaylistItem> PlaylistItems => PlaylistItems_;
             }
+
+            partial class Template : ITemplate, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public StringObservableProperty Name_;
+                public MapCollection<IPlaylistItem> PlaylistItems_;
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface ITemplate : IEntity
+            {
+                IObservableProperty<string> Name { get; }
+                IComplexCollection<IPlaylistItem> PlaylistItems { get; }
+            }
         }
     }
 }

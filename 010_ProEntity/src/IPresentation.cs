@@ -165,6 +165,25 @@ public
         this.GroupIdentifiersV2_;
     }
 
+    partial class Arrangement : IArrangement, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        private global::Pro.Loro.LoroMap _map;
+        public GlobalRenamespacingPro_.Properties.GuidObservableProperty Uuid_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty Name_;
+        public GlobalRenamespacingPro_.Collections.GuidCollection GroupIdentifiersV2_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IArrangement : IEntity
+    {
+        GlobalRenamespacingPro_.Properties.IObservableProperty<Guid> Uuid { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> Name { get; }
+        GlobalRenamespacingPro_.Collections.ICollection<Guid> GroupIdentifiersV2 { get; }
+    }
+
 
     internal sealed partial class BibleReference: IDisposable
     {
@@ -331,6 +350,31 @@ public
         GlobalRenamespacingPro_.Properties.IObservableProperty<string?>
         TranslationInternalAbbreviation =>
         this.TranslationInternalAbbreviation_;
+    }
+
+    partial class BibleReference : IBibleReference, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        private global::Pro.Loro.LoroMap _map;
+        public global::Pro.Entity.Properties.UintObservableProperty BookIndex_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty BookName_;
+        public GlobalRenamespacingPro_.Properties.AtomicObservableProperty<GlobalRenamespacingPro_.IntRange> ChapterRange_;
+        public GlobalRenamespacingPro_.Properties.AtomicObservableProperty<GlobalRenamespacingPro_.IntRange> VerseRange_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty TranslationName_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty TranslationInternalAbbreviation_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IBibleReference : IEntity
+    {
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.UInt32> BookIndex { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> BookName { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<GlobalRenamespacingPro_.IntRange> ChapterRange { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<GlobalRenamespacingPro_.IntRange> VerseRange { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> TranslationName { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> TranslationInternalAbbreviation { get; }
     }
 
 
@@ -544,6 +588,37 @@ public
         this.Artwork_;
     }
 
+    partial class Ccli : ICcli, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        private global::Pro.Loro.LoroMap _map;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty Author_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty ArtistCredits_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty SongTitle_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty Publisher_;
+        public global::Pro.Entity.Properties.UintObservableProperty CopyrightYear_;
+        public global::Pro.Entity.Properties.UintObservableProperty SongNumber_;
+        public GlobalRenamespacingPro_.Properties.BoolObservableProperty Display_;
+        public GlobalRenamespacingPro_.Properties.OptionalStringObservableProperty Album_;
+        public GlobalRenamespacingPro_.Properties.OptionalBytesObservableProperty Artwork_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICcli : IEntity
+    {
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> Author { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> ArtistCredits { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> SongTitle { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> Publisher { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.UInt32> CopyrightYear { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.UInt32> SongNumber { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.Boolean> Display { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string?> Album { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<byte[]?> Artwork { get; }
+    }
+
 
     internal sealed partial class CueGroupPlacementNode: IDisposable
     {
@@ -695,6 +770,27 @@ public
         this._treeLink is { } link
           ? link.Item1.WhenChildrenOfChange(link.Item2)
           : Observable.Empty<IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode>>();
+    }
+
+    partial class CueGroupPlacementNode : ICueGroupPlacementNode, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        private global::Pro.Loro.LoroMap _map;
+        public GlobalRenamespacingPro_.Properties.GuidObservableProperty Uuid_;
+        public GlobalRenamespacingPro_.Properties.OptionalUnionObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IKind> Kind_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ICueGroupPlacementNode : IEntity
+    {
+        GlobalRenamespacingPro_.Properties.IObservableProperty<Guid> Uuid { get; }
+        GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IKind> Kind { get; }
+        void ConnectToTree( GlobalRenamespacingPro_.ITreeNodeContext<IPresentation.Types.ICueGroupPlacementNode> context, global::Pro.Loro.TreeId id);
+        IPresentation.Types.ICueGroupPlacementNode? TreeParent { get; }
+        IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode> TreeChildren { get; }
+        IObservable<IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode>> WhenTreeChildrenChange { get; }
     }
 
 
@@ -852,6 +948,29 @@ public
         this.Subscription_;
     }
 
+    partial class MultiTracksLicensing : IMultiTracksLicensing, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        private global::Pro.Loro.LoroMap _map;
+        public GlobalRenamespacingPro_.Properties.LongObservableProperty SongIdentifier_;
+        public GlobalRenamespacingPro_.Properties.StringObservableProperty CustomerIdentifier_;
+        public GlobalRenamespacingPro_.Properties.AtomicObservableProperty<GlobalRenamespacingPro_.Timestamp> ExpirationDate_;
+        public GlobalRenamespacingPro_.Properties.AtomicObservableProperty<GlobalRenamespacingPro_.Timestamp> LicenseExpiration_;
+        public global::Pro.Entity.Properties.EnumObservableProperty<IPresentation.Types.IMultiTracksLicensing.Types.Subscription> Subscription_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IMultiTracksLicensing : IEntity
+    {
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.Int64> SongIdentifier { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<string> CustomerIdentifier { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<GlobalRenamespacingPro_.Timestamp> ExpirationDate { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<GlobalRenamespacingPro_.Timestamp> LicenseExpiration { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<IPresentation.Types.IMultiTracksLicensing.Types.Subscription> Subscription { get; }
+    }
+
 
     internal sealed partial class Music: IDisposable
     {
@@ -953,6 +1072,23 @@ public
 
       public GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IMusicKeyScale> User =>
         this.User_;
+    }
+
+    partial class Music : IMusic, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        private global::Pro.Loro.LoroMap _map;
+        public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IMusicKeyScale> Original_;
+        public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IMusicKeyScale> User_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IMusic : IEntity
+    {
+        GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IMusicKeyScale> Original { get; }
+        GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IMusicKeyScale> User { get; }
     }
 
 
@@ -1106,6 +1242,29 @@ public
         this.CuesV2_;
     }
 
+    partial class Timeline : ITimeline, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        private global::Pro.Loro.LoroMap _map;
+        public GlobalRenamespacingPro_.Properties.DoubleObservableProperty Duration_;
+        public GlobalRenamespacingPro_.Properties.BoolObservableProperty Loop_;
+        public GlobalRenamespacingPro_.Properties.BoolObservableProperty TimecodeEnable_;
+        public GlobalRenamespacingPro_.Properties.DoubleObservableProperty TimecodeOffset_;
+        public GlobalRenamespacingPro_.Collections.MapCollection<IPresentation.Types.ITimeline.Types.ICue> CuesV2_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ITimeline : IEntity
+    {
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.Double> Duration { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.Boolean> Loop { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.Boolean> TimecodeEnable { get; }
+        GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.Double> TimecodeOffset { get; }
+        GlobalRenamespacingPro_.Collections.IComplexCollection<IPresentation.Types.ITimeline.Types.ICue> CuesV2 { get; }
+    }
+
 
     internal partial class SlideShowFactory
     {
@@ -1252,6 +1411,19 @@ public
           }
         }
 
+        partial class CueNode : ICueNode, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+            private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+            private global::Pro.Loro.LoroMap _map;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ICueNode : IEntity
+        {
+        }
+
 
         internal sealed partial class GroupNode: IDisposable
         {
@@ -1391,6 +1563,27 @@ public
             GlobalRenamespacingPro_.Properties.IObservableProperty<Guid?>
             ApplicationGroupIdentifier =>
             this.ApplicationGroupIdentifier_;
+        }
+
+        partial class GroupNode : IGroupNode, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+            private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+            private global::Pro.Loro.LoroMap _map;
+            public GlobalRenamespacingPro_.Properties.StringObservableProperty Name_;
+            public GlobalRenamespacingPro_.Properties.OptionalAtomicObservableProperty<GlobalRenamespacingPro_.Color> Color_;
+            public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IHotKey> HotKey_;
+            public GlobalRenamespacingPro_.Properties.OptionalGuidObservableProperty ApplicationGroupIdentifier_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IGroupNode : IEntity
+        {
+            GlobalRenamespacingPro_.Properties.IObservableProperty<string> Name { get; }
+            GlobalRenamespacingPro_.Properties.IObservableProperty<GlobalRenamespacingPro_.Color?> Color { get; }
+            GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IHotKey> HotKey { get; }
+            GlobalRenamespacingPro_.Properties.IObservableProperty<Guid?> ApplicationGroupIdentifier { get; }
         }
 
 
@@ -1587,6 +1780,21 @@ public
                 this._Group_.Set(value);
           }
 
+          partial class Group : IGroup, IKind, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+              private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+              private global::Pro.Loro.LoroMap _map;
+              public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode> _Group_;
+          }
+
+          public partial interface IGroup : IEntity
+          {
+              IObservable<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode> WhenValueChanges { get; }
+              IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode Value { get; }
+              void Set(IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode value);
+          }
+
 
           internal partial class Cue: IDisposable
           {
@@ -1706,6 +1914,21 @@ public
               public void
                 Set(IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode value) =>
                 this._Cue_.Set(value);
+          }
+
+          partial class Cue : ICue, IKind, Pro.Entity.Properties.IInternalEntity
+          {
+              private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+              private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+              private global::Pro.Loro.LoroMap _map;
+              public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode> _Cue_;
+          }
+
+          public partial interface ICue : IEntity
+          {
+              IObservable<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode> WhenValueChanges { get; }
+              IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode Value { get; }
+              void Set(IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode value);
           }
         }
       }
@@ -1852,6 +2075,25 @@ public
             GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IPresentation.Types.ITimeline.Types.ICue.Types.ITriggerInfo>
             TriggerInfo =>
             this.TriggerInfo_;
+        }
+
+        partial class Cue : ICue, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+            private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+            private global::Pro.Loro.LoroMap _map;
+            public GlobalRenamespacingPro_.Properties.DoubleObservableProperty TriggerTime_;
+            public GlobalRenamespacingPro_.Properties.StringObservableProperty Name_;
+            public GlobalRenamespacingPro_.Properties.OptionalUnionObservableProperty<IPresentation.Types.ITimeline.Types.ICue.Types.ITriggerInfo> TriggerInfo_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ICue : IEntity
+        {
+            GlobalRenamespacingPro_.Properties.IObservableProperty<global::System.Double> TriggerTime { get; }
+            GlobalRenamespacingPro_.Properties.IObservableProperty<string> Name { get; }
+            GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IPresentation.Types.ITimeline.Types.ICue.Types.ITriggerInfo> TriggerInfo { get; }
         }
 
 
@@ -2036,6 +2278,22 @@ public
                     public void Set(Guid value) => this._CueId_.Set(value);
               }
 
+              partial class CueId : ICueId, ITriggerInfo, Pro.Entity.Properties.IInternalEntity
+              {
+                  private CompositeDisposable _linkedDisposables;
+                  private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+                  private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+                  private global::Pro.Loro.LoroMap _map;
+                  public global::Pro.Entity.Properties.GuidObservableProperty _CueId_;
+              }
+
+              public partial interface ICueId : IEntity
+              {
+                  IObservable<Guid> WhenValueChanges { get; }
+                  Guid Value { get; }
+                  void Set(Guid value);
+              }
+
 
               internal partial class Action: IDisposable
               {
@@ -2151,6 +2409,21 @@ public
                     /// </summary>
                     public void Set(GlobalRenamespacingPro_.IAction value) =>
                       this._Action_.Set(value);
+              }
+
+              partial class Action : IAction, ITriggerInfo, Pro.Entity.Properties.IInternalEntity
+              {
+                  private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+                  private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+                  private global::Pro.Loro.LoroMap _map;
+                  public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<GlobalRenamespacingPro_.IAction> _Action_;
+              }
+
+              public partial interface IAction : IEntity
+              {
+                  IObservable<GlobalRenamespacingPro_.IAction> WhenValueChanges { get; }
+                  GlobalRenamespacingPro_.IAction Value { get; }
+                  void Set(GlobalRenamespacingPro_.IAction value);
               }
             }
           }
@@ -2271,6 +2544,22 @@ public
           /// </summary>
           public void Set(global::System.Double value) =>
             this._SlideShowDuration_.Set(value);
+      }
+
+      partial class SlideShowDuration : ISlideShowDuration, ISlideShow, Pro.Entity.Properties.IInternalEntity
+      {
+          private CompositeDisposable _linkedDisposables;
+          private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+          private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+          private global::Pro.Loro.LoroMap _map;
+          public GlobalRenamespacingPro_.Properties.DoubleObservableProperty _SlideShowDuration_;
+      }
+
+      public partial interface ISlideShowDuration : IEntity
+      {
+          IObservable<global::System.Double> WhenValueChanges { get; }
+          global::System.Double Value { get; }
+          void Set(global::System.Double value);
       }
     }
   }

@@ -127,5 +127,22 @@ public partial interface IPresentationSlide : IDisposable
                 public IObservableProperty<byte[]?> RtfData => RtfData_;
                 public IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes> Attributes => Attributes_;
             }
+
+            partial class Notes : INotes, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public OptionalBytesObservableProperty RtfData_;
+                public OptionalComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes> Attributes_;
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface INotes : IEntity
+            {
+                IObservableProperty<byte[]?> RtfData { get; }
+                IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes> Attributes { get; }
+            }
         }
     }

@@ -248,5 +248,38 @@ public partial interface IProAudienceLook : IDisposable
                 public IObservableProperty<bool> PropsLayerEnabled => PropsLayerEnabled_;
                 public IObservableProperty<bool> MessagesLayerEnabled => MessagesLayerEnabled_;
             }
+
+            partial class SolneNorLook : ISolneNorLook, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public GuidObservableProperty SolneNorUuid_;
+                public BoolObservableProperty LiveVideoEnabled_;
+                public BoolObservableProperty PresentationBackgroundEnabled_;
+                public OptionalAtomicObservableProperty<Url> TemplateDocumentFilePath_;
+                public OptionalGuidObservableProperty TemplateSlideUuid_;
+                public BoolObservableProperty PresentationForegroundEnabled_;
+                public OptionalGuidObservableProperty MaskUuid_;
+                public BoolObservableProperty AnnouncementsEnabled_;
+                public BoolObservableProperty PropsLayerEnabled_;
+                public BoolObservableProperty MessagesLayerEnabled_;
+                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface ISolneNorLook : IEntity
+            {
+                IObservableProperty<Guid> SolneNorUuid { get; }
+                IObservableProperty<bool> LiveVideoEnabled { get; }
+                IObservableProperty<bool> PresentationBackgroundEnabled { get; }
+                IObservableProperty<Url> TemplateDocumentFilePath { get; }
+                IObservableProperty<Guid?> TemplateSlideUuid { get; }
+                IObservableProperty<bool> PresentationForegroundEnabled { get; }
+                IObservableProperty<Guid?> MaskUuid { get; }
+                IObservableProperty<bool> AnnouncementsEnabled { get; }
+                IObservableProperty<bool> PropsLayerEnabled { get; }
+                IObservableProperty<bool> MessagesLayerEnabled { get; }
+            }
         }
     }

@@ -130,6 +130,25 @@ namespace Pro.Entity
 				public IObservableProperty<uint> Columns => Columns_;
 			}
 
+			partial class CombinedArrangement : ICombinedArrangement, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public MapCollection<Types.IScreen> Screens_;
+			    public UintObservableProperty Rows_;
+			    public UintObservableProperty Columns_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface ICombinedArrangement : IEntity
+			{
+			    IComplexCollection<IScreen> Screens { get; }
+			    IObservableProperty<uint> Rows { get; }
+			    IObservableProperty<uint> Columns { get; }
+			}
+
 			internal sealed partial class EdgeBlendArrangement : IDisposable
 			{
 				public LoroMap LoroMap => _map!;
@@ -229,6 +248,25 @@ namespace Pro.Entity
 				public IComplexCollection<IEdgeBlend> EdgeBlends => EdgeBlends_;
 			}
 
+			partial class EdgeBlendArrangement : IEdgeBlendArrangement, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public UintObservableProperty ScreenCount_;
+			    public MapCollection<Types.IScreen> Screens_;
+			    public MapCollection<Types.IEdgeBlend> EdgeBlends_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IEdgeBlendArrangement : IEntity
+			{
+			    IObservableProperty<uint> ScreenCount { get; }
+			    IComplexCollection<IScreen> Screens { get; }
+			    IComplexCollection<IEdgeBlend> EdgeBlends { get; }
+			}
+
 			internal sealed partial class SingleArrangement : IDisposable
 			{
 				public LoroMap LoroMap => _map!;
@@ -299,6 +337,21 @@ namespace Pro.Entity
 				}
 
 				public IComplexCollection<IScreen> Screens => Screens_;
+			}
+
+			partial class SingleArrangement : ISingleArrangement, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public MapCollection<Types.IScreen> Screens_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface ISingleArrangement : IEntity
+			{
+			    IComplexCollection<IScreen> Screens { get; }
 			}
 
 			internal partial class ArrangementFactory
@@ -473,6 +526,21 @@ namespace Pro.Entity
 					}
 				}
 
+				partial class ArrangementSingle : IArrangementSingle, IArrangement, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public ComplexObservableProperty<Types.ISingleArrangement> _ArrangementSingle_;
+				}
+
+				public partial interface IArrangementSingle : IEntity
+				{
+				    IObservable<Types.ISingleArrangement> WhenValueChanges { get; }
+				    Types.ISingleArrangement Value { get; }
+				    void Set(Types.ISingleArrangement value);
+				}
+
 				internal partial class ArrangementCombined : IArrangement
 				{
 					public LoroMap LoroMap => _map!;
@@ -547,6 +615,21 @@ namespace Pro.Entity
 					}
 				}
 
+				partial class ArrangementCombined : IArrangementCombined, IArrangement, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public ComplexObservableProperty<Types.ICombinedArrangement> _ArrangementCombined_;
+				}
+
+				public partial interface IArrangementCombined : IEntity
+				{
+				    IObservable<Types.ICombinedArrangement> WhenValueChanges { get; }
+				    Types.ICombinedArrangement Value { get; }
+				    void Set(Types.ICombinedArrangement value);
+				}
+
 				internal partial class ArrangementEdgeBlend : IArrangement
 				{
 					public LoroMap LoroMap => _map!;
@@ -619,6 +702,21 @@ namespace Pro.Entity
 					{
 						_ArrangementEdgeBlend_.Set(value);
 					}
+				}
+
+				partial class ArrangementEdgeBlend : IArrangementEdgeBlend, IArrangement, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public ComplexObservableProperty<Types.IEdgeBlendArrangement> _ArrangementEdgeBlend_;
+				}
+
+				public partial interface IArrangementEdgeBlend : IEntity
+				{
+				    IObservable<Types.IEdgeBlendArrangement> WhenValueChanges { get; }
+				    Types.IEdgeBlendArrangement Value { get; }
+				    void Set(Types.IEdgeBlendArrangement value);
 				}
 			}
 
@@ -705,6 +803,22 @@ namespace Pro.Entity
 					{
 						_RenderingEnabled_.Set(value);
 					}
+				}
+
+				partial class RenderingEnabled : IRenderingEnabled, IRenderingEnabledOptional, Pro.Entity.Properties.IInternalEntity
+				{
+				    private CompositeDisposable _linkedDisposables;
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public BoolObservableProperty _RenderingEnabled_;
+				}
+
+				public partial interface IRenderingEnabled : IEntity
+				{
+				    IObservable<bool> WhenValueChanges { get; }
+				    bool Value { get; }
+				    void Set(bool value);
 				}
 			}
 		}

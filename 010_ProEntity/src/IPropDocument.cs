@@ -126,6 +126,27 @@ namespace Pro.Entity
 				public IObservableProperty<bool> SinglePropEnabled => SinglePropEnabled_;
 				public IComplexCollection<ICue> Cues => Cues_;
 			}
+
+			partial class PropCollection : IPropCollection, Pro.Entity.Properties.IInternalEntity
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			    private LoroMap _map;
+			    public GuidObservableProperty Uuid_;
+			    public StringObservableProperty Name_;
+			    public BoolObservableProperty SinglePropEnabled_;
+			    public MapCollection<Types.ICue> Cues_;
+			    private CompositeDisposable _linkedDisposables;
+			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+			}
+
+			public partial interface IPropCollection : IEntity
+			{
+			    IObservableProperty<Guid> Uuid { get; }
+			    IObservableProperty<string> Name { get; }
+			    IObservableProperty<bool> SinglePropEnabled { get; }
+			    IComplexCollection<ICue> Cues { get; }
+			}
 		}
 	}
 }

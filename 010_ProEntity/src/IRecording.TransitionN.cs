@@ -127,6 +127,25 @@ namespace Pro.Entity
                 public IObservableProperty<string> Name => Name_;
                 public IComplexObservableProperty<ITransition> Transition => Transition_;
             }
+
+            partial class Preset : IPreset, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public GuidObservableProperty Uuid_;
+                public StringObservableProperty Name_;
+                public ComplexObservableProperty<ITransition> Transition_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IPreset : IEntity
+            {
+                IObservableProperty<Guid> Uuid { get; }
+                IObservableProperty<string> Name { get; }
+                IComplexObservableProperty<ITransition> Transition { get; }
+            }
             internal sealed partial class PresetDoc 
                 : EntityDocumentBase, IDisposable
             { 
@@ -178,6 +197,18 @@ namespace Pro.Entity
                 public IObservableProperty<Guid> Uuid => _entity.Uuid;
                 public IObservableProperty<string> Name => _entity.Name;
                 public IComplexObservableProperty<ITransition> Transition => _entity.Transition;
+            }
+
+            partial class PresetDoc : IPresetDoc
+            {
+                private Preset _entity;
+            }
+
+            public partial interface IPresetDoc : IEntityDocument
+            {
+                IObservableProperty<Guid> Uuid { get; }
+                IObservableProperty<string> Name { get; }
+                IComplexObservableProperty<ITransition> Transition { get; }
             }
         }
     }

@@ -109,6 +109,21 @@ namespace Pro.Entity
                     public IDigitalAudio.Types.IDevice Value => _AudioDevice_.Value;          
                     public void Set(IDigitalAudio.Types.IDevice value) => _AudioDevice_.Set(value);
                 }
+
+                partial class AudioDevice : IAudioDevice, IAltAudioSource, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public ComplexObservableProperty<IDigitalAudio.Types.IDevice> _AudioDevice_;
+                }
+
+                public partial interface IAudioDevice : IEntity
+                {
+                    IObservable<IDigitalAudio.Types.IDevice> WhenValueChanges { get; }
+                    IDigitalAudio.Types.IDevice Value { get; }
+                    void Set(IDigitalAudio.Types.IDevice value);
+                }
                 [NonEquatable]
                 [DataKind(IsOneOf = true)]
                 [EntityRecordCase(Tag = "video_device", EntityContainers = ",VideoInput")]
@@ -197,6 +212,21 @@ namespace Pro.Entity
                     public IObservable<IMedia.Types.IVideoDevice> WhenValueChanges => _VideoDevice_.WhenValueChanges;
                     public IMedia.Types.IVideoDevice Value => _VideoDevice_.Value;
                     public void Set(IMedia.Types.IVideoDevice value) => _VideoDevice_.Set(value);
+                }
+
+                partial class VideoDevice : IVideoDevice, IAltAudioSource, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public ComplexObservableProperty<IMedia.Types.IVideoDevice> _VideoDevice_;
+                }
+
+                public partial interface IVideoDevice : IEntity
+                {
+                    IObservable<IMedia.Types.IVideoDevice> WhenValueChanges { get; }
+                    IMedia.Types.IVideoDevice Value { get; }
+                    void Set(IMedia.Types.IVideoDevice value);
                 }
             }
             internal partial class AltAudioSourceFactory

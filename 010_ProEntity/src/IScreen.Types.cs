@@ -135,6 +135,23 @@ namespace Pro.Entity
                 public IComplexObservableProperty<IScreen.Types.IAlphaSettings.Types.IAlphaDevice> AlphaDevice => AlphaDevice_;
             }
 
+            partial class AlphaSettings : IAlphaSettings, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public EnumObservableProperty<IScreen.Types.IAlphaSettings.Types.Mode> Mode_;
+                public OptionalComplexObservableProperty<IScreen.Types.IAlphaSettings.Types.IAlphaDevice> AlphaDevice_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IAlphaSettings : IEntity
+            {
+                IObservableProperty<IScreen.Types.IAlphaSettings.Types.Mode> Mode { get; }
+                IComplexObservableProperty<IScreen.Types.IAlphaSettings.Types.IAlphaDevice> AlphaDevice { get; }
+            }
+
 
             internal sealed partial class BlendCompensation : IDisposable
 
@@ -202,6 +219,21 @@ namespace Pro.Entity
                 }
 
                 public IObservableProperty<double> BlackLevel => BlackLevel_;
+            }
+
+            partial class BlendCompensation : IBlendCompensation, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public DoubleObservableProperty BlackLevel_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IBlendCompensation : IEntity
+            {
+                IObservableProperty<double> BlackLevel { get; }
             }
 
 
@@ -304,6 +336,29 @@ namespace Pro.Entity
                 public IObservableProperty<double> BlueLevel => BlueLevel_;
             }
 
+            partial class ColorAdjustment : IColorAdjustment, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public DoubleObservableProperty Gamma_;
+                public DoubleObservableProperty BlackLevel_;
+                public DoubleObservableProperty RedLevel_;
+                public DoubleObservableProperty GreenLevel_;
+                public DoubleObservableProperty BlueLevel_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IColorAdjustment : IEntity
+            {
+                IObservableProperty<double> Gamma { get; }
+                IObservableProperty<double> BlackLevel { get; }
+                IObservableProperty<double> RedLevel { get; }
+                IObservableProperty<double> GreenLevel { get; }
+                IObservableProperty<double> BlueLevel { get; }
+            }
+
 
             public partial interface IAlphaSettings : IDisposable
             {
@@ -385,6 +440,23 @@ namespace Pro.Entity
 
                         public IComplexObservableProperty<IOutputDisplay> Display => Display_;
                         public IObservableProperty<IGraphics.Types.Rect> SubscreenUnitRect => SubscreenUnitRect_;
+                    }
+
+                    partial class AlphaDevice : IAlphaDevice, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<IOutputDisplay> Display_;
+                        public AtomicObservableProperty<IGraphics.Types.Rect> SubscreenUnitRect_;
+                        private CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IAlphaDevice : IEntity
+                    {
+                        IComplexObservableProperty<IOutputDisplay> Display { get; }
+                        IObservableProperty<IGraphics.Types.Rect> SubscreenUnitRect { get; }
                     }
                 }
             }

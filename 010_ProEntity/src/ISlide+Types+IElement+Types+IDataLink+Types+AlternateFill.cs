@@ -120,6 +120,21 @@ public partial interface ISlide
                                     _AlternateFill_.Set(value);
                                 }
                             }
+
+                            partial class AlternateFill : IAlternateFill, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IAlternateElementFill> _AlternateFill_;
+                            }
+
+                            public partial interface IAlternateFill : IEntity
+                            {
+                                IObservable<IAlternateElementFill> WhenValueChanges { get; }
+                                IAlternateElementFill Value { get; }
+                                void Set(IAlternateElementFill value);
+                            }
                         }
                     }
                 }

@@ -119,6 +119,21 @@ public partial interface ISlide
                                     _CcliText_.Set(value);
                                 }
                             }
+
+                            partial class CcliText : ICcliText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ICcliText> _CcliText_;
+                            }
+
+                            public partial interface ICcliText : IEntity
+                            {
+                                IObservable<ICcliText> WhenValueChanges { get; }
+                                ICcliText Value { get; }
+                                void Set(ICcliText value);
+                            }
                         }
                     }
                 }

@@ -117,6 +117,21 @@ public partial interface ISlide
                                     _GroupName_.Set(value);
                                 }
                             }
+
+                            partial class GroupName : IGroupName, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IGroupName> _GroupName_;
+                            }
+
+                            public partial interface IGroupName : IEntity
+                            {
+                                IObservable<IGroupName> WhenValueChanges { get; }
+                                IGroupName Value { get; }
+                                void Set(IGroupName value);
+                            }
                         }
                     }
                 }

@@ -86,6 +86,21 @@ public partial interface ISlide
                                     _OutputScreen_.Set(value);
                                 }
                             }
+
+                            partial class OutputScreen : IOutputScreen, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IOutputScreen> _OutputScreen_;
+                            }
+
+                            public partial interface IOutputScreen : IEntity
+                            {
+                                IObservable<IOutputScreen> WhenValueChanges { get; }
+                                IOutputScreen Value { get; }
+                                void Set(IOutputScreen value);
+                            }
                         }
                     }
                 }

@@ -116,6 +116,21 @@ public partial interface ISlide
                                     _PcoLive_.Set(value);
                                 }
                             }
+
+                            partial class PcoLive : IPcoLive, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IPcoLive> _PcoLive_;
+                            }
+
+                            public partial interface IPcoLive : IEntity
+                            {
+                                IObservable<IPcoLive> WhenValueChanges { get; }
+                                IPcoLive Value { get; }
+                                void Set(IPcoLive value);
+                            }
                         }
                     }
                 }

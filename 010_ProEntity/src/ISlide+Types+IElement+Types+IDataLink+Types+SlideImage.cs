@@ -118,6 +118,21 @@ public partial interface ISlide
                                     _SlideImage_.Set(value);
                                 }
                             }
+
+                            partial class SlideImage : ISlideImage, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ISlideImage> _SlideImage_;
+                            }
+
+                            public partial interface ISlideImage : IEntity
+                            {
+                                IObservable<ISlideImage> WhenValueChanges { get; }
+                                ISlideImage Value { get; }
+                                void Set(ISlideImage value);
+                            }
                         }
                     }
                 }

@@ -118,6 +118,21 @@ public partial interface ISlide
                                     _StageMessage_.Set(value);
                                 }
                             }
+
+                            partial class StageMessage : IStageMessage, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IStageMessage> _StageMessage_;
+                            }
+
+                            public partial interface IStageMessage : IEntity
+                            {
+                                IObservable<IStageMessage> WhenValueChanges { get; }
+                                IStageMessage Value { get; }
+                                void Set(IStageMessage value);
+                            }
                         }
                     }
                 }

@@ -119,6 +119,21 @@ public partial interface ISlide
                                     _SlideText_.Set(value);
                                 }
                             }
+
+                            partial class SlideText : ISlideText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ISlideText> _SlideText_;
+                            }
+
+                            public partial interface ISlideText : IEntity
+                            {
+                                IObservable<ISlideText> WhenValueChanges { get; }
+                                ISlideText Value { get; }
+                                void Set(ISlideText value);
+                            }
                         }
                     }
                 }

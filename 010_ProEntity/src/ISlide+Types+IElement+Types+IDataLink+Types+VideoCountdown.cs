@@ -118,6 +118,21 @@ public partial interface ISlide
                                     _VideoCountdown_.Set(value);
                                 }
                             }
+
+                            partial class VideoCountdown : IVideoCountdown, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IVideoCountdown> _VideoCountdown_;
+                            }
+
+                            public partial interface IVideoCountdown : IEntity
+                            {
+                                IObservable<IVideoCountdown> WhenValueChanges { get; }
+                                IVideoCountdown Value { get; }
+                                void Set(IVideoCountdown value);
+                            }
                         }
                     }
                 }

@@ -120,6 +120,21 @@ public partial interface ISlide
                                     _VisibilityLink_.Set(value);
                                 }
                             }
+
+                            partial class VisibilityLink : IVisibilityLink, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IVisibilityLink> _VisibilityLink_;
+                            }
+
+                            public partial interface IVisibilityLink : IEntity
+                            {
+                                IObservable<IVisibilityLink> WhenValueChanges { get; }
+                                IVisibilityLink Value { get; }
+                                void Set(IVisibilityLink value);
+                            }
                         }
                     }
                 }

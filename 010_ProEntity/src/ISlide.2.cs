@@ -107,6 +107,21 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class GroupName : IGroupName, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.GroupSourceType> GroupSource_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IGroupName : IEntity
+                        {
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.GroupSourceType> GroupSource { get; }
+                        }
+
                         internal sealed partial class OutputScreen : IDisposable
                         {
                             public LoroMap LoroMap
@@ -225,6 +240,23 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class OutputScreen : IOutputScreen, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public OptionalGuidObservableProperty ScreenId_;
+                            public OptionalStringObservableProperty ScreenName_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IOutputScreen : IEntity
+                        {
+                            IObservableProperty<Guid?> ScreenId { get; }
+                            IObservableProperty<string?> ScreenName { get; }
+                        }
+
                         internal sealed partial class PcoLive : IDisposable
                         {
                             public LoroMap LoroMap
@@ -322,6 +354,23 @@ public partial interface ISlide : IDisposable
                                 }
                             }
 
+                        }
+
+                        partial class PcoLive : IPcoLive, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive.Types.Theme> Theme_;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive.Types.CountdownType> CountdownType_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IPcoLive : IEntity
+                        {
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive.Types.Theme> Theme { get; }
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive.Types.CountdownType> CountdownType { get; }
                         }
 
                         internal sealed partial class PlaybackMarkerIdentifier : IDisposable
@@ -443,6 +492,25 @@ public partial interface ISlide : IDisposable
                                 }
                             }
 
+                        }
+
+                        partial class PlaybackMarkerIdentifier : IPlaybackMarkerIdentifier, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier.Types.Destination> Destination_;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier.Types.Type> Type_;
+                            public StringObservableProperty Name_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IPlaybackMarkerIdentifier : IEntity
+                        {
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier.Types.Destination> Destination { get; }
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier.Types.Type> Type { get; }
+                            IObservableProperty<string> Name { get; }
                         }
 
                         internal sealed partial class PlaybackMarkerText : IDisposable
@@ -579,6 +647,25 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class PlaybackMarkerText : IPlaybackMarkerText, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> Identifier_;
+                            public BoolObservableProperty ShouldUseMarkerColor_;
+                            public OptionalUnionObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType> TextType_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IPlaybackMarkerText : IEntity
+                        {
+                            IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> Identifier { get; }
+                            IObservableProperty<bool> ShouldUseMarkerColor { get; }
+                            IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType>? TextType { get; }
+                        }
+
                         internal sealed partial class PlaylistItem : IDisposable
                         {
                             public LoroMap LoroMap
@@ -678,6 +765,23 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class PlaylistItem : IPlaylistItem, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem.Types.PlaylistItemSourceType> PlaylistItemSource_;
+                            public BoolObservableProperty ShowArrangement_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IPlaylistItem : IEntity
+                        {
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem.Types.PlaylistItemSourceType> PlaylistItemSource { get; }
+                            IObservableProperty<bool> ShowArrangement { get; }
+                        }
+
                         internal sealed partial class Presentation : IDisposable
                         {
                             public LoroMap LoroMap
@@ -757,6 +861,21 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class Presentation : IPresentation, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation.Types.PresentationSource> PresentationSource_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IPresentation : IEntity
+                        {
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation.Types.PresentationSource> PresentationSource { get; }
+                        }
+
                         internal sealed partial class PresentationNotes : IDisposable
                         {
                             public LoroMap LoroMap
@@ -830,6 +949,19 @@ public partial interface ISlide : IDisposable
                             {
                                 _linkedDisposables.Dispose();
                             }
+                        }
+
+                        partial class PresentationNotes : IPresentationNotes, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IPresentationNotes : IEntity
+                        {
                         }
 
                         internal sealed partial class RssFeed : IDisposable
@@ -958,6 +1090,25 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class RssFeed : IRssFeed, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public OptionalAtomicObservableProperty<Url> Url_;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed.Types.ContentType> Content_;
+                            public OptionalStringObservableProperty TextDelimiter_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IRssFeed : IEntity
+                        {
+                            IObservableProperty<Url?> Url { get; }
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed.Types.ContentType> Content { get; }
+                            IObservableProperty<string?> TextDelimiter { get; }
+                        }
+
                         internal sealed partial class SlideCount : IDisposable
                         {
                             public LoroMap LoroMap
@@ -1037,6 +1188,21 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class SlideCount : ISlideCount, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount.Types.SlideCountSourceType> SlideCountSourceType_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface ISlideCount : IEntity
+                        {
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount.Types.SlideCountSourceType> SlideCountSourceType { get; }
+                        }
+
                         internal sealed partial class SlideImage : IDisposable
                         {
                             public LoroMap LoroMap
@@ -1088,6 +1254,21 @@ public partial interface ISlide : IDisposable
                             {
                                 SourceSlide_.Connect(parent);
                             }
+                        }
+
+                        partial class SlideImage : ISlideImage, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideSourceType> SourceSlide_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface ISlideImage : IEntity
+                        {
+                            IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideSourceType> SourceSlide { get; }
                         }
                     }
                 }

@@ -176,6 +176,21 @@ namespace Pro.Entity
                                     SlideLabelSource => SlideLabelSource_;
                             }
 
+                            partial class SlideLabelColor : ISlideLabelColor, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideLabelSource> SlideLabelSource_;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface ISlideLabelColor : IEntity
+                            {
+                                IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideLabelSource> SlideLabelSource { get; }
+                            }
+
                             internal sealed partial class SlideLabelText : IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -258,6 +273,21 @@ namespace Pro.Entity
 
                                 public IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideLabelSource>
                                     SlideLabelSource => SlideLabelSource_;
+                            }
+
+                            partial class SlideLabelText : ISlideLabelText, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideLabelSource> SlideLabelSource_;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface ISlideLabelText : IEntity
+                            {
+                                IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideLabelSource> SlideLabelSource { get; }
                             }
 
                             internal sealed partial class SlideText : IDisposable
@@ -391,6 +421,27 @@ namespace Pro.Entity
 
                             }
 
+                            partial class SlideText : ISlideText, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideSourceType> SourceSlide_;
+                                public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideText.Types.TextSourceOption> SourceOption_;
+                                public BoolObservableProperty PreserveNotesFormat_;
+                                public StringObservableProperty NameToMatch_;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface ISlideText : IEntity
+                            {
+                                IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideSourceType> SourceSlide { get; }
+                                IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideText.Types.TextSourceOption> SourceOption { get; }
+                                IObservableProperty<bool> PreserveNotesFormat { get; }
+                                IObservableProperty<string> NameToMatch { get; }
+                            }
+
                             internal sealed partial class StageMessage : IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -482,6 +533,23 @@ namespace Pro.Entity
                                 public IObservableProperty<Color> FlashColor => FlashColor_;
                             }
 
+                            partial class StageMessage : IStageMessage, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public BoolObservableProperty ShouldFlash_;
+                                public AtomicObservableProperty<Color> FlashColor_;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface IStageMessage : IEntity
+                            {
+                                IObservableProperty<bool> ShouldFlash { get; }
+                                IObservableProperty<Color> FlashColor { get; }
+                            }
+
                             internal sealed partial class Ticker : IDisposable
                             {
                                 /// <summary>
@@ -559,6 +627,19 @@ namespace Pro.Entity
                                 }
                             }
 
+                            partial class Ticker : ITicker, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface ITicker : IEntity
+                            {
+                            }
+
                             internal sealed partial class TimecodeStatus : IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -617,6 +698,19 @@ namespace Pro.Entity
                                 }
                             }
 
+                            partial class TimecodeStatus : ITimecodeStatus, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface ITimecodeStatus : IEntity
+                            {
+                            }
+
                             internal sealed partial class TimecodeText : IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -673,6 +767,19 @@ namespace Pro.Entity
                                 {
                                     _linkedDisposables.Dispose();
                                 }
+                            }
+
+                            partial class TimecodeText : ITimecodeText, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface ITimecodeText : IEntity
+                            {
                             }
 
                             internal sealed partial class TimerText : IDisposable
@@ -814,6 +921,29 @@ namespace Pro.Entity
                                     ColorTriggers => ColorTriggers_;
                             }
 
+                            partial class TimerText : ITimerText, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public OptionalGuidObservableProperty TimerUuid_;
+                                public OptionalStringObservableProperty TimerName_;
+                                public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat_;
+                                public StringObservableProperty TimerFormatString_;
+                                public MapCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers_;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface ITimerText : IEntity
+                            {
+                                IObservableProperty<Guid?> TimerUuid { get; }
+                                IObservableProperty<string?> TimerName { get; }
+                                IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat { get; }
+                                IObservableProperty<string> TimerFormatString { get; }
+                                IComplexCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers { get; }
+                            }
+
                             internal sealed partial class VideoCountdown : IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -948,6 +1078,29 @@ namespace Pro.Entity
                                     VideoCountdownSource => VideoCountdownSource_;
                             }
 
+                            partial class VideoCountdown : IVideoCountdown, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat_;
+                                public StringObservableProperty TimerFormatString_;
+                                public MapCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers_;
+                                public BoolObservableProperty IgnoreLoopingVideos_;
+                                public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown.Types.VideoCountdownSource> VideoCountdownSource_;
+                                private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface IVideoCountdown : IEntity
+                            {
+                                IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat { get; }
+                                IObservableProperty<string> TimerFormatString { get; }
+                                IComplexCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers { get; }
+                                IObservableProperty<bool> IgnoreLoopingVideos { get; }
+                                IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown.Types.VideoCountdownSource> VideoCountdownSource { get; }
+                            }
+
                             internal sealed partial class VisibilityLink : IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -978,6 +1131,23 @@ namespace Pro.Entity
                                     : this(valuesFactory, scheduler, new LoroMap())
                                 {
                                 }
+                            }
+
+                            partial class VisibilityLink : IVisibilityLink, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public EnumObservableProperty<IVisibilityLink.Types.VisibilityCriterion> VisibilityCriterion_;
+                                public MapCollection<IVisibilityLink.Types.ICondition> Conditions_;
+                                private CompositeDisposable _linkedDisposables;
+                                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                            }
+
+                            public partial interface IVisibilityLink : IEntity
+                            {
+                                IObservableProperty<IVisibilityLink.Types.VisibilityCriterion> VisibilityCriterion { get; }
+                                IComplexCollection<IVisibilityLink.Types.ICondition> Conditions { get; }
                             }
                         }
                     }

@@ -158,6 +158,21 @@ public partial interface ISlide : IDisposable
 
                                 }
 
+                                partial class Time : ITime, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ITimer.Types.IFormat> Format_;
+                                    private CompositeDisposable _linkedDisposables;
+                                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                }
+
+                                public partial interface ITime : IEntity
+                                {
+                                    IComplexObservableProperty<ITimer.Types.IFormat> Format { get; }
+                                }
+
                                 public partial interface ITextType : IDisposable
                                 {
                                     internal partial class Name : IDisposable
@@ -264,6 +279,21 @@ public partial interface ISlide : IDisposable
                                             _Name_.Set(value);
                                         }
                                     }
+
+                                    partial class Name : IName, ITextType, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName> _Name_;
+                                    }
+
+                                    public partial interface IName : IEntity
+                                    {
+                                        IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName> WhenValueChanges { get; }
+                                        ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName Value { get; }
+                                        void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName value);
+                                    }
                                     internal partial class Time : IDisposable
                                     {
                                         #region Properties
@@ -355,6 +385,21 @@ public partial interface ISlide : IDisposable
                                         {
                                             _Time_.Set(value);
                                         }
+                                    }
+
+                                    partial class Time : ITime, ITextType, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime> _Time_;
+                                    }
+
+                                    public partial interface ITime : IEntity
+                                    {
+                                        IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime> WhenValueChanges { get; }
+                                        ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime Value { get; }
+                                        void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime value);
                                     }
                                 }
                                 internal partial class TextTypeFactory
@@ -501,6 +546,21 @@ public partial interface ISlide : IDisposable
                                     }
                                     public IObservableProperty<Url> Url => Url_;
                                 }
+
+                                partial class FileType : IFileType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public AtomicObservableProperty<Url> Url_;
+                                    private CompositeDisposable _linkedDisposables;
+                                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                }
+
+                                public partial interface IFileType : IEntity
+                                {
+                                    IObservableProperty<Url> Url { get; }
+                                }
                                 internal sealed partial class RssType : IDisposable
                                 {
                                     #region Properties
@@ -596,6 +656,23 @@ public partial interface ISlide : IDisposable
 
                                     public IObservableProperty<Types.IRssType.Types.ContentType> Content => Content_;
                                 }
+
+                                partial class RssType : IRssType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public AtomicObservableProperty<Url> Url_;
+                                    public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IRssType.Types.ContentType> Content_;
+                                    private CompositeDisposable _linkedDisposables;
+                                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                }
+
+                                public partial interface IRssType : IEntity
+                                {
+                                    IObservableProperty<Url> Url { get; }
+                                    IObservableProperty<Types.IRssType.Types.ContentType> Content { get; }
+                                }
                                 internal sealed partial class TextType : IDisposable
                                 {
                                     #region Properties
@@ -675,6 +752,21 @@ public partial interface ISlide : IDisposable
                                         _linkedDisposables.Dispose();
                                     }
                                     public IObservableProperty<string> Text => Text_;
+                                }
+
+                                partial class TextType : ITextType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public StringObservableProperty Text_;
+                                    private CompositeDisposable _linkedDisposables;
+                                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                }
+
+                                public partial interface ITextType : IEntity
+                                {
+                                    IObservableProperty<string> Text { get; }
                                 }
                             }
                         }
@@ -768,6 +860,21 @@ public partial interface ISlide : IDisposable
                                         ConditionType_.ReleaseLinkedDisposables();
                                     }
                                     public IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType> ConditionType => ConditionType_;
+                                }
+
+                                partial class Condition : ICondition, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public OptionalUnionObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType> ConditionType_;
+                                    private CompositeDisposable _linkedDisposables;
+                                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                }
+
+                                public partial interface ICondition : IEntity
+                                {
+                                    IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType> ConditionType { get; }
                                 }
 
                                 public partial interface ICondition : IDisposable
@@ -905,6 +1012,21 @@ public partial interface ISlide : IDisposable
                                             _StatusText_.Set(value);
                                         }
                                     }
+
+                                    partial class StatusText : IStatusText, ITextType, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText> _StatusText_;
+                                    }
+
+                                    public partial interface IStatusText : IEntity
+                                    {
+                                        IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText> WhenValueChanges { get; }
+                                        ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText Value { get; }
+                                        void Set(ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText value);
+                                    }
                                     internal partial class ElapsedTime : IDisposable
                                     {
                                         #region Properties
@@ -997,6 +1119,21 @@ public partial interface ISlide : IDisposable
                                         {
                                             _ElapsedTime_.Set(value);
                                         }
+                                    }
+
+                                    partial class ElapsedTime : IElapsedTime, ITextType, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime> _ElapsedTime_;
+                                    }
+
+                                    public partial interface IElapsedTime : IEntity
+                                    {
+                                        IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime> WhenValueChanges { get; }
+                                        ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime Value { get; }
+                                        void Set(ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime value);
                                     }
                                 }
                             }

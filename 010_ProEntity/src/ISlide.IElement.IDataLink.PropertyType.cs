@@ -158,6 +158,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class SlideLabelColor : ISlideLabelColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor> _SlideLabelColor_;
+                                }
+
+                                public partial interface ISlideLabelColor : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor value);
+                                }
                                 internal partial class RssFeed : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -246,6 +261,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class RssFeed : IRssFeed, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed> _RssFeed_;
+                                }
+
+                                public partial interface IRssFeed : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed value);
+                                }
                                 internal partial class FileFeed : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -333,6 +363,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class FileFeed : IFileFeed, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed> _FileFeed_;
+                                }
+
+                                public partial interface IFileFeed : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed value);
+                                }
                                 internal partial class PlaybackMarkerText : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -419,6 +464,21 @@ namespace Pro.Entity {
                                         _PlaybackMarkerText_.Set(value);
                                     }
                                     #endregion
+                                }
+
+                                partial class PlaybackMarkerText : IPlaybackMarkerText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText> _PlaybackMarkerText_;
+                                }
+
+                                public partial interface IPlaybackMarkerText : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText value);
                                 }
                                 internal partial class PlaybackMarkerColor : System.IDisposable
                                 {
@@ -508,6 +568,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class PlaybackMarkerColor : IPlaybackMarkerColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> _PlaybackMarkerColor_;
+                                }
+
+                                public partial interface IPlaybackMarkerColor : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier value);
+                                }
                                 internal partial class TimecodeText : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -595,6 +670,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class TimecodeText : ITimecodeText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText> _TimecodeText_;
+                                }
+
+                                public partial interface ITimecodeText : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText value);
+                                }
                                 internal partial class TimecodeStatus : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -681,6 +771,21 @@ namespace Pro.Entity {
                                         _TimecodeStatus_.Set(value);
                                     }
                                     #endregion
+                                }
+
+                                partial class TimecodeStatus : ITimecodeStatus, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus> _TimecodeStatus_;
+                                }
+
+                                public partial interface ITimecodeStatus : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus value);
                                 }
                             }
                             
@@ -781,6 +886,19 @@ namespace Pro.Entity {
                                         }
                                         #endregion
                                     }
+
+                                    partial class StatusText : IStatusText, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        private CompositeDisposable _linkedDisposables;
+                                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                    }
+
+                                    public partial interface IStatusText : IEntity
+                                    {
+                                    }
                                     // Union entry: ElapsedTime
                                     internal sealed partial class ElapsedTime : System.IDisposable
                                     {
@@ -868,6 +986,21 @@ namespace Pro.Entity {
                                         
                                         public Pro.Entity.Properties.IComplexObservableProperty<ITimer.Types.IFormat> TimerFormat => TimerFormat_;
                                         #endregion
+                                    }
+
+                                    partial class ElapsedTime : IElapsedTime, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<ITimer.Types.IFormat> TimerFormat_;
+                                        private CompositeDisposable _linkedDisposables;
+                                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                    }
+
+                                    public partial interface IElapsedTime : IEntity
+                                    {
+                                        Pro.Entity.Properties.IComplexObservableProperty<ITimer.Types.IFormat> TimerFormat { get; }
                                     }
                                     
                                     // Type factory for ITextType
@@ -978,6 +1111,19 @@ namespace Pro.Entity {
                                             WhenChangeHappens = Observable.Merge(Array.Empty<IObservable<Unit>>());
                                         }
                                         #endregion
+                                    }
+
+                                    partial class Name : IName, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        private CompositeDisposable _linkedDisposables;
+                                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                    }
+
+                                    public partial interface IName : IEntity
+                                    {
                                     }
                                 }
                             }

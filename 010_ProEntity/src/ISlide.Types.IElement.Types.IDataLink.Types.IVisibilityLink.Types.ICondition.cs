@@ -142,6 +142,23 @@ public partial interface ISlide : IDisposable
                                             }
                                         }
 
+                                        partial class AudioCountdownVisibility : IAudioCountdownVisibility, Pro.Entity.Properties.IInternalEntity
+                                        {
+                                            private readonly ValuesFactory _valuesFactory;
+                                            private readonly IEntityScheduler _scheduler;
+                                            private LoroMap _map;
+                                            public EnumObservableProperty<
+                                                    IAudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion
+                                                > VisibilityCriterion_;
+                                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                        }
+
+                                        public partial interface IAudioCountdownVisibility : IEntity
+                                        {
+                                            IObservableProperty< IAudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion > VisibilityCriterion { get; }
+                                        }
+
                                         internal sealed partial class CaptureSessionVisibility
                                             : IDisposable
                                         {
@@ -257,6 +274,23 @@ public partial interface ISlide : IDisposable
                                                     return VisibilityCriterion_;
                                                 }
                                             }
+                                        }
+
+                                        partial class CaptureSessionVisibility : ICaptureSessionVisibility, Pro.Entity.Properties.IInternalEntity
+                                        {
+                                            private readonly ValuesFactory _valuesFactory;
+                                            private readonly IEntityScheduler _scheduler;
+                                            private LoroMap _map;
+                                            public EnumObservableProperty<
+                                                    ICaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion
+                                                > VisibilityCriterion_;
+                                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                        }
+
+                                        public partial interface ICaptureSessionVisibility : IEntity
+                                        {
+                                            IObservableProperty< ICaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion > VisibilityCriterion { get; }
                                         }
 
                                         internal sealed partial class ElementVisibility
@@ -434,6 +468,27 @@ public partial interface ISlide : IDisposable
                                             }
                                         }
 
+                                        partial class ElementVisibility : IElementVisibility, Pro.Entity.Properties.IInternalEntity
+                                        {
+                                            private readonly ValuesFactory _valuesFactory;
+                                            private readonly IEntityScheduler _scheduler;
+                                            private LoroMap _map;
+                                            public OptionalGuidObservableProperty OtherElementUuid_;
+                                            public OptionalStringObservableProperty OtherElementName_;
+                                            public EnumObservableProperty<
+                                                    IElementVisibility.Types.ElementVisibilityCriterion
+                                                > VisibilityCriterion_;
+                                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                        }
+
+                                        public partial interface IElementVisibility : IEntity
+                                        {
+                                            IObservableProperty< global::System.Guid? > OtherElementUuid { get; }
+                                            IObservableProperty< global::System.String? > OtherElementName { get; }
+                                            IObservableProperty< IElementVisibility.Types.ElementVisibilityCriterion > VisibilityCriterion { get; }
+                                        }
+
                                         internal sealed partial class TimerVisibility
                                             : IDisposable
                                         {
@@ -595,6 +650,27 @@ public partial interface ISlide : IDisposable
                                             }
                                         }
 
+                                        partial class TimerVisibility : ITimerVisibility, Pro.Entity.Properties.IInternalEntity
+                                        {
+                                            private readonly ValuesFactory _valuesFactory;
+                                            private readonly IEntityScheduler _scheduler;
+                                            private LoroMap _map;
+                                            public OptionalGuidObservableProperty TimerUuid_;
+                                            public OptionalStringObservableProperty TimerName_;
+                                            public EnumObservableProperty<
+                                                    ITimerVisibility.Types.TimerVisibilityCriterion
+                                                > VisibilityCriterion_;
+                                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                        }
+
+                                        public partial interface ITimerVisibility : IEntity
+                                        {
+                                            IObservableProperty< global::System.Guid? > TimerUuid { get; }
+                                            IObservableProperty< global::System.String? > TimerName { get; }
+                                            IObservableProperty< ITimerVisibility.Types.TimerVisibilityCriterion > VisibilityCriterion { get; }
+                                        }
+
                                         internal sealed partial class VideoCountdownVisibility
                                             : IDisposable
                                         {
@@ -700,6 +776,23 @@ public partial interface ISlide : IDisposable
                                                     return VisibilityCriterion_;
                                                 }
                                             }
+                                        }
+
+                                        partial class VideoCountdownVisibility : IVideoCountdownVisibility, Pro.Entity.Properties.IInternalEntity
+                                        {
+                                            private readonly ValuesFactory _valuesFactory;
+                                            private readonly IEntityScheduler _scheduler;
+                                            private LoroMap _map;
+                                            public EnumObservableProperty<
+                                                    IVideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion
+                                                > VisibilityCriterion_;
+                                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                        }
+
+                                        public partial interface IVideoCountdownVisibility : IEntity
+                                        {
+                                            IObservableProperty< IVideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion > VisibilityCriterion { get; }
                                         }
 
                                         internal sealed partial class VideoInputVisibility
@@ -833,6 +926,25 @@ public partial interface ISlide : IDisposable
                                                     return VisibilityCriterion_;
                                                 }
                                             }
+                                        }
+
+                                        partial class VideoInputVisibility : IVideoInputVisibility, Pro.Entity.Properties.IInternalEntity
+                                        {
+                                            private readonly ValuesFactory _valuesFactory;
+                                            private readonly IEntityScheduler _scheduler;
+                                            private LoroMap _map;
+                                            public IntObservableProperty VideoInputIndex_;
+                                            public EnumObservableProperty<
+                                                    IVideoInputVisibility.Types.VideoInputVisibilityCriterion
+                                                > VisibilityCriterion_;
+                                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                        }
+
+                                        public partial interface IVideoInputVisibility : IEntity
+                                        {
+                                            IObservableProperty< System.Int32 > VideoInputIndex { get; }
+                                            IObservableProperty< IVideoInputVisibility.Types.VideoInputVisibilityCriterion > VisibilityCriterion { get; }
                                         }
 
                                         internal partial class ConditionTypeFactory
@@ -1270,6 +1382,21 @@ public partial interface ISlide : IDisposable
                                                     _ElementVisibility_.Set(value);
                                                 }
                                             }
+
+                                            partial class ElementVisibility : IElementVisibility, IConditionType, Pro.Entity.Properties.IInternalEntity
+                                            {
+                                                private readonly ValuesFactory _valuesFactory;
+                                                private readonly IEntityScheduler _scheduler;
+                                                private LoroMap _map;
+                                                public ComplexObservableProperty<IElementVisibility> _ElementVisibility_;
+                                            }
+
+                                            public partial interface IElementVisibility : IEntity
+                                            {
+                                                IObservable<IElementVisibility> WhenValueChanges { get; }
+                                                IElementVisibility Value { get; }
+                                                void Set(IElementVisibility value);
+                                            }
                                             internal partial class TimerVisibility
                                                 : IDisposable
                                             {
@@ -1349,6 +1476,17 @@ public partial interface ISlide : IDisposable
                                                         parent
                                                     );
                                                 }
+                                            }
+
+                                            partial class TimerVisibility : ITimerVisibility, IConditionType, Pro.Entity.Properties.IInternalEntity
+                                            {
+                                                private readonly ValuesFactory _valuesFactory;
+                                                private readonly IEntityScheduler _scheduler;
+                                                private LoroMap _map;
+                                            }
+
+                                            public partial interface ITimerVisibility : IEntity
+                                            {
                                             }
                                         }
                                     }

@@ -206,6 +206,27 @@ public partial interface ISlide
               }
             }
 
+            partial class AudioCountdown : IAudioCountdown, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public ComplexObservableProperty<ITimer.Types.IFormat> TimerFormat_;
+                public StringObservableProperty TimerFormatString_;
+                public MapCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers_;
+                public BoolObservableProperty IgnoreLoopingAudio_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IAudioCountdown : IEntity
+            {
+                IComplexObservableProperty<ITimer.Types.IFormat> TimerFormat { get; }
+                IObservableProperty<string> TimerFormatString { get; }
+                IComplexCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers { get; }
+                IObservableProperty<bool> IgnoreLoopingAudio { get; }
+            }
+
             // AutoAdvanceTimeRemaining
             internal sealed partial class AutoAdvanceTimeRemaining : IDisposable
             {
@@ -280,6 +301,23 @@ public partial interface ISlide
               }
             }
 
+            partial class AutoAdvanceTimeRemaining : IAutoAdvanceTimeRemaining, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining.Types.AutoAdvanceSource> AutoAdvanceSource_;
+                public ComplexObservableProperty<ITimer.Types.IFormat> TimerFormat_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IAutoAdvanceTimeRemaining : IEntity
+            {
+                IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining.Types.AutoAdvanceSource> AutoAdvanceSource { get; }
+                IComplexObservableProperty<ITimer.Types.IFormat> TimerFormat { get; }
+            }
+
             // CcliText
             internal sealed partial class CcliText : IDisposable
             {
@@ -339,6 +377,19 @@ public partial interface ISlide
               }
             }
 
+            partial class CcliText : ICcliText, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface ICcliText : IEntity
+            {
+            }
+
             // CaptureStatusColor
             internal sealed partial class CaptureStatusColor : IDisposable
             {
@@ -387,6 +438,19 @@ public partial interface ISlide
               {
                 _linkedDisposables.Dispose();
               }
+            }
+
+            partial class CaptureStatusColor : ICaptureStatusColor, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface ICaptureStatusColor : IEntity
+            {
             }
 
             // CaptureStatusText
@@ -459,6 +523,21 @@ public partial interface ISlide
               }
             }
 
+            partial class CaptureStatusText : ICaptureStatusText, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public OptionalUnionObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType> TextType_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface ICaptureStatusText : IEntity
+            {
+                IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType> TextType { get; }
+            }
+
             // ChordChart
             internal sealed partial class ChordChart : IDisposable
             {
@@ -510,6 +589,19 @@ public partial interface ISlide
               }
             }
 
+            partial class ChordChart : IChordChart, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IChordChart : IEntity
+            {
+            }
+
             // ChordProChart
             internal sealed partial class ChordProChart : IDisposable
             {
@@ -559,6 +651,19 @@ public partial interface ISlide
               {
                 _linkedDisposables.Dispose();
               }
+            }
+
+            partial class ChordProChart : IChordProChart, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IChordProChart : IEntity
+            {
             }
 
             // ClockText
@@ -628,6 +733,23 @@ public partial interface ISlide
                 // Only the structured format holds nested links. The string property has none.
                 Format_.ReleaseLinkedDisposables();
               }
+            }
+
+            partial class ClockText : IClockText, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public StringObservableProperty ClockFormatString_;
+                public ComplexObservableProperty<IClock.Types.IFormat> Format_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IClockText : IEntity
+            {
+                IObservableProperty<string> ClockFormatString { get; }
+                IComplexObservableProperty<IClock.Types.IFormat> Format { get; }
             }
 
             // ColorTrigger
@@ -700,6 +822,23 @@ public partial interface ISlide
               }
             }
 
+            partial class ColorTrigger : IColorTrigger, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public DoubleObservableProperty Time_;
+                public AtomicObservableProperty<Color> Color_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IColorTrigger : IEntity
+            {
+                IObservableProperty<double> Time { get; }
+                IObservableProperty<Color> Color { get; }
+            }
+
             // FileFeed
             internal sealed partial class FileFeed : IDisposable
             {
@@ -759,6 +898,21 @@ public partial interface ISlide
               {
                 _linkedDisposables.Dispose();
               }
+            }
+
+            partial class FileFeed : IFileFeed, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public AtomicObservableProperty<Url> Url_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IFileFeed : IEntity
+            {
+                IObservableProperty<Url> Url { get; }
             }
 
             // GroupColor
@@ -823,6 +977,21 @@ public partial interface ISlide
               {
                 _linkedDisposables.Dispose();
               }
+            }
+
+            partial class GroupColor : IGroupColor, Pro.Entity.Properties.IInternalEntity
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+                private LoroMap _map;
+                public EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.GroupSourceType> GroupSource_;
+                private CompositeDisposable _linkedDisposables;
+                public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+            }
+
+            public partial interface IGroupColor : IEntity
+            {
+                IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.GroupSourceType> GroupSource { get; }
             }
 
             // GroupName

@@ -199,6 +199,37 @@ public partial interface ISlide : IDisposable
             public IObservableProperty<uint> RevealFromIndex => RevealFromIndex_;
             public IComplexObservableProperty<ISlide.Types.IElement.Types.ITextScroller> TextScroller => TextScroller_;
         }
+
+        partial class Element : IElement, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<IGraphics.Types.IElement> _Element_;
+            public ComplexObservableProperty<ISlide.Types.IElement.Types.IBuild> BuildIn_;
+            public ComplexObservableProperty<ISlide.Types.IElement.Types.IBuild> BuildOut_;
+            public UintObservableProperty Info_;
+            public EnumObservableProperty<ISlide.Types.IElement.Types.TextRevealType> RevealType_;
+            public MapCollection<ISlide.Types.IElement.Types.IDataLink> DataLinks_;
+            public MapCollection<ISlide.Types.IElement.Types.IChildBuild> ChildBuilds_;
+            public UintObservableProperty RevealFromIndex_;
+            public ComplexObservableProperty<ISlide.Types.IElement.Types.ITextScroller> TextScroller_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IElement : IEntity
+        {
+            IComplexObservableProperty<IGraphics.Types.IElement> _Element { get; }
+            IComplexObservableProperty<ISlide.Types.IElement.Types.IBuild> BuildIn { get; }
+            IComplexObservableProperty<ISlide.Types.IElement.Types.IBuild> BuildOut { get; }
+            IObservableProperty<uint> Info { get; }
+            IObservableProperty<ISlide.Types.IElement.Types.TextRevealType> RevealType { get; }
+            IComplexCollection<ISlide.Types.IElement.Types.IDataLink> DataLinks { get; }
+            IComplexCollection<ISlide.Types.IElement.Types.IChildBuild> ChildBuilds { get; }
+            IObservableProperty<uint> RevealFromIndex { get; }
+            IComplexObservableProperty<ISlide.Types.IElement.Types.ITextScroller> TextScroller { get; }
+        }
         /// <summary>
         ///     Represents an element within a slide that can be rendered and animated.
         /// </summary>
@@ -317,6 +348,29 @@ public partial interface ISlide : IDisposable
                     public IObservableProperty<double> DelayTime => DelayTime_;
                     public IComplexObservableProperty<ITransition> Transition => Transition_;
                 }
+
+                partial class Build : IBuild, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public GuidObservableProperty Uuid_;
+                    public GuidObservableProperty ElementUuid_;
+                    public EnumObservableProperty<ISlide.Types.IElement.Types.IBuild.Types.Start> Start_;
+                    public DoubleObservableProperty DelayTime_;
+                    public ComplexObservableProperty<ITransition> Transition_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IBuild : IEntity
+                {
+                    IObservableProperty<Guid> Uuid { get; }
+                    IObservableProperty<Guid> ElementUuid { get; }
+                    IObservableProperty<ISlide.Types.IElement.Types.IBuild.Types.Start> Start { get; }
+                    IObservableProperty<double> DelayTime { get; }
+                    IComplexObservableProperty<ITransition> Transition { get; }
+                }
                 internal sealed partial class ChildBuild : IDisposable
                 {
                     /// <summary>
@@ -406,6 +460,27 @@ public partial interface ISlide : IDisposable
                     public IObservableProperty<double> DelayTime => DelayTime_;
                     public IObservableProperty<uint> Index => Index_;
                 }
+
+                partial class ChildBuild : IChildBuild, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public GuidObservableProperty Uuid_;
+                    public EnumObservableProperty<ISlide.Types.IElement.Types.IBuild.Types.Start> Start_;
+                    public DoubleObservableProperty DelayTime_;
+                    public UintObservableProperty Index_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IChildBuild : IEntity
+                {
+                    IObservableProperty<Guid> Uuid { get; }
+                    IObservableProperty<ISlide.Types.IElement.Types.IBuild.Types.Start> Start { get; }
+                    IObservableProperty<double> DelayTime { get; }
+                    IObservableProperty<uint> Index { get; }
+                }
                 internal sealed partial class DataLink : IDisposable
                 {
                     /// <summary>
@@ -472,6 +547,21 @@ public partial interface ISlide : IDisposable
                         PropertyType_.ReleaseLinkedDisposables();
                     }
                     public IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType> PropertyType => PropertyType_;
+                }
+
+                partial class DataLink : IDataLink, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public OptionalUnionObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType> PropertyType_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IDataLink : IEntity
+                {
+                    IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType> PropertyType { get; }
                 }
                 internal sealed partial class TextScroller : IDisposable
                 {
@@ -592,6 +682,35 @@ public partial interface ISlide : IDisposable
                     public IObservableProperty<double> FadeLeft => FadeLeft_;
                     public IObservableProperty<double> FadeRight => FadeRight_;
                 }
+
+                partial class TextScroller : ITextScroller, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public BoolObservableProperty ShouldScroll_;
+                    public DoubleObservableProperty ScrollRate_;
+                    public BoolObservableProperty ShouldRepeat_;
+                    public DoubleObservableProperty RepeatDistance_;
+                    public EnumObservableProperty<ISlide.Types.IElement.Types.ITextScroller.Types.Direction> ScrollingDirection_;
+                    public BoolObservableProperty StartsOffScreen_;
+                    public DoubleObservableProperty FadeLeft_;
+                    public DoubleObservableProperty FadeRight_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ITextScroller : IEntity
+                {
+                    IObservableProperty<bool> ShouldScroll { get; }
+                    IObservableProperty<double> ScrollRate { get; }
+                    IObservableProperty<bool> ShouldRepeat { get; }
+                    IObservableProperty<double> RepeatDistance { get; }
+                    IObservableProperty<ISlide.Types.IElement.Types.ITextScroller.Types.Direction> ScrollingDirection { get; }
+                    IObservableProperty<bool> StartsOffScreen { get; }
+                    IObservableProperty<double> FadeLeft { get; }
+                    IObservableProperty<double> FadeRight { get; }
+                }
                 /// <summary>
                 ///     Defines animation build properties for an element within a slide.
                 /// </summary>
@@ -686,6 +805,23 @@ public partial interface ISlide : IDisposable
                             public IObservableProperty<Guid?> OtherElementUuid => OtherElementUuid_;
                             public IObservableProperty<string> OtherElementName => OtherElementName_;
                         }
+
+                        partial class AlternateElementFill : IAlternateElementFill, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public OptionalGuidObservableProperty OtherElementUuid_;
+                            public StringObservableProperty OtherElementName_;
+                            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IAlternateElementFill : IEntity
+                        {
+                            IObservableProperty<Guid?> OtherElementUuid { get; }
+                            IObservableProperty<string> OtherElementName { get; }
+                        }
                         internal sealed partial class AlternateElementText : IDisposable
                         {
                             /// <summary>
@@ -715,6 +851,23 @@ public partial interface ISlide : IDisposable
                             /// New text link on an empty map with no parent.
                             /// </summary>
                             public AlternateElementText(ValuesFactory valuesFactory, IEntityScheduler scheduler) : this(valuesFactory, scheduler, new(), null) { }
+                        }
+
+                        partial class AlternateElementText : IAlternateElementText, Pro.Entity.Properties.IInternalEntity
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                            private LoroMap _map;
+                            public OptionalGuidObservableProperty OtherElementUuid_;
+                            public OptionalStringObservableProperty OtherElementName_;
+                            private CompositeDisposable _linkedDisposables;
+                            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                        }
+
+                        public partial interface IAlternateElementText : IEntity
+                        {
+                            IObservableProperty<Guid?> OtherElementUuid { get; }
+                            IObservableProperty<string?> OtherElementName { get; }
                         }
                     }
                 }

@@ -126,6 +126,21 @@ public partial interface IStage : IDisposable
        
         }
 
+        partial class Document : IDocument, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public MapCollection<ILayout> Layouts_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IDocument : IEntity
+        {
+            IComplexCollection <ILayout> Layouts { get; }
+        }
+
         internal sealed partial class DocumentDoc : Pro.Entity.Document.EntityDocumentBase, IDisposable, IAsyncDisposable
         {
             /// <summary>
@@ -168,6 +183,16 @@ public partial interface IStage : IDisposable
             public override void RegisterLinkedDisposable(IDisposable disposable) => _entity.RegisterLinkedDisposable(disposable);
 
             public IComplexCollection<ILayout> Layouts { get => _entity.Layouts; }
+        }
+
+        partial class DocumentDoc : IDocumentDoc
+        {
+            private Document _entity;
+        }
+
+        public partial interface IDocumentDoc : IEntityDocument
+        {
+            IComplexCollection<ILayout> Layouts { get; }
         }
 
         #region Layouts
@@ -270,6 +295,25 @@ public partial interface IStage : IDisposable
        		
         }
 
+        partial class Layout : ILayout, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public GuidObservableProperty Uuid_;
+            public StringObservableProperty Name_;
+            public ComplexObservableProperty<ISlide> Slide_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ILayout : IEntity
+        {
+            IObservableProperty <Guid> Uuid { get; }
+            IObservableProperty <string> Name { get; }
+            IComplexObservableProperty <ISlide> Slide { get; }
+        }
+
         internal sealed partial class ScreenAssignment : IDisposable
         {
             /// <summary>
@@ -354,6 +398,23 @@ public partial interface IStage : IDisposable
             public IComplexObservableProperty <ICollectionElementType> Screen { get => Screen_; }
 			public IComplexObservableProperty <ICollectionElementType> Layout { get => Layout_; }
        		
+        }
+
+        partial class ScreenAssignment : IScreenAssignment, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<ICollectionElementType> Screen_;
+            public ComplexObservableProperty<ICollectionElementType> Layout_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IScreenAssignment : IEntity
+        {
+            IComplexObservableProperty <ICollectionElementType> Screen { get; }
+            IComplexObservableProperty <ICollectionElementType> Layout { get; }
         }
         #endregion
     }

@@ -99,6 +99,21 @@ public partial interface ITemplate : IDisposable
        
         }
 
+        partial class Document : IDocument, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public MapCollection<ISlide> Slides_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IDocument : IEntity
+        {
+            IComplexCollection <ISlide> Slides { get; }
+        }
+
         internal sealed partial class DocumentDoc : Pro.Entity.Document.EntityDocumentBase, IDisposable, IAsyncDisposable
         {
             /// <summary>
@@ -139,6 +154,16 @@ public partial interface ITemplate : IDisposable
             public override void RegisterLinkedDisposable(IDisposable disposable) => _entity.RegisterLinkedDisposable(disposable);
 
             public IComplexCollection<ISlide> Slides { get => _entity.Slides; }
+        }
+
+        partial class DocumentDoc : IDocumentDoc
+        {
+            private Document _entity;
+        }
+
+        public partial interface IDocumentDoc : IEntityDocument
+        {
+            IComplexCollection<ISlide> Slides { get; }
         }
 
         #region Slides
@@ -236,6 +261,25 @@ public partial interface ITemplate : IDisposable
 			public IObservableProperty <string> Name { get => Name_; }
 			public IComplexCollection <IAction> Actions { get => Actions_; }
        		
+        }
+
+        partial class Slide : ISlide, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public ComplexObservableProperty<Pro.Entity.ISlide> BaseSlide_;
+            public StringObservableProperty Name_;
+            public MapCollection<IAction> Actions_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ISlide : IEntity
+        {
+            IComplexObservableProperty <Pro.Entity.ISlide> BaseSlide { get; }
+            IObservableProperty <string> Name { get; }
+            IComplexCollection <IAction> Actions { get; }
         }
         #endregion
 

@@ -137,6 +137,29 @@ public partial interface ITestPattern : IDisposable
 			public IObservableProperty <double> GridSpacing { get => GridSpacing_; }
        		
         }
+
+        partial class BlendGrid : IBlendGrid, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public BoolObservableProperty DrawGrid_;
+            public BoolObservableProperty DrawCircles_;
+            public BoolObservableProperty DrawLines_;
+            public BoolObservableProperty InvertColors_;
+            public DoubleObservableProperty GridSpacing_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IBlendGrid : IEntity
+        {
+            IObservableProperty <bool> DrawGrid { get; }
+            IObservableProperty <bool> DrawCircles { get; }
+            IObservableProperty <bool> DrawLines { get; }
+            IObservableProperty <bool> InvertColors { get; }
+            IObservableProperty <double> GridSpacing { get; }
+        }
         #endregion
         #endregion
     #region Actions
@@ -214,6 +237,21 @@ public partial interface ITestPattern : IDisposable
        		
         }
 
+        partial class CustomColor : ICustomColor, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public AtomicObservableProperty<Color> Color_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ICustomColor : IEntity
+        {
+            IObservableProperty <Color> Color { get; }
+        }
+
         internal sealed partial class IntensityColor : IDisposable
         {
             /// <summary>
@@ -282,6 +320,21 @@ public partial interface ITestPattern : IDisposable
             }
             public IObservableProperty <double> Intensity { get => Intensity_; }
        		
+        }
+
+        partial class IntensityColor : IIntensityColor, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public DoubleObservableProperty Intensity_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IIntensityColor : IEntity
+        {
+            IObservableProperty <double> Intensity { get; }
         }
         #endregion
     #endregion

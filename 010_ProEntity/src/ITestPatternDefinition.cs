@@ -157,6 +157,23 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+        partial class BoolProperty : IBoolProperty, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public BoolObservableProperty Value_;
+            public MapCollection<ITestPatternDefinition.Types.IProperty> DependentProperties_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IBoolProperty : IEntity
+        {
+            IObservableProperty<bool> Value { get; }
+            IComplexCollection<ITestPatternDefinition.Types.IProperty> DependentProperties { get; }
+        }
 	    internal sealed partial class ColorProperty: IDisposable {
             /// <summary>
             /// Exposes the current backing map, which UpdateMap may have replaced.
@@ -292,6 +309,25 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+	    partial class ColorProperty : IColorProperty, Pro.Entity.Properties.IInternalEntity
+	    {
+	        private readonly ValuesFactory _valuesFactory;
+	        private readonly IEntityScheduler _scheduler;
+	        private LoroMap _map;
+	        public AtomicObservableProperty<Color> Value_;
+	        public BoolObservableProperty AllowAlpha_;
+	        public AtomicArrayObservableProperty<Color> DefaultColors_;
+	        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+	        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	    }
+
+	    public partial interface IColorProperty : IEntity
+	    {
+	        IObservableProperty<Color> Value { get; }
+	        IObservableProperty<bool> AllowAlpha { get; }
+	        IObservableProperty<ImmutableArray<Color>> DefaultColors { get; }
+	    }
 	    internal sealed partial class DoubleProperty: IDisposable {
             /// <summary>
             /// Exposes the current backing map, which UpdateMap may have replaced.
@@ -467,6 +503,31 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+	    partial class DoubleProperty : IDoubleProperty, Pro.Entity.Properties.IInternalEntity
+	    {
+	        private readonly ValuesFactory _valuesFactory;
+	        private readonly IEntityScheduler _scheduler;
+	        private LoroMap _map;
+	        public DoubleObservableProperty Value_;
+	        public DoubleObservableProperty Min_;
+	        public DoubleObservableProperty Max_;
+	        public DoubleObservableProperty Step_;
+	        public StringObservableProperty Units_;
+	        public EnumObservableProperty<ITestPatternDefinition.Types.IDoubleProperty.Types.ViewType> ViewType_;
+	        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+	        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	    }
+
+	    public partial interface IDoubleProperty : IEntity
+	    {
+	        IObservableProperty<double> Value { get; }
+	        IObservableProperty<double> Min { get; }
+	        IObservableProperty<double> Max { get; }
+	        IObservableProperty<double> Step { get; }
+	        IObservableProperty<string> Units { get; }
+	        IObservableProperty<ITestPatternDefinition.Types.IDoubleProperty.Types.ViewType> ViewType { get; }
+	    }
 	    internal sealed partial class FontProperty: IDisposable {
             /// <summary>
             /// Exposes the current backing map, which UpdateMap may have replaced.
@@ -559,6 +620,21 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+	    partial class FontProperty : IFontProperty, Pro.Entity.Properties.IInternalEntity
+	    {
+	        private readonly ValuesFactory _valuesFactory;
+	        private readonly IEntityScheduler _scheduler;
+	        private LoroMap _map;
+	        public AtomicObservableProperty<Font> Font_;
+	        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+	        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	    }
+
+	    public partial interface IFontProperty : IEntity
+	    {
+	        IObservableProperty<Font> Font { get; }
+	    }
 	    internal sealed partial class IntProperty: IDisposable {
             /// <summary>
             /// Exposes the current backing map, which UpdateMap may have replaced.
@@ -700,6 +776,27 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+	    partial class IntProperty : IIntProperty, Pro.Entity.Properties.IInternalEntity
+	    {
+	        private readonly ValuesFactory _valuesFactory;
+	        private readonly IEntityScheduler _scheduler;
+	        private LoroMap _map;
+	        public IntObservableProperty Value_;
+	        public IntObservableProperty Min_;
+	        public IntObservableProperty Max_;
+	        public StringObservableProperty Units_;
+	        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+	        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	    }
+
+	    public partial interface IIntProperty : IEntity
+	    {
+	        IObservableProperty<int> Value { get; }
+	        IObservableProperty<int> Min { get; }
+	        IObservableProperty<int> Max { get; }
+	        IObservableProperty<string> Units { get; }
+	    }
 	    internal sealed partial class Property: IDisposable {
             /// <summary>
             /// Exposes the current backing map, which UpdateMap may have replaced.
@@ -816,6 +913,23 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+	    partial class Property : IProperty, Pro.Entity.Properties.IInternalEntity
+	    {
+	        private readonly ValuesFactory _valuesFactory;
+	        private readonly IEntityScheduler _scheduler;
+	        private LoroMap _map;
+	        public StringObservableProperty NameLocalizationKey_;
+	        public OptionalUnionObservableProperty<ITestPatternDefinition.Types.IProperty.Types.IPropertyType> PropertyType_;
+	        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+	        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	    }
+
+	    public partial interface IProperty : IEntity
+	    {
+	        IObservableProperty<string> NameLocalizationKey { get; }
+	        IComplexObservableProperty<ITestPatternDefinition.Types.IProperty.Types.IPropertyType> PropertyType { get; }
+	    }
 	    internal sealed partial class SelectorProperty: IDisposable {
             /// <summary>
             /// Exposes the current backing map, which UpdateMap may have replaced.
@@ -922,6 +1036,23 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+	    partial class SelectorProperty : ISelectorProperty, Pro.Entity.Properties.IInternalEntity
+	    {
+	        private readonly ValuesFactory _valuesFactory;
+	        private readonly IEntityScheduler _scheduler;
+	        private LoroMap _map;
+	        public IntObservableProperty SelectedIndex_;
+	        public StringArrayObservableProperty ValueLocalizationKeys_;
+	        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+	        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	    }
+
+	    public partial interface ISelectorProperty : IEntity
+	    {
+	        IObservableProperty<int> SelectedIndex { get; }
+	        IObservableProperty<ImmutableArray<string>> ValueLocalizationKeys { get; }
+	    }
 	    internal sealed partial class StringProperty: IDisposable {
             /// <summary>
             /// Exposes the current backing map, which UpdateMap may have replaced.
@@ -1043,6 +1174,25 @@ public partial interface ITestPatternDefinition : IDisposable {
             
 	    
 	}
+
+	    partial class StringProperty : IStringProperty, Pro.Entity.Properties.IInternalEntity
+	    {
+	        private readonly ValuesFactory _valuesFactory;
+	        private readonly IEntityScheduler _scheduler;
+	        private LoroMap _map;
+	        public StringObservableProperty Value_;
+	        public IntObservableProperty MinChars_;
+	        public IntObservableProperty MaxChars_;
+	        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+	        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	    }
+
+	    public partial interface IStringProperty : IEntity
+	    {
+	        IObservableProperty<string> Value { get; }
+	        IObservableProperty<int> MinChars { get; }
+	        IObservableProperty<int> MaxChars { get; }
+	    }
 
         public partial interface IDoubleProperty: IDisposable {
             public partial class Types  {}
@@ -1239,6 +1389,21 @@ public partial interface ITestPatternDefinition : IDisposable {
                                 _ColorProperty_.Set(value);
                             }
                     }
+
+                    partial class ColorProperty : IColorProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITestPatternDefinition.Types.IColorProperty> _ColorProperty_;
+                    }
+
+                    public partial interface IColorProperty : IEntity
+                    {
+                        IObservable<ITestPatternDefinition.Types.IColorProperty> WhenValueChanges { get; }
+                        ITestPatternDefinition.Types.IColorProperty Value { get; }
+                        void Set(ITestPatternDefinition.Types.IColorProperty value);
+                    }
                     internal partial class DoubleProperty: IDisposable {
                         public LoroMap LoroMap {
                             get {
@@ -1323,6 +1488,21 @@ public partial interface ITestPatternDefinition : IDisposable {
                                 _DoubleProperty_.Set(value);
                             }
                     }
+
+                    partial class DoubleProperty : IDoubleProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITestPatternDefinition.Types.IDoubleProperty> _DoubleProperty_;
+                    }
+
+                    public partial interface IDoubleProperty : IEntity
+                    {
+                        IObservable<ITestPatternDefinition.Types.IDoubleProperty> WhenValueChanges { get; }
+                        ITestPatternDefinition.Types.IDoubleProperty Value { get; }
+                        void Set(ITestPatternDefinition.Types.IDoubleProperty value);
+                    }
                     internal partial class IntProperty: IDisposable {
                         public LoroMap LoroMap {
                             get {
@@ -1405,6 +1585,21 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		public void Set(ITestPatternDefinition.Types.IIntProperty value) {
                                 _IntProperty_.Set(value);
                             }
+                    }
+
+                    partial class IntProperty : IIntProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITestPatternDefinition.Types.IIntProperty> _IntProperty_;
+                    }
+
+                    public partial interface IIntProperty : IEntity
+                    {
+                        IObservable<ITestPatternDefinition.Types.IIntProperty> WhenValueChanges { get; }
+                        ITestPatternDefinition.Types.IIntProperty Value { get; }
+                        void Set(ITestPatternDefinition.Types.IIntProperty value);
                     }
                     internal partial class BoolProperty: IDisposable {
                         public LoroMap LoroMap {
@@ -1489,6 +1684,21 @@ public partial interface ITestPatternDefinition : IDisposable {
                                 _BoolProperty_.Set(value);
                             }
                     }
+
+                    partial class BoolProperty : IBoolProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITestPatternDefinition.Types.IBoolProperty> _BoolProperty_;
+                    }
+
+                    public partial interface IBoolProperty : IEntity
+                    {
+                        IObservable<ITestPatternDefinition.Types.IBoolProperty> WhenValueChanges { get; }
+                        ITestPatternDefinition.Types.IBoolProperty Value { get; }
+                        void Set(ITestPatternDefinition.Types.IBoolProperty value);
+                    }
                     internal partial class StringProperty: IDisposable {
                         public LoroMap LoroMap {
                             get {
@@ -1571,6 +1781,21 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		public void Set(ITestPatternDefinition.Types.IStringProperty value) {
                                 _StringProperty_.Set(value);
                             }
+                    }
+
+                    partial class StringProperty : IStringProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITestPatternDefinition.Types.IStringProperty> _StringProperty_;
+                    }
+
+                    public partial interface IStringProperty : IEntity
+                    {
+                        IObservable<ITestPatternDefinition.Types.IStringProperty> WhenValueChanges { get; }
+                        ITestPatternDefinition.Types.IStringProperty Value { get; }
+                        void Set(ITestPatternDefinition.Types.IStringProperty value);
                     }
                     internal partial class FontProperty: IDisposable {
                         public LoroMap LoroMap {
@@ -1655,6 +1880,21 @@ public partial interface ITestPatternDefinition : IDisposable {
                                 _FontProperty_.Set(value);
                             }
                     }
+
+                    partial class FontProperty : IFontProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITestPatternDefinition.Types.IFontProperty> _FontProperty_;
+                    }
+
+                    public partial interface IFontProperty : IEntity
+                    {
+                        IObservable<ITestPatternDefinition.Types.IFontProperty> WhenValueChanges { get; }
+                        ITestPatternDefinition.Types.IFontProperty Value { get; }
+                        void Set(ITestPatternDefinition.Types.IFontProperty value);
+                    }
                     internal partial class SelectorProperty: IDisposable {
                         public LoroMap LoroMap {
                             get {
@@ -1737,6 +1977,21 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		public void Set(ITestPatternDefinition.Types.ISelectorProperty value) {
                                 _SelectorProperty_.Set(value);
                             }
+                    }
+
+                    partial class SelectorProperty : ISelectorProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public ComplexObservableProperty<ITestPatternDefinition.Types.ISelectorProperty> _SelectorProperty_;
+                    }
+
+                    public partial interface ISelectorProperty : IEntity
+                    {
+                        IObservable<ITestPatternDefinition.Types.ISelectorProperty> WhenValueChanges { get; }
+                        ITestPatternDefinition.Types.ISelectorProperty Value { get; }
+                        void Set(ITestPatternDefinition.Types.ISelectorProperty value);
                     }
             }
 		}

@@ -137,6 +137,25 @@ public partial interface ITestPatternDocument : IDisposable
             public IComplexCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> Properties => Properties_;
         }
 
+        partial class TestPatternData : ITestPatternData, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public GuidObservableProperty Uuid_;
+            public StringObservableProperty NameLocalizationKey_;
+            public MapCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> Properties_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ITestPatternData : IEntity
+        {
+            IObservableProperty<Guid> Uuid { get; }
+            IObservableProperty<string> NameLocalizationKey { get; }
+            IComplexCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> Properties { get; }
+        }
+
         internal sealed partial class TestPatternStateData : IDisposable
         {
             public LoroMap LoroMap => _map;
@@ -285,6 +304,31 @@ public partial interface ITestPatternDocument : IDisposable
 
         }
 
+        partial class TestPatternStateData : ITestPatternStateData, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public OptionalGuidObservableProperty TestPatternId_;
+            public EnumObservableProperty<ITestPatternState.Types.DisplayLocation> DisplayLocation_;
+            public OptionalGuidObservableProperty SpecificScreen_;
+            public BoolObservableProperty IdentifyScreens_;
+            public EnumObservableProperty<LogoType> LogoType_;
+            public AtomicObservableProperty<Url> UserLogoLocation_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface ITestPatternStateData : IEntity
+        {
+            IObservableProperty<Guid?> TestPatternId { get; }
+            IObservableProperty<ITestPatternState.Types.DisplayLocation> DisplayLocation { get; }
+            IObservableProperty<Guid?> SpecificScreen { get; }
+            IObservableProperty<bool> IdentifyScreens { get; }
+            IObservableProperty<LogoType> LogoType { get; }
+            IObservableProperty<Url> UserLogoLocation { get; }
+        }
+
         public partial interface ITestPatternData : IDisposable
         {
             public partial class Types
@@ -380,6 +424,23 @@ public partial interface ITestPatternDocument : IDisposable
                     public IComplexCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> DependentProperties => DependentProperties_;
                 }
 
+                partial class BoolProperty : IBoolProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public BoolObservableProperty Value_;
+                    public MapCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> DependentProperties_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IBoolProperty : IEntity
+                {
+                    IObservableProperty<bool> Value { get; }
+                    IComplexCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> DependentProperties { get; }
+                }
+
                 internal sealed partial class ColorProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                 {
                     public LoroMap LoroMap => _map;
@@ -451,6 +512,21 @@ public partial interface ITestPatternDocument : IDisposable
                     public IObservableProperty<Color> Value => Value_;
                 }
 
+                partial class ColorProperty : IColorProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public AtomicObservableProperty<Color> Value_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IColorProperty : IEntity
+                {
+                    IObservableProperty<Color> Value { get; }
+                }
+
                 internal sealed partial class DoubleProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                 {
                     public LoroMap LoroMap => _map;
@@ -516,6 +592,21 @@ public partial interface ITestPatternDocument : IDisposable
                     }
 
                     public IObservableProperty<double> Value => Value_;
+                }
+
+                partial class DoubleProperty : IDoubleProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public DoubleObservableProperty Value_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IDoubleProperty : IEntity
+                {
+                    IObservableProperty<double> Value { get; }
                 }
 
                 internal sealed partial class FontProperty : Pro.Entity.Factory.IValueFactory, IDisposable
@@ -589,6 +680,21 @@ public partial interface ITestPatternDocument : IDisposable
                     public IObservableProperty<Font> Value => Value_;
                 }
 
+                partial class FontProperty : IFontProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public AtomicObservableProperty<Font> Value_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IFontProperty : IEntity
+                {
+                    IObservableProperty<Font> Value { get; }
+                }
+
                 internal sealed partial class IntProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                 {
                     public LoroMap LoroMap => _map;
@@ -654,6 +760,21 @@ public partial interface ITestPatternDocument : IDisposable
                     }
 
                     public IObservableProperty<int> Value => Value_;
+                }
+
+                partial class IntProperty : IIntProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public IntObservableProperty Value_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IIntProperty : IEntity
+                {
+                    IObservableProperty<int> Value { get; }
                 }
 
                 internal sealed partial class StringProperty : Pro.Entity.Factory.IValueFactory, IDisposable
@@ -723,6 +844,21 @@ public partial interface ITestPatternDocument : IDisposable
                     public IObservableProperty<string> Value => Value_;
                 }
 
+                partial class StringProperty : IStringProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public StringObservableProperty Value_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IStringProperty : IEntity
+                {
+                    IObservableProperty<string> Value { get; }
+                }
+
                 internal sealed partial class SelectorProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                 {
                     public LoroMap LoroMap => _map;
@@ -790,6 +926,21 @@ public partial interface ITestPatternDocument : IDisposable
                     }
 
                     public IObservableProperty<int> Value => Value_;
+                }
+
+                partial class SelectorProperty : ISelectorProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public IntObservableProperty Value_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface ISelectorProperty : IEntity
+                {
+                    IObservableProperty<int> Value { get; }
                 }
 
                 internal sealed partial class Property : Pro.Entity.Factory.IValueFactory, IDisposable
@@ -883,6 +1034,23 @@ public partial interface ITestPatternDocument : IDisposable
 
                     public IObservableProperty<string> NameLocalizationKey => NameLocalizationKey_;
                     public IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IProperty.Types.IPropertyType> PropertyType => PropertyType_;
+                }
+
+                partial class Property : IProperty, Pro.Entity.Properties.IInternalEntity
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                    private LoroMap _map;
+                    public StringObservableProperty NameLocalizationKey_;
+                    public OptionalUnionObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IProperty.Types.IPropertyType> PropertyType_;
+                    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                }
+
+                public partial interface IProperty : IEntity
+                {
+                    IObservableProperty<string> NameLocalizationKey { get; }
+                    IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IProperty.Types.IPropertyType> PropertyType { get; }
                 }
 
                 public partial interface IProperty : IDisposable
@@ -988,6 +1156,21 @@ public partial interface ITestPatternDocument : IDisposable
                                 }
                             }
 
+                            partial class ColorProperty : IColorProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty> _ColorProperty_;
+                            }
+
+                            public partial interface IColorProperty : IEntity
+                            {
+                                IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty> WhenValueChanges { get; }
+                                ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty Value { get; }
+                                void Set(ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty value);
+                            }
+
                             internal partial class DoubleProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -1069,6 +1252,21 @@ public partial interface ITestPatternDocument : IDisposable
                                 {
                                     _DoubleProperty_.Set(value);
                                 }
+                            }
+
+                            partial class DoubleProperty : IDoubleProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty> _DoubleProperty_;
+                            }
+
+                            public partial interface IDoubleProperty : IEntity
+                            {
+                                IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty> WhenValueChanges { get; }
+                                ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty Value { get; }
+                                void Set(ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty value);
                             }
 
                             internal partial class IntProperty : Pro.Entity.Factory.IValueFactory, IDisposable
@@ -1154,6 +1352,21 @@ public partial interface ITestPatternDocument : IDisposable
                                 }
                             }
 
+                            partial class IntProperty : IIntProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty> _IntProperty_;
+                            }
+
+                            public partial interface IIntProperty : IEntity
+                            {
+                                IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty> WhenValueChanges { get; }
+                                ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty Value { get; }
+                                void Set(ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty value);
+                            }
+
                             internal partial class BoolProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -1235,6 +1448,21 @@ public partial interface ITestPatternDocument : IDisposable
                                 {
                                     _BoolProperty_.Set(value);
                                 }
+                            }
+
+                            partial class BoolProperty : IBoolProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty> _BoolProperty_;
+                            }
+
+                            public partial interface IBoolProperty : IEntity
+                            {
+                                IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty> WhenValueChanges { get; }
+                                ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty Value { get; }
+                                void Set(ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty value);
                             }
 
                             internal partial class StringProperty : Pro.Entity.Factory.IValueFactory, IDisposable
@@ -1320,6 +1548,21 @@ public partial interface ITestPatternDocument : IDisposable
                                 }
                             }
 
+                            partial class StringProperty : IStringProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty> _StringProperty_;
+                            }
+
+                            public partial interface IStringProperty : IEntity
+                            {
+                                IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty> WhenValueChanges { get; }
+                                ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty Value { get; }
+                                void Set(ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty value);
+                            }
+
                             internal partial class FontProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -1403,6 +1646,21 @@ public partial interface ITestPatternDocument : IDisposable
                                 }
                             }
 
+                            partial class FontProperty : IFontProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty> _FontProperty_;
+                            }
+
+                            public partial interface IFontProperty : IEntity
+                            {
+                                IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty> WhenValueChanges { get; }
+                                ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty Value { get; }
+                                void Set(ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty value);
+                            }
+
                             internal partial class SelectorProperty : Pro.Entity.Factory.IValueFactory, IDisposable
                             {
                                 public LoroMap LoroMap => _map;
@@ -1484,6 +1742,21 @@ public partial interface ITestPatternDocument : IDisposable
                                 {
                                     _SelectorProperty_.Set(value);
                                 }
+                            }
+
+                            partial class SelectorProperty : ISelectorProperty, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty> _SelectorProperty_;
+                            }
+
+                            public partial interface ISelectorProperty : IEntity
+                            {
+                                IObservable<ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty> WhenValueChanges { get; }
+                                ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty Value { get; }
+                                void Set(ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty value);
                             }
                         }
 

@@ -151,5 +151,30 @@ public partial interface ITestPatternRenderSettings : IDisposable
             public IObservableProperty<string> Name => Name_;
             public IObservableProperty<double> FrameRate => FrameRate_;
         }
+
+        partial class Output : IOutput, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public IntObservableProperty X_;
+            public IntObservableProperty Y_;
+            public IntObservableProperty Width_;
+            public IntObservableProperty Height_;
+            public StringObservableProperty Name_;
+            public DoubleObservableProperty FrameRate_;
+            private CompositeDisposable _linkedDisposables;
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IOutput : IEntity
+        {
+            IObservableProperty<int> X { get; }
+            IObservableProperty<int> Y { get; }
+            IObservableProperty<int> Width { get; }
+            IObservableProperty<int> Height { get; }
+            IObservableProperty<string> Name { get; }
+            IObservableProperty<double> FrameRate { get; }
+        }
     }
 }

@@ -1,7 +1,7 @@
 namespace Pro.Entity;
 
 // Example entity for now
-public interface ITestPatternState : IDisposable
+public partial interface ITestPatternState : IDisposable
 {
     /// <summary>
     /// Declares no nested types; the state entity has no members yet.

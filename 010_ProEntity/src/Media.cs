@@ -145,3 +145,28 @@ public IObservableProperty<string> IdentitySchemaVersion => IdentitySchemaVersio
 public IComplexObservableProperty<IMedia.Types.IProviderInfo> Provider => Provider_;
 public IComplexObservableProperty<IMedia.Types.ITypeProperties> TypeProperties => TypeProperties_;
 }
+
+partial class Media : IMedia, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public ComplexObservableProperty<IMedia.Types.IMetadata> Metadata_;
+    public OptionalGuidObservableProperty AssetId_;
+    public StringObservableProperty IdentitySchemaVersion_;
+    public OptionalComplexObservableProperty<IMedia.Types.IProviderInfo> Provider_;
+    public OptionalUnionObservableProperty<IMedia.Types.ITypeProperties> TypeProperties_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IMedia : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IComplexObservableProperty<IMedia.Types.IMetadata> Metadata { get; }
+    IObservableProperty<Guid?> AssetId { get; }
+    IObservableProperty<string> IdentitySchemaVersion { get; }
+    IComplexObservableProperty<IMedia.Types.IProviderInfo> Provider { get; }
+    IComplexObservableProperty<IMedia.Types.ITypeProperties> TypeProperties { get; }
+}

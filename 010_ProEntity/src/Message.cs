@@ -160,3 +160,32 @@ public IObservableProperty<ClearType> ClearType => ClearType_;
 public IObservableProperty<string> MessageText => MessageText_;
 public IComplexCollection<IMessage.Types.IToken> Tokens => Tokens_;
 }
+
+partial class Message : IMessage, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public StringObservableProperty Title_;
+    public DoubleObservableProperty TimeToRemove_;
+    public BoolObservableProperty VisibleOnNetwork_;
+    public OptionalComplexObservableProperty<IMessage.Types.ITemplateIdentification> Template_;
+    public EnumObservableProperty<IMessage.Types.ClearType> ClearType_;
+    public StringObservableProperty MessageText_;
+    public global::Pro.Entity.Collections.MapCollection<IMessage.Types.IToken> Tokens_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IMessage : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Title { get; }
+    IObservableProperty<double> TimeToRemove { get; }
+    IObservableProperty<bool> VisibleOnNetwork { get; }
+    IComplexObservableProperty<IMessage.Types.ITemplateIdentification> Template { get; }
+    IObservableProperty<ClearType> ClearType { get; }
+    IObservableProperty<string> MessageText { get; }
+    IComplexCollection<IMessage.Types.IToken> Tokens { get; }
+}

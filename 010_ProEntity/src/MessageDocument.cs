@@ -78,6 +78,21 @@ public void ReleaseLinkedDisposables()
 
     public IComplexCollection<IMessage.IMessage> Messages => Messages_;
 }
+
+partial class MessageDocument : IMessageDocument, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public global::Pro.Entity.Collections.MapCollection<IMessage.IMessage> Messages_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IMessageDocument : IEntity
+{
+    IComplexCollection<IMessage.IMessage> Messages { get; }
+}
 internal sealed unsafe partial class MessageDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
     {
         
@@ -125,3 +140,13 @@ internal sealed unsafe partial class MessageDocumentDoc : EntityDocumentBase, ID
         
         public IComplexCollection<IMessage.IMessage> Messages => _entity.Messages;
     }
+
+partial class MessageDocumentDoc : IMessageDocumentDoc
+{
+    private MessageDocument _entity;
+}
+
+public partial interface IMessageDocumentDoc : IEntityDocument
+{
+    IComplexCollection<IMessage.IMessage> Messages { get; }
+}

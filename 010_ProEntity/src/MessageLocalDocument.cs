@@ -79,6 +79,21 @@ public void ReleaseLinkedDisposables()
 
     public IComplexCollection<IMessage.ILocalMessage> Messages => Messages_;
 }
+
+partial class MessageLocalDocument : IMessageLocalDocument, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public global::Pro.Entity.Collections.MapCollection<IMessage.ILocalMessage> Messages_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IMessageLocalDocument : IEntity
+{
+    IComplexCollection<IMessage.ILocalMessage> Messages { get; }
+}
 internal sealed unsafe partial class MessageLocalDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
     {
         
@@ -122,3 +137,13 @@ internal sealed unsafe partial class MessageLocalDocumentDoc : EntityDocumentBas
         
         public IComplexCollection<IMessage.ILocalMessage> Messages => _entity.Messages;
     }
+
+partial class MessageLocalDocumentDoc : IMessageLocalDocumentDoc
+{
+    private MessageLocalDocument _entity;
+}
+
+public partial interface IMessageLocalDocumentDoc : IEntityDocument
+{
+    IComplexCollection<IMessage.ILocalMessage> Messages { get; }
+}

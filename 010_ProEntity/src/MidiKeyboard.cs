@@ -115,6 +115,25 @@ public partial interface IKeyMapping
             }
         }
 
+        partial class MidiKeyboard : IMidiKeyboard, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public IntObservableProperty Channel_;
+            public IntObservableProperty Pitch_;
+            public IntObservableProperty Velocity_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IMidiKeyboard : IEntity
+        {
+            IObservableProperty<int> Channel { get; }
+            IObservableProperty<int> Pitch { get; }
+            IObservableProperty<int> Velocity { get; }
+        }
+
         internal sealed partial class MidiKeyboard
         {
             public IObservableProperty<int> Channel => Channel_;

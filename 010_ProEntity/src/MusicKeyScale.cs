@@ -92,3 +92,20 @@ public void ReleaseLinkedDisposables()
     public IObservableProperty<MusicKey> MusicKey => MusicKey_;
 public IObservableProperty<MusicScale> MusicScale => MusicScale_;
 }
+
+partial class MusicKeyScale : IMusicKeyScale, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public EnumObservableProperty<IMusicKeyScale.Types.MusicKey> MusicKey_;
+    public EnumObservableProperty<IMusicKeyScale.Types.MusicScale> MusicScale_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IMusicKeyScale : IEntity
+{
+    IObservableProperty<MusicKey> MusicKey { get; }
+    IObservableProperty<MusicScale> MusicScale { get; }
+}

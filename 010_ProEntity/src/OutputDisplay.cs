@@ -185,4 +185,45 @@ sealed internal partial class OutputDisplay : IDisposable
 	public IObservableProperty<int> HdrMaxNitsOffset => HdrMaxNitsOffset_;
 	public IComplexObservableProperty<IOutputDisplay.Types.IHardwareOptions?> HardwareOptions => HardwareOptions_;
 }
+
+partial class OutputDisplay : IOutputDisplay, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public StringObservableProperty Name_;
+    public StringObservableProperty Model_;
+    public StringObservableProperty Serial_;
+    public StringObservableProperty DeviceName_;
+    public StringObservableProperty Vendor_;
+    public UintObservableProperty ModeIndex_;
+    public AtomicObservableProperty<Rect> Bounds_;
+    public EnumObservableProperty<IOutputDisplay.Types.Type> Type_;
+    public ComplexObservableProperty<IDisplayMode> Mode_;
+    public StringObservableProperty RenderId_;
+    public IntObservableProperty VideoDelay_;
+    public EnumObservableProperty<IOutputDisplay.Types.RenderFormat> RenderFormat_;
+    public IntObservableProperty HdrMaxNitsOffset_;
+    public OptionalUnionObservableProperty<IOutputDisplay.Types.IHardwareOptions> HardwareOptions_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IOutputDisplay : IEntity
+{
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<string> Model { get; }
+    IObservableProperty<string> Serial { get; }
+    IObservableProperty<string> DeviceName { get; }
+    IObservableProperty<string> Vendor { get; }
+    IObservableProperty<uint> ModeIndex { get; }
+    IObservableProperty<Rect> Bounds { get; }
+    IObservableProperty<IOutputDisplay.Types.Type> Type { get; }
+    IComplexObservableProperty<IDisplayMode> Mode { get; }
+    IObservableProperty<string?> RenderId { get; }
+    IObservableProperty<int> VideoDelay { get; }
+    IObservableProperty<IOutputDisplay.Types.RenderFormat> RenderFormat { get; }
+    IObservableProperty<int> HdrMaxNitsOffset { get; }
+    IComplexObservableProperty<IOutputDisplay.Types.IHardwareOptions?> HardwareOptions { get; }
+}
 }

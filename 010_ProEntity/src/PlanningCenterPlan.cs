@@ -135,4 +135,35 @@ sealed internal partial class PlanningCenterPlan : IDisposable
 	public IObservableProperty<string> PlanIdStr => PlanIdStr_;
 	public IObservableProperty<string> ParentIdStr => ParentIdStr_;
 }
+
+partial class PlanningCenterPlan : IPlanningCenterPlan, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public UintObservableProperty PlanIdNum_;
+    public UintObservableProperty ParentIdNum_;
+    public StringObservableProperty SeriesTitle_;
+    public StringObservableProperty PlanTitle_;
+    public StringObservableProperty DateList_;
+    public AtomicObservableProperty<Timestamp> UpdateDate_;
+    public AtomicObservableProperty<Timestamp> LastUpdateCheckDate_;
+    public StringObservableProperty PlanIdStr_;
+    public StringObservableProperty ParentIdStr_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IPlanningCenterPlan : IEntity
+{
+    IObservableProperty<uint> PlanIdNum { get; }
+    IObservableProperty<uint> ParentIdNum { get; }
+    IObservableProperty<string> SeriesTitle { get; }
+    IObservableProperty<string> PlanTitle { get; }
+    IObservableProperty<string> DateList { get; }
+    IObservableProperty<Timestamp> UpdateDate { get; }
+    IObservableProperty<Timestamp> LastUpdateCheckDate { get; }
+    IObservableProperty<string> PlanIdStr { get; }
+    IObservableProperty<string> ParentIdStr { get; }
+}
 }

@@ -98,4 +98,25 @@ sealed internal partial class Playlist : IDisposable
 	public IComplexObservableProperty<IPlaylist.Types.IChildrenType?> ChildrenType => ChildrenType_;
 	public IComplexObservableProperty<IPlaylist.Types.ILinkData?> LinkData => LinkData_;
 }
+
+partial class Playlist : IPlaylist, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public StringObservableProperty Name_;
+    public OptionalUnionObservableProperty<IPlaylist.Types.IChildrenType> ChildrenType_;
+    public OptionalUnionObservableProperty<IPlaylist.Types.ILinkData> LinkData_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IPlaylist : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IComplexObservableProperty<IPlaylist.Types.IChildrenType?> ChildrenType { get; }
+    IComplexObservableProperty<IPlaylist.Types.ILinkData?> LinkData { get; }
+}
 }

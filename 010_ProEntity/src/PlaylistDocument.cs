@@ -87,4 +87,23 @@ sealed internal partial class PlaylistDocument : IDisposable
 	public IKeyedTree<Guid, IPlaylistNode> Playlists => Playlists_;
 	public IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes => LiveVideoPlaylistNodes_;
 }
+
+partial class PlaylistDocument : IPlaylistDocument, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public EnumObservableProperty<IPlaylistDocument.Types.Type> Type_;
+    public TreeCollection<Guid, IPlaylistNode> Playlists_;
+    public TreeCollection<Guid, IPlaylistNode> LiveVideoPlaylistNodes_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IPlaylistDocument : IEntity
+{
+    IObservableProperty<IPlaylistDocument.Types.Type> Type { get; }
+    IKeyedTree<Guid, IPlaylistNode> Playlists { get; }
+    IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes { get; }
+}
 }

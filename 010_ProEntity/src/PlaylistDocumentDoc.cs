@@ -54,4 +54,16 @@ sealed internal partial class PlaylistDocumentDoc : EntityDocumentBase, IDisposa
 	public IKeyedTree<Guid, IPlaylistNode> Playlists => _entity.Playlists;
 	public IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes => _entity.LiveVideoPlaylistNodes;
 }
+
+partial class PlaylistDocumentDoc : IPlaylistDocumentDoc
+{
+    private PlaylistDocument _entity;
+}
+
+public partial interface IPlaylistDocumentDoc : IEntityDocument
+{
+    IObservableProperty<IPlaylistDocument.Types.Type> Type { get; }
+    IKeyedTree<Guid, IPlaylistNode> Playlists { get; }
+    IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes { get; }
+}
 }

@@ -154,6 +154,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class PlaylistItem : IPlaylistItem, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem> _PlaylistItem_;
+                                }
+
+                                public partial interface IPlaylistItem : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem value);
+                                }
                             }
                         }
                     }

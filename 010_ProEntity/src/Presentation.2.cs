@@ -152,6 +152,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class Presentation : IPresentation, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation> _Presentation_;
+                                }
+
+                                public partial interface IPresentation : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IPresentation Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPresentation value);
+                                }
                             }
                         }
                     }

@@ -256,3 +256,52 @@ internal sealed partial class Presentation : IDisposable
 
     public IComplexObservableProperty<IPresentation.Types.ISlideShow> SlideShow { get => SlideShow_; }
 }
+
+partial class Presentation : IPresentation, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public Pro.Entity.Properties.GuidObservableProperty Uuid_;
+    public Pro.Entity.Properties.StringObservableProperty Name_;
+    public Pro.Entity.Properties.StringObservableProperty Notes_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<IBackground> Background_;
+    public Pro.Entity.Properties.OptionalAtomicObservableProperty<Url> ChordChart_;
+    public Pro.Entity.Properties.OptionalGuidObservableProperty SelectedArrangement_;
+    public Pro.Entity.Collections.MapCollection<IPresentation.Types.IArrangement> Arrangements_;
+    public Pro.Entity.Collections.MapDictionary<Guid, ICue> Cues_;
+    public Pro.Entity.Properties.ComplexObservableProperty<IPresentation.Types.ICcli> Ccli_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<IPresentation.Types.IBibleReference> BibleReference_;
+    public Pro.Entity.Properties.ComplexObservableProperty<IPresentation.Types.ITimeline> Timeline_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<ITransition> Transition_;
+    public Pro.Entity.Properties.EnumObservableProperty<IAction.Types.ContentDestination> ContentDestination_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<IPresentation.Types.IMultiTracksLicensing> MultiTracksLicensing_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<IPresentation.Types.IMusic> Music_;
+    public Pro.Entity.Collections.TreeCollection<Guid, IPresentation.Types.ICueGroupPlacementNode> CueGroupPlacements_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<IProviderInfo> Provider_;
+    public Pro.Entity.Properties.OptionalUnionObservableProperty<IPresentation.Types.ISlideShow> SlideShow_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IPresentation : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<string> Notes { get; }
+    IComplexObservableProperty<IBackground> Background { get; }
+    IObservableProperty<Url> ChordChart { get; }
+    IObservableProperty<Guid?> SelectedArrangement { get; }
+    Pro.Entity.Collections.IComplexCollection<IPresentation.Types.IArrangement> Arrangements { get; }
+    Pro.Entity.Collections.IKeyedCollection<Guid, ICue> Cues { get; }
+    IComplexObservableProperty<IPresentation.Types.ICcli> Ccli { get; }
+    IComplexObservableProperty<IPresentation.Types.IBibleReference> BibleReference { get; }
+    IComplexObservableProperty<IPresentation.Types.ITimeline> Timeline { get; }
+    IComplexObservableProperty<ITransition> Transition { get; }
+    IObservableProperty<IAction.Types.ContentDestination> ContentDestination { get; }
+    IComplexObservableProperty<IPresentation.Types.IMultiTracksLicensing> MultiTracksLicensing { get; }
+    IComplexObservableProperty<IPresentation.Types.IMusic> Music { get; }
+    Pro.Entity.Collections.IKeyedTree<Guid, IPresentation.Types.ICueGroupPlacementNode> CueGroupPlacements { get; }
+    IComplexObservableProperty<IProviderInfo> Provider { get; }
+    IComplexObservableProperty<IPresentation.Types.ISlideShow> SlideShow { get; }
+}

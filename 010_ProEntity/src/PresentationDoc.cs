@@ -96,3 +96,30 @@ internal sealed partial class PresentationDoc : EntityDocumentBase, IDisposable,
 
     public IComplexObservableProperty<IPresentation.Types.ISlideShow> SlideShow => _entity.SlideShow;
 }
+
+partial class PresentationDoc : IPresentationDoc
+{
+    private Presentation _entity;
+}
+
+public partial interface IPresentationDoc : IEntityDocument
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<string> Notes { get; }
+    IComplexObservableProperty<IBackground> Background { get; }
+    IObservableProperty<Url> ChordChart { get; }
+    IObservableProperty<Guid?> SelectedArrangement { get; }
+    Pro.Entity.Collections.IComplexCollection<IPresentation.Types.IArrangement> Arrangements { get; }
+    Pro.Entity.Collections.IKeyedCollection<Guid, ICue> Cues { get; }
+    IComplexObservableProperty<IPresentation.Types.ICcli> Ccli { get; }
+    IComplexObservableProperty<IPresentation.Types.IBibleReference> BibleReference { get; }
+    IComplexObservableProperty<IPresentation.Types.ITimeline> Timeline { get; }
+    IComplexObservableProperty<ITransition> Transition { get; }
+    IObservableProperty<IAction.Types.ContentDestination> ContentDestination { get; }
+    IComplexObservableProperty<IPresentation.Types.IMultiTracksLicensing> MultiTracksLicensing { get; }
+    IComplexObservableProperty<IPresentation.Types.IMusic> Music { get; }
+    Pro.Entity.Collections.IKeyedTree<Guid, IPresentation.Types.ICueGroupPlacementNode> CueGroupPlacements { get; }
+    IComplexObservableProperty<IProviderInfo> Provider { get; }
+    IComplexObservableProperty<IPresentation.Types.ISlideShow> SlideShow { get; }
+}

@@ -156,6 +156,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class PresentationNotes : IPresentationNotes, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes> _PresentationNotes_;
+                                }
+
+                                public partial interface IPresentationNotes : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes value);
+                                }
                             }
                         }
                     }

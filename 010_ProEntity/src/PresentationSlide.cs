@@ -136,3 +136,28 @@ internal sealed partial class PresentationSlide : IDisposable
 
     public IComplexObservableProperty<IProviderInfo> Provider { get => Provider_; }
 }
+
+partial class PresentationSlide : IPresentationSlide, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public Pro.Entity.Properties.ComplexObservableProperty<ISlide> BaseSlide_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<IPresentationSlide.Types.INotes> Notes_;
+    public Pro.Entity.Collections.MapCollection<IAlignmentGuide> TemplateGuidelines_;
+    public Pro.Entity.Properties.OptionalAtomicObservableProperty<Url> ChordChart_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<ITransition> Transition_;
+    public Pro.Entity.Properties.OptionalComplexObservableProperty<IProviderInfo> Provider_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IPresentationSlide : IEntity
+{
+    IComplexObservableProperty<ISlide> BaseSlide { get; }
+    IComplexObservableProperty<IPresentationSlide.Types.INotes> Notes { get; }
+    Pro.Entity.Collections.IComplexCollection<IAlignmentGuide> TemplateGuidelines { get; }
+    IObservableProperty<Url> ChordChart { get; }
+    IComplexObservableProperty<ITransition> Transition { get; }
+    IComplexObservableProperty<IProviderInfo> Provider { get; }
+}

@@ -152,6 +152,25 @@ namespace Pro.Entity
 
     }
 
+    partial class KeyMapping : IKeyMapping, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public ComplexObservableProperty<IKeyMapping.Types.IComputerKeyboard> Keyboard_;
+        public ComplexObservableProperty<IKeyMapping.Types.IMidiKeyboard> Midi_;
+        public OptionalAtomicObservableProperty<IKeyMapping.Types.TargetIdentifier> TargetIdentifier_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IKeyMapping : IEntity
+    {
+        IComplexObservableProperty<IKeyMapping.Types.IComputerKeyboard> Keyboard { get; }
+        IComplexObservableProperty<IKeyMapping.Types.IMidiKeyboard> Midi { get; }
+        IObservableProperty<IKeyMapping.Types.TargetIdentifier> TargetIdentifier { get; }
+    }
+
     internal sealed partial class KeyMappingDocument : System.IDisposable {
         public LoroMap LoroMap
         {
@@ -243,6 +262,21 @@ namespace Pro.Entity
 
     }
 
+    partial class KeyMappingDocument : IKeyMappingDocument, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public MapDictionary<IKeyMapping.Types.TargetIdentifier, IKeyMapping> Keymappings_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IKeyMappingDocument : IEntity
+    {
+        IKeyedCollection<IKeyMapping.Types.TargetIdentifier, IKeyMapping> Keymappings { get; }
+    }
+
     internal sealed partial class KeyMappingDocumentDoc : EntityDocumentBase, System.IDisposable, System.IAsyncDisposable {
         public KeyMappingDocumentDoc(
             ValuesFactory valuesFactory,
@@ -324,6 +358,16 @@ namespace Pro.Entity
         }
     }
 
+    partial class KeyMappingDocumentDoc : IKeyMappingDocumentDoc
+    {
+        private KeyMappingDocument _entity;
+    }
+
+    public partial interface IKeyMappingDocumentDoc : IEntityDocument
+    {
+        IKeyedCollection<IKeyMapping.Types.TargetIdentifier, IKeyMapping> Keymappings { get; }
+    }
+
     internal sealed partial class Layer : System.IDisposable {
         public LoroMap LoroMap
         {
@@ -401,6 +445,19 @@ namespace Pro.Entity
             _linkedDisposables.Dispose();
         }
 
+    }
+
+    partial class Layer : ILayer, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ILayer : IEntity
+    {
     }
 
     internal sealed partial class Library : System.IDisposable {
@@ -512,6 +569,23 @@ namespace Pro.Entity
 
     }
 
+    partial class Library : ILibrary, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public AtomicObservableProperty<Url> Url_;
+        public OptionalUnionObservableProperty<ILibrary.Types.IChildType> ChildType_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ILibrary : IEntity
+    {
+        IObservableProperty<Url> Url { get; }
+        IComplexObservableProperty<ILibrary.Types.IChildType> ChildType { get; }
+    }
+
     internal sealed partial class LibraryItem : System.IDisposable {
         public LoroMap LoroMap
         {
@@ -604,6 +678,21 @@ namespace Pro.Entity
 
     }
 
+    partial class LibraryItem : ILibraryItem, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public AtomicObservableProperty<Url> Url_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ILibraryItem : IEntity
+    {
+        IObservableProperty<Url> Url { get; }
+    }
+
     internal sealed partial class LibraryTreeDocument : System.IDisposable {
         public LoroMap LoroMap
         {
@@ -691,6 +780,21 @@ namespace Pro.Entity
 
     }
 
+    partial class LibraryTreeDocument : ILibraryTreeDocument, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public ComplexObservableProperty<ILibrary> RootLibrary_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ILibraryTreeDocument : IEntity
+    {
+        IComplexObservableProperty<ILibrary> RootLibrary { get; }
+    }
+
     internal sealed partial class LibraryTreeDocumentDoc : EntityDocumentBase, System.IDisposable, System.IAsyncDisposable {
         public LibraryTreeDocumentDoc(
             ValuesFactory valuesFactory,
@@ -754,6 +858,16 @@ namespace Pro.Entity
         {
             get { return _entity.RootLibrary; }
         }
+    }
+
+    partial class LibraryTreeDocumentDoc : ILibraryTreeDocumentDoc
+    {
+        private LibraryTreeDocument _entity;
+    }
+
+    public partial interface ILibraryTreeDocumentDoc : IEntityDocument
+    {
+        IComplexObservableProperty<ILibrary> RootLibrary { get; }
     }
 
     internal sealed partial class LocalMessage : System.IDisposable {
@@ -856,6 +970,23 @@ namespace Pro.Entity
 
     }
 
+    partial class LocalMessage : ILocalMessage, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public GuidObservableProperty Uuid_;
+        public MapCollection<IMessage.Types.ITokenValue> TokenValues_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ILocalMessage : IEntity
+    {
+        IObservableProperty<System.Guid> Uuid { get; }
+        IComplexCollection<IMessage.Types.ITokenValue> TokenValues { get; }
+    }
+
     internal sealed partial class LocalTimer : System.IDisposable {
         public LoroMap LoroMap
         {
@@ -953,6 +1084,23 @@ namespace Pro.Entity
 
     }
 
+    partial class LocalTimer : ILocalTimer, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public GuidObservableProperty Uuid_;
+        public ComplexObservableProperty<ITimer.Types.IConfiguration> Configuration_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ILocalTimer : IEntity
+    {
+        IObservableProperty<System.Guid> Uuid { get; }
+        IComplexObservableProperty<ITimer.Types.IConfiguration> Configuration { get; }
+    }
+
     internal sealed partial class MacrosDocument : System.IDisposable {
         public LoroMap LoroMap
         {
@@ -1040,6 +1188,21 @@ namespace Pro.Entity
 
     }
 
+    partial class MacrosDocument : IMacrosDocument, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public MapCollection<IMacrosDocument.Types.IMacroCollection> MacroCollections_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IMacrosDocument : IEntity
+    {
+        IComplexCollection<IMacrosDocument.Types.IMacroCollection> MacroCollections { get; }
+    }
+
     internal sealed partial class MacrosDocumentDoc : EntityDocumentBase, System.IDisposable, System.IAsyncDisposable {
         public MacrosDocumentDoc(
             ValuesFactory valuesFactory,
@@ -1106,6 +1269,16 @@ namespace Pro.Entity
         {
             get { return _entity.MacroCollections; }
         }
+    }
+
+    partial class MacrosDocumentDoc : IMacrosDocumentDoc
+    {
+        private MacrosDocument _entity;
+    }
+
+    public partial interface IMacrosDocumentDoc : IEntityDocument
+    {
+        IComplexCollection<IMacrosDocument.Types.IMacroCollection> MacroCollections { get; }
     }
 
 }

@@ -148,6 +148,27 @@ namespace Pro.Entity {
 		/// <inheritdoc />
 		public IComplexObservableProperty<IPlaylistItem.Types.IItemType> ItemType => this.ItemType_;
 	}
+
+	partial class PlaylistItem : IPlaylistItem, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public GuidObservableProperty Uuid_;
+	    public StringObservableProperty Name_;
+	    public BoolObservableProperty IsHidden_;
+	    public OptionalUnionObservableProperty<IPlaylistItem.Types.IItemType> ItemType_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface IPlaylistItem : IEntity
+	{
+	    IObservableProperty<Guid> Uuid { get; }
+	    IObservableProperty<String> Name { get; }
+	    IObservableProperty<Boolean> IsHidden { get; }
+	    IComplexObservableProperty<IPlaylistItem.Types.IItemType> ItemType { get; }
+	}
 	/// <summary>
 	///	<para>Local-only playlist metadata</para>
 	///	<para>&lt;code&gt;
@@ -252,6 +273,25 @@ namespace Pro.Entity {
 		/// <inheritdoc />
 		public IComplexCollection<IPlaylistLocal> Playlists => this.Playlists_;
 	}
+
+	partial class PlaylistLocal : IPlaylistLocal, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public GuidObservableProperty Uuid_;
+	    public BoolObservableProperty Expanded_;
+	    public MapCollection<IPlaylistLocal> Playlists_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface IPlaylistLocal : IEntity
+	{
+	    IObservableProperty<Guid> Uuid { get; }
+	    IObservableProperty<Boolean> Expanded { get; }
+	    IComplexCollection<IPlaylistLocal> Playlists { get; }
+	}
 	/// <summary>
 	///	<para>Local-only playlist document metadata</para>
 	///	<para>&lt;code&gt;
@@ -343,6 +383,23 @@ namespace Pro.Entity {
 		/// <inheritdoc />
 		public IKeyedCollection<Guid,IPlaylistNodeLocal> NodeStates => this.NodeStates_;
 	}
+
+	partial class PlaylistLocalDocument : IPlaylistLocalDocument, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public EnumObservableProperty<IPlaylistDocument.Types.Type> Type_;
+	    public MapDictionary<Guid, IPlaylistNodeLocal> NodeStates_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface IPlaylistLocalDocument : IEntity
+	{
+	    IObservableProperty<IPlaylistDocument.Types.Type> Type { get; }
+	    IKeyedCollection<Guid,IPlaylistNodeLocal> NodeStates { get; }
+	}
 	internal sealed partial class PlaylistLocalDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable {
 
 		/// <summary>
@@ -406,6 +463,17 @@ namespace Pro.Entity {
 		
 		/// <inheritdoc />
 		public IKeyedCollection<Guid,IPlaylistNodeLocal> NodeStates => this._entity.NodeStates;
+	}
+
+	partial class PlaylistLocalDocumentDoc : IPlaylistLocalDocumentDoc
+	{
+	    private PlaylistLocalDocument _entity;
+	}
+
+	public partial interface IPlaylistLocalDocumentDoc : IEntityDocument
+	{
+	    IObservableProperty<IPlaylistDocument.Types.Type> Type { get; }
+	    IKeyedCollection<Guid,IPlaylistNodeLocal> NodeStates { get; }
 	}
 	/// <summary>
 	///	<para>Playlist node data</para>
@@ -555,6 +623,29 @@ namespace Pro.Entity {
 		}
 
 	}
+
+	partial class PlaylistNode : IPlaylistNode, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public GuidObservableProperty Uuid_;
+	    public StringObservableProperty Name_;
+	    public OptionalUnionObservableProperty<IPlaylistNode.Types.IKind> Kind_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface IPlaylistNode : IEntity
+	{
+	    IObservableProperty<Guid> Uuid { get; }
+	    IObservableProperty<String> Name { get; }
+	    IComplexObservableProperty<IPlaylistNode.Types.IKind> Kind { get; }
+	    void ConnectToTree(ITreeNodeContext<IPlaylistNode> context, TreeId id);
+	    IPlaylistNode? TreeParent { get; }
+	    IReadOnlyList<IPlaylistNode> TreeChildren { get; }
+	    IObservable<IReadOnlyList<IPlaylistNode>> WhenTreeChildrenChange { get; }
+	}
 	/// <summary>
 	///	<para>Local-only playlist node metadata</para>
 	///	<para>&lt;code&gt;
@@ -644,6 +735,23 @@ namespace Pro.Entity {
 		/// <inheritdoc />
 		public IObservableProperty<Boolean> Expanded => this.Expanded_;
 	}
+
+	partial class PlaylistNodeLocal : IPlaylistNodeLocal, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public GuidObservableProperty Uuid_;
+	    public BoolObservableProperty Expanded_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface IPlaylistNodeLocal : IEntity
+	{
+	    IObservableProperty<Guid> Uuid { get; }
+	    IObservableProperty<Boolean> Expanded { get; }
+	}
 	/// <summary>
 	///	<para>Playlist template data</para>
 	///	<para>&lt;code&gt;
@@ -724,6 +832,21 @@ namespace Pro.Entity {
 		/// <inheritdoc />
 		public IComplexCollection<IPlaylistTemplate.Types.ITemplate> Templates => this.Templates_;
 	}
+
+	partial class PlaylistTemplate : IPlaylistTemplate, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public MapCollection<IPlaylistTemplate.Types.ITemplate> Templates_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface IPlaylistTemplate : IEntity
+	{
+	    IComplexCollection<IPlaylistTemplate.Types.ITemplate> Templates { get; }
+	}
 	internal sealed partial class PlaylistTemplateDoc : EntityDocumentBase, IDisposable, IAsyncDisposable {
 
 		/// <summary>
@@ -778,6 +901,16 @@ namespace Pro.Entity {
 
 		/// <inheritdoc />
 		public IComplexCollection<IPlaylistTemplate.Types.ITemplate> Templates => this._entity.Templates;
+	}
+
+	partial class PlaylistTemplateDoc : IPlaylistTemplateDoc
+	{
+	    private PlaylistTemplate _entity;
+	}
+
+	public partial interface IPlaylistTemplateDoc : IEntityDocument
+	{
+	    IComplexCollection<IPlaylistTemplate.Types.ITemplate> Templates { get; }
 	}
 }
 

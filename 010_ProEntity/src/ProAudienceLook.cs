@@ -122,3 +122,26 @@ internal sealed partial class ProAudienceLook : IDisposable
 
     public IObservableProperty<double> TransitionDuration { get => TransitionDuration_; }
 }
+
+partial class ProAudienceLook : IProAudienceLook, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public Pro.Entity.Properties.GuidObservableProperty Uuid_;
+    public Pro.Entity.Properties.OptionalStringObservableProperty Name_;
+    public Pro.Entity.Collections.MapCollection<IProAudienceLook.Types.ISolneNorLook> ScreenLooks_;
+    public Pro.Entity.Properties.OptionalGuidObservableProperty OriginalLookUuid_;
+    public Pro.Entity.Properties.DoubleObservableProperty TransitionDuration_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IProAudienceLook : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    Pro.Entity.Collections.IComplexCollection<IProAudienceLook.Types.ISolneNorLook> ScreenLooks { get; }
+    IObservableProperty<Guid?> OriginalLookUuid { get; }
+    IObservableProperty<double> TransitionDuration { get; }
+}

@@ -207,4 +207,31 @@ namespace Pro.Entity
 
         public global::Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.IRenderingEnabledOptional> RenderingEnabledOptional => RenderingEnabledOptional_;
     }
+
+    partial class ProPresenterScreen : IProPresenterScreen, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public StringObservableProperty Name_;
+        public EnumObservableProperty<Pro.Entity.IProPresenterScreen.Types.ScreenType> ScreenType_;
+        public AtomicObservableProperty<Pro.Entity.Color> BackgroundColor_;
+        public GuidObservableProperty Uuid_;
+        public BoolObservableProperty BackgroundColorEnabled_;
+        public OptionalUnionObservableProperty<Pro.Entity.IProPresenterScreen.Types.IArrangement> Arrangement_;
+        public OptionalUnionObservableProperty<Pro.Entity.IProPresenterScreen.Types.IRenderingEnabledOptional> RenderingEnabledOptional_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IProPresenterScreen : IEntity
+    {
+        global::Pro.Entity.Properties.IObservableProperty<string> Name { get; }
+        global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.ScreenType> ScreenType { get; }
+        global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.Color> BackgroundColor { get; }
+        global::Pro.Entity.Properties.IObservableProperty<global::System.Guid> Uuid { get; }
+        global::Pro.Entity.Properties.IObservableProperty<bool> BackgroundColorEnabled { get; }
+        global::Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.IArrangement> Arrangement { get; }
+        global::Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.IRenderingEnabledOptional> RenderingEnabledOptional { get; }
+    }
 }

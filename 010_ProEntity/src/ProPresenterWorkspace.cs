@@ -250,4 +250,37 @@ namespace Pro.Entity
 
         public global::Pro.Entity.Properties.IObservableProperty<uint> BundledThemeRolloutSequence => BundledThemeRolloutSequence_;
     }
+
+    partial class ProPresenterWorkspace : IProPresenterWorkspace, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public MapCollection<Pro.Entity.IProAudienceLook> AudienceLooks_;
+        public MapCollection<Pro.Entity.IProMask> Masks_;
+        public ComplexObservableProperty<Pro.Entity.IRecording.Types.ISettingsDocument> RecordSettings_;
+        public DoubleObservableProperty AudioInputTransitionTime_;
+        public MapCollection<Pro.Entity.ICloudProPresenterScreen> CloudOutputScreens_;
+        public MapCollection<Pro.Entity.ICloudVideoInput> CloudVideoInputs_;
+        public MapCollection<Pro.Entity.ICloudAudioInput> CloudAudioInputs_;
+        public UintObservableProperty AudioChannelCount_;
+        public StringObservableProperty MediaIdentitySchemaVersion_;
+        public UintObservableProperty BundledThemeRolloutSequence_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IProPresenterWorkspace : IEntity
+    {
+        global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IProAudienceLook> AudienceLooks { get; }
+        global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IProMask> Masks { get; }
+        global::Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IRecording.Types.ISettingsDocument> RecordSettings { get; }
+        global::Pro.Entity.Properties.IObservableProperty<double> AudioInputTransitionTime { get; }
+        global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.ICloudProPresenterScreen> CloudOutputScreens { get; }
+        global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.ICloudVideoInput> CloudVideoInputs { get; }
+        global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.ICloudAudioInput> CloudAudioInputs { get; }
+        global::Pro.Entity.Properties.IObservableProperty<uint> AudioChannelCount { get; }
+        global::Pro.Entity.Properties.IObservableProperty<string> MediaIdentitySchemaVersion { get; }
+        global::Pro.Entity.Properties.IObservableProperty<uint> BundledThemeRolloutSequence { get; }
+    }
 }

@@ -80,4 +80,23 @@ namespace Pro.Entity
 
         public Pro.Entity.Properties.IObservableProperty<uint> BundledThemeRolloutSequence => _entity.BundledThemeRolloutSequence;
     }
+
+    partial class ProPresenterWorkspaceDoc : IProPresenterWorkspaceDoc
+    {
+        private ProPresenterWorkspace _entity;
+    }
+
+    public partial interface IProPresenterWorkspaceDoc : IEntityDocument
+    {
+        Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IProAudienceLook> AudienceLooks { get; }
+        Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IProMask> Masks { get; }
+        Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IRecording.Types.ISettingsDocument> RecordSettings { get; }
+        Pro.Entity.Properties.IObservableProperty<double> AudioInputTransitionTime { get; }
+        Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.ICloudProPresenterScreen> CloudOutputScreens { get; }
+        Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.ICloudVideoInput> CloudVideoInputs { get; }
+        Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.ICloudAudioInput> CloudAudioInputs { get; }
+        Pro.Entity.Properties.IObservableProperty<uint> AudioChannelCount { get; }
+        Pro.Entity.Properties.IObservableProperty<string> MediaIdentitySchemaVersion { get; }
+        Pro.Entity.Properties.IObservableProperty<uint> BundledThemeRolloutSequence { get; }
+    }
 }

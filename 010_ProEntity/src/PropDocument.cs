@@ -116,4 +116,21 @@ namespace Pro.Entity
 
         public global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPropDocument.Types.IPropCollection> PropCollections => PropCollections_;
     }
+
+    partial class PropDocument : IPropDocument, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public ComplexObservableProperty<Pro.Entity.ITransition> Transition_;
+        public MapCollection<Pro.Entity.IPropDocument.Types.IPropCollection> PropCollections_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IPropDocument : IEntity
+    {
+        global::Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.ITransition> Transition { get; }
+        global::Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPropDocument.Types.IPropCollection> PropCollections { get; }
+    }
 }

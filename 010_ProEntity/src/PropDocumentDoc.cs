@@ -64,4 +64,15 @@ namespace Pro.Entity
 
         public Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPropDocument.Types.IPropCollection> PropCollections => _entity.PropCollections;
     }
+
+    partial class PropDocumentDoc : IPropDocumentDoc
+    {
+        private PropDocument _entity;
+    }
+
+    public partial interface IPropDocumentDoc : IEntityDocument
+    {
+        Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.ITransition> Transition { get; }
+        Pro.Entity.Collections.IComplexCollection<global::Pro.Entity.IPropDocument.Types.IPropCollection> PropCollections { get; }
+    }
 }

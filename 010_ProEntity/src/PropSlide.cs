@@ -152,4 +152,25 @@ namespace Pro.Entity
 
         public global::Pro.Entity.Properties.IObservableProperty<double> AutoClearDuration => AutoClearDuration_;
     }
+
+    partial class PropSlide : IPropSlide, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public ComplexObservableProperty<Pro.Entity.ISlide> BaseSlide_;
+        public ComplexObservableProperty<Pro.Entity.ITransition> Transition_;
+        public BoolObservableProperty AutoClearEnabled_;
+        public DoubleObservableProperty AutoClearDuration_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IPropSlide : IEntity
+    {
+        global::Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.ISlide> BaseSlide { get; }
+        global::Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.ITransition> Transition { get; }
+        global::Pro.Entity.Properties.IObservableProperty<bool> AutoClearEnabled { get; }
+        global::Pro.Entity.Properties.IObservableProperty<double> AutoClearDuration { get; }
+    }
 }

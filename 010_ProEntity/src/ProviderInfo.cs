@@ -164,4 +164,27 @@ namespace Pro.Entity
         }
 
     }
+
+    partial class ProviderInfo : IProviderInfo, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        public StringObservableProperty Provider_;
+        public StringObservableProperty ItemId_;
+        public OptionalStringObservableProperty RenditionId_;
+        public OptionalStringObservableProperty ContentVersion_;
+        public OptionalStringObservableProperty ParentId_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IProviderInfo : IEntity
+    {
+        IObservableProperty<string> Provider { get; }
+        IObservableProperty<string> ItemId { get; }
+        IObservableProperty<string> RenditionId { get; }
+        IObservableProperty<string> ContentVersion { get; }
+        IObservableProperty<string> ParentId { get; }
+    }
 }

@@ -84,4 +84,17 @@ namespace Pro.Entity
         }
 
     }
+
+    partial class Recording : IRecording, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IRecording : IEntity
+    {
+    }
 }

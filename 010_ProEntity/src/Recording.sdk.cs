@@ -107,6 +107,23 @@ public partial interface IRecording : IDisposable
 			public IObservableProperty<Guid> Id { get { return Id_; } }
 			public IComplexCollection<IRecording.Types.ILocalStream> Streams { get { return Streams_; } }
 		}
+
+		partial class LocalPreset : ILocalPreset, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public GuidObservableProperty Id_;
+		    public MapCollection<IRecording.Types.ILocalStream> Streams_;
+		    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface ILocalPreset : IEntity
+		{
+		    IObservableProperty<Guid> Id { get; }
+		    IComplexCollection<IRecording.Types.ILocalStream> Streams { get; }
+		}
 		internal sealed partial class LocalStream : IDisposable
 		{
 			public LoroMap LoroMap { get { return _map; } }
@@ -196,6 +213,27 @@ public partial interface IRecording : IDisposable
 			public IComplexCollection<IDigitalAudio.Types.IDevice.Types.IMap> AudioMap { get { return AudioMap_; } }
 			public IObservableProperty<bool> IsAudioCustomMapped { get { return IsAudioCustomMapped_; } }
 		}
+
+		partial class LocalStream : ILocalStream, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public GuidObservableProperty Id_;
+		    public MapCollection<IRecording.Types.ILocalStream.Types.ILocalDestination> Destinations_;
+		    public MapCollection<IDigitalAudio.Types.IDevice.Types.IMap> AudioMap_;
+		    public BoolObservableProperty IsAudioCustomMapped_;
+		    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface ILocalStream : IEntity
+		{
+		    IObservableProperty<Guid> Id { get; }
+		    IComplexCollection<IRecording.Types.ILocalStream.Types.ILocalDestination> Destinations { get; }
+		    IComplexCollection<IDigitalAudio.Types.IDevice.Types.IMap> AudioMap { get; }
+		    IObservableProperty<bool> IsAudioCustomMapped { get; }
+		}
 		internal sealed partial class Preset : IDisposable
 		{
 			public LoroMap LoroMap { get { return _map; } }
@@ -274,6 +312,25 @@ public partial interface IRecording : IDisposable
 			public IObservableProperty<string> Name { get { return Name_; } }
 			public IComplexCollection<IRecording.Types.IStream> Streams { get { return Streams_; } }
 		}
+
+		partial class Preset : IPreset, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public GuidObservableProperty Id_;
+		    public StringObservableProperty Name_;
+		    public MapCollection<IRecording.Types.IStream> Streams_;
+		    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface IPreset : IEntity
+		{
+		    IObservableProperty<Guid> Id { get; }
+		    IObservableProperty<string> Name { get; }
+		    IComplexCollection<IRecording.Types.IStream> Streams { get; }
+		}
 		internal sealed partial class SettingsDocument : IDisposable
 		{
 			public LoroMap LoroMap { get { return _map; } }
@@ -337,6 +394,21 @@ public partial interface IRecording : IDisposable
 			}
 
 			public IComplexCollection<IRecording.Types.IPreset> Presets { get { return Presets_; } }
+		}
+
+		partial class SettingsDocument : ISettingsDocument, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public MapCollection<IRecording.Types.IPreset> Presets_;
+		    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface ISettingsDocument : IEntity
+		{
+		    IComplexCollection<IRecording.Types.IPreset> Presets { get; }
 		}
 		internal sealed partial class SettingsLocalDocument : IDisposable
 		{
@@ -423,6 +495,25 @@ public partial interface IRecording : IDisposable
 			public IComplexCollection<IRecording.Types.ILocalPreset> Presets { get { return Presets_; } }
 			public IComplexObservableProperty<IRecording.Types.IPreset> ActivePreset { get { return ActivePreset_; } }
 			public IComplexObservableProperty<IRecording.Types.ILocalPreset> ActiveLocalPreset { get { return ActiveLocalPreset_; } }
+		}
+
+		partial class SettingsLocalDocument : ISettingsLocalDocument, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public MapCollection<IRecording.Types.ILocalPreset> Presets_;
+		    public OptionalComplexObservableProperty<IRecording.Types.IPreset> ActivePreset_;
+		    public OptionalComplexObservableProperty<IRecording.Types.ILocalPreset> ActiveLocalPreset_;
+		    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface ISettingsLocalDocument : IEntity
+		{
+		    IComplexCollection<IRecording.Types.ILocalPreset> Presets { get; }
+		    IComplexObservableProperty<IRecording.Types.IPreset> ActivePreset { get; }
+		    IComplexObservableProperty<IRecording.Types.ILocalPreset> ActiveLocalPreset { get; }
 		}
 		internal sealed partial class Stream : IDisposable
 		{
@@ -518,6 +609,27 @@ public partial interface IRecording : IDisposable
 			public IComplexObservableProperty<IRecording.Types.IStream.Types.ISource> Source { get { return Source_; } }
 
 		}
+
+		partial class Stream : IStream, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public GuidObservableProperty Id_;
+		    public ComplexObservableProperty<IRecording.Types.IStream.Types.IEncoder> Encoder_;
+		    public MapCollection<IRecording.Types.IStream.Types.IDestination> Destinations_;
+		    public OptionalUnionObservableProperty<IRecording.Types.IStream.Types.ISource> Source_;
+		    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface IStream : IEntity
+		{
+		    IObservableProperty<Guid> Id { get; }
+		    IComplexObservableProperty<IRecording.Types.IStream.Types.IEncoder> Encoder { get; }
+		    IComplexCollection<IRecording.Types.IStream.Types.IDestination> Destinations { get; }
+		    IComplexObservableProperty<IRecording.Types.IStream.Types.ISource> Source { get; }
+		}
 		public partial interface ILocalStream : IDisposable
 		{
 			public partial class Types
@@ -585,6 +697,21 @@ public partial interface IRecording : IDisposable
 					}
 
 					public IComplexObservableProperty<IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination> Destination { get { return Destination_; } }
+				}
+
+				partial class LocalDestination : ILocalDestination, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public OptionalUnionObservableProperty<IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination> Destination_;
+				    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ILocalDestination : IEntity
+				{
+				    IComplexObservableProperty<IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination> Destination { get; }
 				}
 				internal sealed partial class LocalDiskDestination : IDisposable
 				{
@@ -654,6 +781,21 @@ public partial interface IRecording : IDisposable
 					}
 
 					public IObservableProperty<Url> Location { get { return Location_; } }
+				}
+
+				partial class LocalDiskDestination : ILocalDiskDestination, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public AtomicObservableProperty<Url> Location_;
+				    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ILocalDiskDestination : IEntity
+				{
+				    IObservableProperty<Url> Location { get; }
 				}
 			}
 		}
@@ -728,6 +870,21 @@ public partial interface IRecording : IDisposable
 
 					public IComplexObservableProperty<IRecording.Types.IStream.Types.IDestination.Types.IDestination> _Destination { get { return _Destination_; } }
 				}
+
+				partial class Destination : IDestination, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public OptionalUnionObservableProperty<IRecording.Types.IStream.Types.IDestination.Types.IDestination> _Destination_;
+				    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface IDestination : IEntity
+				{
+				    IComplexObservableProperty<IRecording.Types.IStream.Types.IDestination.Types.IDestination> _Destination { get; }
+				}
 				internal sealed partial class DiskDestination : IDisposable
 				{
 					public LoroMap LoroMap { get { return _map; } }
@@ -792,6 +949,21 @@ public partial interface IRecording : IDisposable
 					}
 
 					public IObservableProperty<IRecording.Types.IStream.Types.Container> Container { get { return Container_; } }
+				}
+
+				partial class DiskDestination : IDiskDestination, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public EnumObservableProperty<IRecording.Types.IStream.Types.Container> Container_;
+				    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface IDiskDestination : IEntity
+				{
+				    IObservableProperty<IRecording.Types.IStream.Types.Container> Container { get; }
 				}
 				internal sealed partial class Encoder : IDisposable
 				{
@@ -902,6 +1074,33 @@ public partial interface IRecording : IDisposable
 					public IObservableProperty<uint> VideoBitrate { get { return VideoBitrate_; } }
 					public IObservableProperty<uint> AudioBitrate { get { return AudioBitrate_; } }
 				}
+
+				partial class Encoder : IEncoder, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public EnumObservableProperty<IRecording.Types.IStream.Types.Codec> Codec_;
+				    public UintObservableProperty VideoWidth_;
+				    public UintObservableProperty VideoHeight_;
+				    public BoolObservableProperty IsInterlaced_;
+				    public EnumObservableProperty<IRecording.Types.IStream.Types.FrameRate> FrameRate_;
+				    public UintObservableProperty VideoBitrate_;
+				    public UintObservableProperty AudioBitrate_;
+				    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface IEncoder : IEntity
+				{
+				    IObservableProperty<IRecording.Types.IStream.Types.Codec> Codec { get; }
+				    IObservableProperty<uint> VideoWidth { get; }
+				    IObservableProperty<uint> VideoHeight { get; }
+				    IObservableProperty<bool> IsInterlaced { get; }
+				    IObservableProperty<IRecording.Types.IStream.Types.FrameRate> FrameRate { get; }
+				    IObservableProperty<uint> VideoBitrate { get; }
+				    IObservableProperty<uint> AudioBitrate { get; }
+				}
 				internal sealed partial class OutputScreenSource : IDisposable
 				{
 					public LoroMap LoroMap { get { return _map; } }
@@ -974,6 +1173,23 @@ public partial interface IRecording : IDisposable
 					public IObservableProperty<Guid?> ScreenId { get { return ScreenId_; } }
 					public IObservableProperty<string?> ScreenName { get { return ScreenName_; } }
 				}
+
+				partial class OutputScreenSource : IOutputScreenSource, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public OptionalGuidObservableProperty ScreenId_;
+				    public OptionalStringObservableProperty ScreenName_;
+				    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface IOutputScreenSource : IEntity
+				{
+				    IObservableProperty<Guid?> ScreenId { get; }
+				    IObservableProperty<string?> ScreenName { get; }
+				}
 				internal sealed partial class RtmpDestination : IDisposable
 				{
 					public LoroMap LoroMap { get { return _map; } }
@@ -1045,6 +1261,23 @@ public partial interface IRecording : IDisposable
 
 					public IObservableProperty<string> Address { get { return Address_; } }
 					public IObservableProperty<string> Key { get { return Key_; } }
+				}
+
+				partial class RtmpDestination : IRtmpDestination, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public StringObservableProperty Address_;
+				    public StringObservableProperty Key_;
+				    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface IRtmpDestination : IEntity
+				{
+				    IObservableProperty<string> Address { get; }
+				    IObservableProperty<string> Key { get; }
 				}
 				internal partial class SourceFactory
 				{
@@ -1173,6 +1406,21 @@ public partial interface IRecording : IDisposable
 							_OutputScreen_.Set(value);
 						}
 					}
+
+					partial class OutputScreen : IOutputScreen, ISource, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly IEntityScheduler _scheduler;
+					    private LoroMap _map;
+					    public ComplexObservableProperty<IRecording.Types.IStream.Types.IOutputScreenSource> _OutputScreen_;
+					}
+
+					public partial interface IOutputScreen : IEntity
+					{
+					    global::System.IObservable<IRecording.Types.IStream.Types.IOutputScreenSource> WhenValueChanges { get; }
+					    IRecording.Types.IStream.Types.IOutputScreenSource Value { get; }
+					    void Set(IRecording.Types.IStream.Types.IOutputScreenSource value);
+					}
 				}
 			}
 		}
@@ -1298,6 +1546,21 @@ public partial interface IRecording : IDisposable
 								{
 									_Disk_.Set(value);
 								}
+							}
+
+							partial class Disk : IDisk, IDestination, Pro.Entity.Properties.IInternalEntity
+							{
+							    private readonly ValuesFactory _valuesFactory;
+							    private readonly IEntityScheduler _scheduler;
+							    private LoroMap _map;
+							    public ComplexObservableProperty<IRecording.Types.ILocalStream.Types.ILocalDiskDestination> _Disk_;
+							}
+
+							public partial interface IDisk : IEntity
+							{
+							    global::System.IObservable<IRecording.Types.ILocalStream.Types.ILocalDiskDestination> WhenValueChanges { get; }
+							    IRecording.Types.ILocalStream.Types.ILocalDiskDestination Value { get; }
+							    void Set(IRecording.Types.ILocalStream.Types.ILocalDiskDestination value);
 							}
 						}
 					}
@@ -1428,6 +1691,23 @@ public partial interface IRecording : IDisposable
 							public IObservableProperty<Guid?> EncoderProfileId { get { return EncoderProfileId_; } }
 
 						}
+
+						partial class Almeria : IAlmeria, Pro.Entity.Properties.IInternalEntity
+						{
+						    private readonly ValuesFactory _valuesFactory;
+						    private readonly IEntityScheduler _scheduler;
+						    private LoroMap _map;
+						    public OptionalGuidObservableProperty DestinationGroupId_;
+						    public OptionalGuidObservableProperty EncoderProfileId_;
+						    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+						    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+						}
+
+						public partial interface IAlmeria : IEntity
+						{
+						    IObservableProperty<Guid?> DestinationGroupId { get; }
+						    IObservableProperty<Guid?> EncoderProfileId { get; }
+						}
 						public partial interface IDestination : IDisposable
 						{
 							internal partial class Disk : IDisposable
@@ -1507,6 +1787,21 @@ public partial interface IRecording : IDisposable
 									_Disk_.Set(value);
 								}
 							}
+
+							partial class Disk : IDisk, IDestination, Pro.Entity.Properties.IInternalEntity
+							{
+							    private readonly ValuesFactory _valuesFactory;
+							    private readonly IEntityScheduler _scheduler;
+							    private LoroMap _map;
+							    public ComplexObservableProperty<IRecording.Types.IStream.Types.IDiskDestination> _Disk_;
+							}
+
+							public partial interface IDisk : IEntity
+							{
+							    global::System.IObservable<IRecording.Types.IStream.Types.IDiskDestination> WhenValueChanges { get; }
+							    IRecording.Types.IStream.Types.IDiskDestination Value { get; }
+							    void Set(IRecording.Types.IStream.Types.IDiskDestination value);
+							}
 							internal partial class Rtmp : IDisposable
 							{
 								public LoroMap LoroMap { get { return _map; } }
@@ -1582,6 +1877,21 @@ public partial interface IRecording : IDisposable
 								{
 									_Rtmp_.Set(value);
 								}
+							}
+
+							partial class Rtmp : IRtmp, IDestination, Pro.Entity.Properties.IInternalEntity
+							{
+							    private readonly ValuesFactory _valuesFactory;
+							    private readonly IEntityScheduler _scheduler;
+							    private LoroMap _map;
+							    public ComplexObservableProperty<IRecording.Types.IStream.Types.IRtmpDestination> _Rtmp_;
+							}
+
+							public partial interface IRtmp : IEntity
+							{
+							    global::System.IObservable<IRecording.Types.IStream.Types.IRtmpDestination> WhenValueChanges { get; }
+							    IRecording.Types.IStream.Types.IRtmpDestination Value { get; }
+							    void Set(IRecording.Types.IStream.Types.IRtmpDestination value);
 							}
 							internal partial class Almeria : IDisposable
 							{
@@ -1659,6 +1969,21 @@ public partial interface IRecording : IDisposable
 								{
 									_Almeria_.Set(value);
 								}
+							}
+
+							partial class Almeria : IAlmeria, IDestination, Pro.Entity.Properties.IInternalEntity
+							{
+							    private readonly ValuesFactory _valuesFactory;
+							    private readonly IEntityScheduler _scheduler;
+							    private LoroMap _map;
+							    public ComplexObservableProperty<IRecording.Types.IStream.Types.IDestination.Types.IAlmeria> _Almeria_;
+							}
+
+							public partial interface IAlmeria : IEntity
+							{
+							    global::System.IObservable<IRecording.Types.IStream.Types.IDestination.Types.IAlmeria> WhenValueChanges { get; }
+							    IRecording.Types.IStream.Types.IDestination.Types.IAlmeria Value { get; }
+							    void Set(IRecording.Types.IStream.Types.IDestination.Types.IAlmeria value);
 							}
 						}
 					}

@@ -280,4 +280,47 @@ namespace Pro.Entity
         }
 
     }
+
+    partial class Screen : IScreen, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        public GuidObservableProperty Uuid_;
+        public StringObservableProperty Name_;
+        public AtomicObservableProperty<Color> Color_;
+        public AtomicObservableProperty<IGraphics.Types.Rect> Bounds_;
+        public BoolObservableProperty AspectRatioLocked_;
+        public BoolObservableProperty OutputBoundsAspectRatioLocked_;
+        public BoolObservableProperty CornerPinningEnabled_;
+        public AtomicObservableProperty<IGraphics.Types.Rect> SubscreenUnitRect_;
+        public DoubleObservableProperty Rotation_;
+        public UintObservableProperty BlendedEdges_;
+        public ComplexObservableProperty<ICornerValues> CornerValues_;
+        public OptionalComplexObservableProperty<IOutputDisplay> OutputDisplay_;
+        public ComplexObservableProperty<IScreen.Types.IColorAdjustment> ColorAdjustment_;
+        public ComplexObservableProperty<IScreen.Types.IBlendCompensation> BlendCompensation_;
+        public ComplexObservableProperty<IScreen.Types.IAlphaSettings> AlphaSettings_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IScreen : IEntity
+    {
+        IObservableProperty<Guid> Uuid { get; }
+        IObservableProperty<string> Name { get; }
+        IObservableProperty<Color> Color { get; }
+        IObservableProperty<IGraphics.Types.Rect> Bounds { get; }
+        IObservableProperty<bool> AspectRatioLocked { get; }
+        IObservableProperty<bool> OutputBoundsAspectRatioLocked { get; }
+        IObservableProperty<bool> CornerPinningEnabled { get; }
+        IObservableProperty<IGraphics.Types.Rect> SubscreenUnitRect { get; }
+        IObservableProperty<double> Rotation { get; }
+        IObservableProperty<uint> BlendedEdges { get; }
+        IComplexObservableProperty<ICornerValues> CornerValues { get; }
+        IComplexObservableProperty<IOutputDisplay> OutputDisplay { get; }
+        IComplexObservableProperty<IScreen.Types.IColorAdjustment> ColorAdjustment { get; }
+        IComplexObservableProperty<IScreen.Types.IBlendCompensation> BlendCompensation { get; }
+        IComplexObservableProperty<IScreen.Types.IAlphaSettings> AlphaSettings { get; }
+    }
 }

@@ -503,6 +503,21 @@ public partial interface ISlide : IDisposable
                                 public void Set(IAlternateElementText value) => _AlternateText_.Set(value);
                             }
 
+                            partial class AlternateText : IAlternateText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IAlternateElementText> _AlternateText_;
+                            }
+
+                            public partial interface IAlternateText : IEntity
+                            {
+                                IObservable<IAlternateElementText> WhenValueChanges { get; }
+                                IAlternateElementText Value { get; }
+                                void Set(IAlternateElementText value);
+                            }
+
                             internal partial class TimerText : IDisposable
                             {
                                 public LoroMap LoroMap
@@ -591,6 +606,21 @@ public partial interface ISlide : IDisposable
                                 public IObservable<ITimerText> WhenValueChanges => _TimerText_.WhenValueChanges;
                                 public ITimerText Value => _TimerText_.Value;
                                 public void Set(ITimerText value) => _TimerText_.Set(value);
+                            }
+
+                            partial class TimerText : ITimerText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<ITimerText> _TimerText_;
+                            }
+
+                            public partial interface ITimerText : IEntity
+                            {
+                                IObservable<ITimerText> WhenValueChanges { get; }
+                                ITimerText Value { get; }
+                                void Set(ITimerText value);
                             }
 
                             internal partial class ClockText : IDisposable
@@ -683,6 +713,21 @@ public partial interface ISlide : IDisposable
                                 public void Set(IClockText value) => _ClockText_.Set(value);
                             }
 
+                            partial class ClockText : IClockText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IClockText> _ClockText_;
+                            }
+
+                            public partial interface IClockText : IEntity
+                            {
+                                IObservable<IClockText> WhenValueChanges { get; }
+                                IClockText Value { get; }
+                                void Set(IClockText value);
+                            }
+
                             internal partial class ChordChart : IDisposable
                             {
                                 public LoroMap LoroMap
@@ -770,6 +815,21 @@ public partial interface ISlide : IDisposable
                                 public IObservable<IChordChart> WhenValueChanges => _ChordChart_.WhenValueChanges;
                                 public IChordChart Value => _ChordChart_.Value;
                                 public void Set(IChordChart value) => _ChordChart_.Set(value);
+                            }
+
+                            partial class ChordChart : IChordChart, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IChordChart> _ChordChart_;
+                            }
+
+                            public partial interface IChordChart : IEntity
+                            {
+                                IObservable<IChordChart> WhenValueChanges { get; }
+                                IChordChart Value { get; }
+                                void Set(IChordChart value);
                             }
 
                             internal partial class OutputScreen : IDisposable

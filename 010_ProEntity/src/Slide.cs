@@ -182,4 +182,31 @@ namespace Pro.Entity
         }
 
     }
+
+    partial class Slide : ISlide, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        public MapCollection<ISlide.Types.IElement> Elements_;
+        public MapCollection<IAlignmentGuide> Guidelines_;
+        public BoolObservableProperty DrawsBackgroundColor_;
+        public OptionalAtomicObservableProperty<Color> BackgroundColor_;
+        public OptionalAtomicObservableProperty<IGraphics.Types.Size> Size_;
+        public GuidObservableProperty Uuid_;
+        public GuidCollection ElementBuildOrderV2_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ISlide : IEntity
+    {
+        IComplexCollection<ISlide.Types.IElement> Elements { get; }
+        IComplexCollection<IAlignmentGuide> Guidelines { get; }
+        IObservableProperty<bool> DrawsBackgroundColor { get; }
+        IObservableProperty<Color> BackgroundColor { get; }
+        IObservableProperty<IGraphics.Types.Size> Size { get; }
+        IObservableProperty<Guid> Uuid { get; }
+        Pro.Entity.Collections.ICollection<Guid> ElementBuildOrderV2 { get; }
+    }
 }

@@ -151,6 +151,21 @@ namespace Pro.Entity
 
 
                                 }
+
+                                partial class SlideCount : ISlideCount, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount> _SlideCount_;
+                                }
+
+                                public partial interface ISlideCount : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount value);
+                                }
                             }
                         }
                     }

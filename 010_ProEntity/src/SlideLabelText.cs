@@ -142,6 +142,21 @@ namespace Pro.Entity
                                     }
 
                                 }
+
+                                partial class SlideLabelText : ISlideLabelText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly Loro.IEntityScheduler _scheduler;
+                                    private Loro.LoroMap _map;
+                                    public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText> _SlideLabelText_;
+                                }
+
+                                public partial interface ISlideLabelText : IEntity
+                                {
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText value);
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText Value { get; }
+                                }
                             }
                         }
                     }

@@ -102,4 +102,19 @@ namespace Pro.Entity
         }
 
     }
+
+    partial class SourceInfo : ISourceInfo, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        public OptionalUnionObservableProperty<ISourceInfo.Types.ISourceType> SourceType_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ISourceInfo : IEntity
+    {
+        IComplexObservableProperty<ISourceInfo.Types.ISourceType> SourceType { get; }
+    }
 }

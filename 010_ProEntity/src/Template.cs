@@ -82,4 +82,17 @@ namespace Pro.Entity
         }
 
     }
+
+    partial class Template : ITemplate, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private Pro.Loro.LoroMap _map;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ITemplate : IEntity
+    {
+    }
 }

@@ -119,4 +119,27 @@ namespace Pro.Entity
 		public IObservableProperty<string> SlideName => SlideName_;
 		public IObservableProperty<uint> SlideIndex => SlideIndex_;
 	}
+
+	partial class TemplateIdentification : ITemplateIdentification, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public OptionalGuidObservableProperty Uuid_;
+	    public StringObservableProperty Name_;
+	    public GuidObservableProperty SlideUuid_;
+	    public StringObservableProperty SlideName_;
+	    public UintObservableProperty SlideIndex_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface ITemplateIdentification : IEntity
+	{
+	    IObservableProperty<Guid?> Uuid { get; }
+	    IObservableProperty<string> Name { get; }
+	    IObservableProperty<Guid> SlideUuid { get; }
+	    IObservableProperty<string> SlideName { get; }
+	    IObservableProperty<uint> SlideIndex { get; }
+	}
 }

@@ -119,4 +119,27 @@ namespace Pro.Entity
 		public IObservableProperty<bool> ShowDelaySettings => ShowDelaySettings_;
 		public IObservableProperty<bool> IsDefault => IsDefault_;
 	}
+
+	partial class TestPatternDefinition : ITestPatternDefinition, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public GuidObservableProperty Uuid_;
+	    public StringObservableProperty NameLocalizationKey_;
+	    public MapCollection<ITestPatternDefinition.Types.IProperty> Properties_;
+	    public BoolObservableProperty ShowDelaySettings_;
+	    public BoolObservableProperty IsDefault_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface ITestPatternDefinition : IEntity
+	{
+	    IObservableProperty<Guid> Uuid { get; }
+	    IObservableProperty<string> NameLocalizationKey { get; }
+	    IComplexCollection<ITestPatternDefinition.Types.IProperty> Properties { get; }
+	    IObservableProperty<bool> ShowDelaySettings { get; }
+	    IObservableProperty<bool> IsDefault { get; }
+	}
 }

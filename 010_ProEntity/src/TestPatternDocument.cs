@@ -92,4 +92,21 @@ namespace Pro.Entity
 		public IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternStateData> State => State_;
 		public IComplexCollection<ITestPatternDocument.Types.ITestPatternData> Patterns => Patterns_;
 	}
+
+	partial class TestPatternDocument : ITestPatternDocument, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public OptionalComplexObservableProperty<ITestPatternDocument.Types.ITestPatternStateData> State_;
+	    public MapCollection<ITestPatternDocument.Types.ITestPatternData> Patterns_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface ITestPatternDocument : IEntity
+	{
+	    IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternStateData> State { get; }
+	    IComplexCollection<ITestPatternDocument.Types.ITestPatternData> Patterns { get; }
+	}
 }

@@ -54,4 +54,15 @@ namespace Pro.Entity
 		public Pro.Entity.Properties.IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternStateData> State => _entity.State;
 		public Pro.Entity.Collections.IComplexCollection<ITestPatternDocument.Types.ITestPatternData> Patterns => _entity.Patterns;
 	}
+
+	partial class TestPatternDocumentDoc : ITestPatternDocumentDoc
+	{
+	    private TestPatternDocument _entity;
+	}
+
+	public partial interface ITestPatternDocumentDoc : IEntityDocument
+	{
+	    Pro.Entity.Properties.IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternStateData> State { get; }
+	    Pro.Entity.Collections.IComplexCollection<ITestPatternDocument.Types.ITestPatternData> Patterns { get; }
+	}
 }

@@ -68,4 +68,17 @@ namespace Pro.Entity
 			_linkedDisposables.Dispose();
 		}
 	}
+
+	partial class TestPatternRenderSettings : ITestPatternRenderSettings, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface ITestPatternRenderSettings : IEntity
+	{
+	}
 }

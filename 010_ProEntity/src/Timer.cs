@@ -89,4 +89,21 @@ namespace Pro.Entity
 		public IObservableProperty<Guid> Uuid => Uuid_;
 		public IObservableProperty<string> Name => Name_;
 	}
+
+	partial class Timer : ITimer, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public GuidObservableProperty Uuid_;
+	    public StringObservableProperty Name_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface ITimer : IEntity
+	{
+	    IObservableProperty<Guid> Uuid { get; }
+	    IObservableProperty<string> Name { get; }
+	}
 }

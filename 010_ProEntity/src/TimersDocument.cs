@@ -79,4 +79,19 @@ namespace Pro.Entity
 
 		public IComplexCollection<ITimer> Timers => Timers_;
 	}
+
+	partial class TimersDocument : ITimersDocument, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public MapCollection<ITimer> Timers_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface ITimersDocument : IEntity
+	{
+	    IComplexCollection<ITimer> Timers { get; }
+	}
 }

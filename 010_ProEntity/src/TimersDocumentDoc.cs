@@ -48,4 +48,14 @@ namespace Pro.Entity
 
 		public Pro.Entity.Collections.IComplexCollection<ITimer> Timers => _entity.Timers;
 	}
+
+	partial class TimersDocumentDoc : ITimersDocumentDoc
+	{
+	    private TimersDocument _entity;
+	}
+
+	public partial interface ITimersDocumentDoc : IEntityDocument
+	{
+	    Pro.Entity.Collections.IComplexCollection<ITimer> Timers { get; }
+	}
 }

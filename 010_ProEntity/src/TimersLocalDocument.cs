@@ -80,4 +80,19 @@ namespace Pro.Entity
 
 		public IComplexCollection<ILocalTimer> Timers => Timers_;
 	}
+
+	partial class TimersLocalDocument : ITimersLocalDocument, Pro.Entity.Properties.IInternalEntity
+	{
+	    private readonly ValuesFactory _valuesFactory;
+	    private readonly IEntityScheduler _scheduler;
+	    private LoroMap _map;
+	    public MapCollection<ILocalTimer> Timers_;
+	    private CompositeDisposable _linkedDisposables;
+	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+	}
+
+	public partial interface ITimersLocalDocument : IEntity
+	{
+	    IComplexCollection<ILocalTimer> Timers { get; }
+	}
 }

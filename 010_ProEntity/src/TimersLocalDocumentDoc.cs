@@ -48,4 +48,14 @@ namespace Pro.Entity
 
 		public Pro.Entity.Collections.IComplexCollection<ILocalTimer> Timers => _entity.Timers;
 	}
+
+	partial class TimersLocalDocumentDoc : ITimersLocalDocumentDoc
+	{
+	    private TimersLocalDocument _entity;
+	}
+
+	public partial interface ITimersLocalDocumentDoc : IEntityDocument
+	{
+	    Pro.Entity.Collections.IComplexCollection<ILocalTimer> Timers { get; }
+	}
 }

@@ -127,4 +127,23 @@ namespace Pro.Entity
         public IObservableProperty<Guid?> FavoriteUuid => FavoriteUuid_;
         public IComplexObservableProperty<IEffect> Effect => Effect_;
     }
+
+    partial class Transition : ITransition, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public DoubleObservableProperty Duration_;
+        public OptionalGuidObservableProperty FavoriteUuid_;
+        public ComplexObservableProperty<IEffect> Effect_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface ITransition : IEntity
+    {
+        IObservableProperty<double> Duration { get; }
+        IObservableProperty<Guid?> FavoriteUuid { get; }
+        IComplexObservableProperty<IEffect> Effect { get; }
+    }
 }

@@ -117,6 +117,23 @@ public partial interface IKeyMapping
             }
         }
 
+        partial class ComputerKeyboard : IComputerKeyboard, Pro.Entity.Properties.IInternalEntity
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+            private LoroMap _map;
+            public StringObservableProperty KeyEquivalent_;
+            public EnumArrayObservableProperty<IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags> KeyEquivalentModifierFlags_;
+            private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+            public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+        }
+
+        public partial interface IComputerKeyboard : IEntity
+        {
+            IObservableProperty<string> KeyEquivalent { get; }
+            IObservableProperty<System.Collections.Immutable.ImmutableArray<IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags>> KeyEquivalentModifierFlags { get; }
+        }
+
         internal sealed partial class ComputerKeyboard
         {
             public IObservableProperty<string> KeyEquivalent => KeyEquivalent_;

@@ -150,4 +150,31 @@ namespace Pro.Entity
         public IObservableProperty<AlphaType> AlphaType { get { return AlphaType_; } }
         public IComplexObservableProperty<IVideoInput.Types.IAltAudioSource> AltAudioSource { get { return AltAudioSource_; } }
     }
+
+    partial class VideoInput : IVideoInput, Pro.Entity.Properties.IInternalEntity
+    {
+        private readonly ValuesFactory _valuesFactory;
+        private readonly IEntityScheduler _scheduler;
+        private LoroMap _map;
+        public GuidObservableProperty Uuid_;
+        public OptionalStringObservableProperty UserDescription_;
+        public OptionalComplexObservableProperty<IMedia.Types.IVideoDevice> VideoInputDevice_;
+        public AtomicObservableProperty<Color> DisplayColor_;
+        public EnumObservableProperty<IVideoInput.Types.AudioDeviceType> AudioType_;
+        public EnumObservableProperty<AlphaType> AlphaType_;
+        public OptionalUnionObservableProperty<IVideoInput.Types.IAltAudioSource> AltAudioSource_;
+        private CompositeDisposable _linkedDisposables;
+        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+    }
+
+    public partial interface IVideoInput : IEntity
+    {
+        IObservableProperty<Guid> Uuid { get; }
+        IObservableProperty<string?> UserDescription { get; }
+        IComplexObservableProperty<IMedia.Types.IVideoDevice> VideoInputDevice { get; }
+        IObservableProperty<Color> DisplayColor { get; }
+        IObservableProperty<IVideoInput.Types.AudioDeviceType> AudioType { get; }
+        IObservableProperty<AlphaType> AlphaType { get; }
+        IComplexObservableProperty<IVideoInput.Types.IAltAudioSource> AltAudioSource { get; }
+    }
 }

@@ -156,6 +156,29 @@ internal sealed partial class CcliDocument : IDisposable
 	}
 }
 
+partial class CcliDocument : ICcliDocument, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public BoolObservableProperty EnableCcliDisplay_;
+    public StringObservableProperty CcliLicense_;
+    public EnumObservableProperty<ICcliDocument.Types.DisplayType> DisplayType_;
+    public ComplexObservableProperty<ITemplate.Types.ISlide> Template_;
+    public ComplexObservableProperty<ICopyrightLayout> Layout_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICcliDocument : IEntity
+{
+    IObservableProperty<bool> EnableCcliDisplay { get; }
+    IObservableProperty<string> CcliLicense { get; }
+    IObservableProperty<ICcliDocument.Types.DisplayType> DisplayType { get; }
+    IComplexObservableProperty<ITemplate.Types.ISlide> Template { get; }
+    IComplexObservableProperty<ICopyrightLayout> Layout { get; }
+}
+
 internal sealed partial class CcliDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
 {
 	/// <summary>
@@ -222,4 +245,18 @@ internal sealed partial class CcliDocumentDoc : EntityDocumentBase, IDisposable,
 	{
 		get => _entity.Layout;
 	}
+}
+
+partial class CcliDocumentDoc : ICcliDocumentDoc
+{
+    private CcliDocument _entity;
+}
+
+public partial interface ICcliDocumentDoc : IEntityDocument
+{
+    IObservableProperty<bool> EnableCcliDisplay { get; }
+    IObservableProperty<string> CcliLicense { get; }
+    IObservableProperty<ICcliDocument.Types.DisplayType> DisplayType { get; }
+    IComplexObservableProperty<ITemplate.Types.ISlide> Template { get; }
+    IComplexObservableProperty<ICopyrightLayout> Layout { get; }
 }

@@ -120,6 +120,21 @@ internal sealed partial class ProGroupsDocument : IDisposable
 	public IComplexCollection<IGroup> Groups => Groups_;
 }
 
+partial class ProGroupsDocument : IProGroupsDocument, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public MapCollection<IGroup> Groups_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IProGroupsDocument : IEntity
+{
+    IComplexCollection<IGroup> Groups { get; }
+}
+
 internal sealed partial class ProGroupsDocumentDoc: EntityDocumentBase
 {
 	/// <summary>
@@ -168,6 +183,16 @@ internal sealed partial class ProGroupsDocumentDoc: EntityDocumentBase
 	}
 
 	public IComplexCollection<IGroup> Groups => _entity.Groups;
+}
+
+partial class ProGroupsDocumentDoc : IProGroupsDocumentDoc
+{
+    private ProGroupsDocument _entity;
+}
+
+public partial interface IProGroupsDocumentDoc : IEntityDocument
+{
+    IComplexCollection<IGroup> Groups { get; }
 }
 #endregion
 
@@ -255,6 +280,21 @@ internal sealed partial class ProLabelsDocument : IDisposable
 	public IComplexCollection<IAction.Types.ILabel> Labels => Labels_;
 }
 
+partial class ProLabelsDocument : IProLabelsDocument, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public MapCollection<IAction.Types.ILabel> Labels_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IProLabelsDocument : IEntity
+{
+    IComplexCollection<IAction.Types.ILabel> Labels { get; }
+}
+
 internal sealed partial class ProLabelsDocumentDoc: EntityDocumentBase
 {
 	public ProLabelsDocumentDoc(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroDoc doc, ulong peerId): base(scheduler, doc, peerId, valuesFactory.ErrorReporter)
@@ -296,6 +336,16 @@ internal sealed partial class ProLabelsDocumentDoc: EntityDocumentBase
 	}
 
 	public IComplexCollection<IAction.Types.ILabel> Labels => _entity.Labels;
+}
+
+partial class ProLabelsDocumentDoc : IProLabelsDocumentDoc
+{
+    private ProLabelsDocument _entity;
+}
+
+public partial interface IProLabelsDocumentDoc : IEntityDocument
+{
+    IComplexCollection<IAction.Types.ILabel> Labels { get; }
 }
 #endregion
 
@@ -393,6 +443,23 @@ internal sealed partial class ProMask : IDisposable
 	public IComplexObservableProperty<ISlide> BaseSlide => BaseSlide_;
 	public IObservableProperty<string> Name => Name_;
 }
+
+partial class ProMask : IProMask, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public ComplexObservableProperty<ISlide> BaseSlide_;
+    public StringObservableProperty Name_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IProMask : IEntity
+{
+    IComplexObservableProperty<ISlide> BaseSlide { get; }
+    IObservableProperty<string> Name { get; }
+}
 #endregion
 
 #region Presenter Communications Document
@@ -476,6 +543,21 @@ internal sealed partial class ProPresenterCommunications : IDisposable
 	public IComplexCollection<ICommunicationDeviceCloud> Devices => Devices_;
 }
 
+partial class ProPresenterCommunications : IProPresenterCommunications, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public MapCollection<ICommunicationDeviceCloud> Devices_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IProPresenterCommunications : IEntity
+{
+    IComplexCollection<ICommunicationDeviceCloud> Devices { get; }
+}
+
 internal sealed partial class ProPresenterCommunicationsDoc: EntityDocumentBase
 {
 	public ProPresenterCommunicationsDoc(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroDoc doc, ulong peerId): base(scheduler, doc, peerId, valuesFactory.ErrorReporter)
@@ -516,6 +598,16 @@ internal sealed partial class ProPresenterCommunicationsDoc: EntityDocumentBase
 	}
 
 	public IComplexCollection<ICommunicationDeviceCloud> Devices => _entity.Devices;
+}
+
+partial class ProPresenterCommunicationsDoc : IProPresenterCommunicationsDoc
+{
+    private ProPresenterCommunications _entity;
+}
+
+public partial interface IProPresenterCommunicationsDoc : IEntityDocument
+{
+    IComplexCollection<ICommunicationDeviceCloud> Devices { get; }
 }
 #endregion
 
@@ -600,6 +692,21 @@ internal sealed partial class ProPresenterLocalCommunications : IDisposable
 	public IComplexCollection<ICommunicationDeviceLocal> Devices => Devices_;
 }
 
+partial class ProPresenterLocalCommunications : IProPresenterLocalCommunications, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public MapCollection<ICommunicationDeviceLocal> Devices_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IProPresenterLocalCommunications : IEntity
+{
+    IComplexCollection<ICommunicationDeviceLocal> Devices { get; }
+}
+
 internal sealed partial class ProPresenterLocalCommunicationsDoc: EntityDocumentBase
 {
 	public ProPresenterLocalCommunicationsDoc(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroDoc doc, ulong peerId): base(scheduler, doc, peerId, valuesFactory.ErrorReporter)
@@ -640,6 +747,16 @@ internal sealed partial class ProPresenterLocalCommunicationsDoc: EntityDocument
 	}
 
 	public IComplexCollection<ICommunicationDeviceLocal> Devices => _entity.Devices;
+}
+
+partial class ProPresenterLocalCommunicationsDoc : IProPresenterLocalCommunicationsDoc
+{
+    private ProPresenterLocalCommunications _entity;
+}
+
+public partial interface IProPresenterLocalCommunicationsDoc : IEntityDocument
+{
+    IComplexCollection<ICommunicationDeviceLocal> Devices { get; }
 }
 #endregion
 
@@ -787,6 +904,33 @@ internal sealed partial class ProPresenterLocalWorkspace : IDisposable
 	public IComplexObservableProperty<IRecording.Types.ISettingsLocalDocument> RecordSettings => RecordSettings_;
 }
 
+partial class ProPresenterLocalWorkspace : IProPresenterLocalWorkspace, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public OptionalComplexObservableProperty<IDigitalAudio.Types.ISetup> DigitalAudioSetup_;
+    public MapCollection<IProPresenterScreen> SolneNors_;
+    public MapCollection<IVideoInput> VideoInputs_;
+    public MapCollection<IAudioInput> AudioInputs_;
+    public ComplexObservableProperty<IProAudienceLook> LiveAudienceLook_;
+    public MapCollection<IStage.Types.IScreenAssignment> StageLayoutMappings_;
+    public ComplexObservableProperty<IRecording.Types.ISettingsLocalDocument> RecordSettings_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IProPresenterLocalWorkspace : IEntity
+{
+    IComplexObservableProperty<IDigitalAudio.Types.ISetup> DigitalAudioSetup { get; }
+    IComplexCollection<IProPresenterScreen> SolneNors { get; }
+    IComplexCollection<IVideoInput> VideoInputs { get; }
+    IComplexCollection<IAudioInput> AudioInputs { get; }
+    IComplexObservableProperty<IProAudienceLook> LiveAudienceLook { get; }
+    IComplexCollection<IStage.Types.IScreenAssignment> StageLayoutMappings { get; }
+    IComplexObservableProperty<IRecording.Types.ISettingsLocalDocument> RecordSettings { get; }
+}
+
 internal sealed partial class ProPresenterLocalWorkspaceDoc: EntityDocumentBase
 {
 	/// <summary>
@@ -837,5 +981,21 @@ internal sealed partial class ProPresenterLocalWorkspaceDoc: EntityDocumentBase
 	public IComplexObservableProperty<IProAudienceLook> LiveAudienceLook => _entity.LiveAudienceLook;
 	public IComplexCollection<IStage.Types.IScreenAssignment> StageLayoutMappings => _entity.StageLayoutMappings;
 	public IComplexObservableProperty<IRecording.Types.ISettingsLocalDocument> RecordSettings => _entity.RecordSettings;
+}
+
+partial class ProPresenterLocalWorkspaceDoc : IProPresenterLocalWorkspaceDoc
+{
+    private ProPresenterLocalWorkspace _entity;
+}
+
+public partial interface IProPresenterLocalWorkspaceDoc : IEntityDocument
+{
+    IComplexObservableProperty<IDigitalAudio.Types.ISetup> DigitalAudioSetup { get; }
+    IComplexCollection<IProPresenterScreen> SolneNors { get; }
+    IComplexCollection<IVideoInput> VideoInputs { get; }
+    IComplexCollection<IAudioInput> AudioInputs { get; }
+    IComplexObservableProperty<IProAudienceLook> LiveAudienceLook { get; }
+    IComplexCollection<IStage.Types.IScreenAssignment> StageLayoutMappings { get; }
+    IComplexObservableProperty<IRecording.Types.ISettingsLocalDocument> RecordSettings { get; }
 }
 #endregion
