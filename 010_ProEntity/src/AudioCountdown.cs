@@ -1,6 +1,5 @@
 using System.Reactive;
 using Pro.Entity;
-using Pro.Entity.Enums;
 using Pro.Entity.Extensions;
 
 namespace Pro.Entity
@@ -67,7 +66,7 @@ namespace Pro.Entity
                                     /// Starts detached: a fresh tagged map and a null parent.
                                     /// Connect attaches the parent later.
                                     /// </summary>
-                                    public AudioCountdown(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
+                                    public AudioCountdown(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
                                         : this(valuesFactory, scheduler, InitializeMap(), null)
                                     {
                                     }
@@ -75,7 +74,7 @@ namespace Pro.Entity
                                     /// <summary>
                                     /// Wraps an existing map, with an optional parent.
                                     /// </summary>
-                                    public AudioCountdown(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
+                                    public AudioCountdown(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
                                     {
                                         _valuesFactory = valuesFactory;
                                         _scheduler = scheduler;
@@ -157,7 +156,7 @@ namespace Pro.Entity
 
                                 partial class AudioCountdown : IAudioCountdown, IPropertyType, Pro.Entity.Properties.IInternalEntity
                                 {
-                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly ValuesFactory _valuesFactory;
                                     private readonly Loro.IEntityScheduler _scheduler;
                                     private Loro.LoroMap _map;
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown> _AudioCountdown_;

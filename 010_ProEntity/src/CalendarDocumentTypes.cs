@@ -1,10 +1,8 @@
 using NJ = Newtonsoft.Json;
 using NJE = Newtonsoft.Json.Linq;
 using Pro.Common;
-using Pro.Common.Validation;
 using Pro.Entity.Collections;
 using Pro.Entity.Properties;
-using Pro.GeneralExtensions;
 using Pro.Loro;
 
 using SWM = System.Windows.Media;

@@ -1,6 +1,5 @@
 using System.Reactive;
 using Pro.Entity;
-using Pro.Entity.Enums;
 using Pro.Entity.Extensions;
 
 namespace Pro.Entity
@@ -67,7 +66,7 @@ namespace Pro.Entity
                                     /// Starts detached: a fresh tagged map and a null parent.
                                     /// Connect supplies the parent later.
                                     /// </summary>
-                                    public CaptureStatusColor(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
+                                    public CaptureStatusColor(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
                                         : this(valuesFactory, scheduler, InitializeMap(), null)
                                     {
                                     }
@@ -76,7 +75,7 @@ namespace Pro.Entity
                                     /// Wraps an existing map, which may already be attached to a
                                     /// parent.
                                     /// </summary>
-                                    public CaptureStatusColor(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
+                                    public CaptureStatusColor(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
                                     {
                                         _valuesFactory = valuesFactory;
                                         _scheduler = scheduler;
@@ -158,7 +157,7 @@ namespace Pro.Entity
 
                                 partial class CaptureStatusColor : ICaptureStatusColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
                                 {
-                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly ValuesFactory _valuesFactory;
                                     private readonly Loro.IEntityScheduler _scheduler;
                                     private Loro.LoroMap _map;
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor> _CaptureStatusColor_;

@@ -1,6 +1,5 @@
 using System.Reactive;
 using Pro.Entity;
-using Pro.Entity.Enums;
 using Pro.Entity.Extensions;
 
 namespace Pro.Entity
@@ -68,7 +67,7 @@ namespace Pro.Entity
                                     /// Starts detached with a new tagged map and a null parent.
                                     /// Call Connect later to attach a parent.
                                     /// </summary>
-                                    public CaptureStatusText(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
+                                    public CaptureStatusText(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
                                         : this(valuesFactory, scheduler, InitializeMap(), null)
                                     {
                                     }
@@ -76,7 +75,7 @@ namespace Pro.Entity
                                     /// <summary>
                                     /// Wraps an existing map, with an optional parent.
                                     /// </summary>
-                                    public CaptureStatusText(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
+                                    public CaptureStatusText(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
                                     {
                                         _valuesFactory = valuesFactory;
                                         _scheduler = scheduler;
@@ -156,7 +155,7 @@ namespace Pro.Entity
 
                                 partial class CaptureStatusText : ICaptureStatusText, IPropertyType, Pro.Entity.Properties.IInternalEntity
                                 {
-                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly ValuesFactory _valuesFactory;
                                     private readonly Loro.IEntityScheduler _scheduler;
                                     private Loro.LoroMap _map;
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText> _CaptureStatusText_;

@@ -53,7 +53,7 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Configuration"/> with the default initial values.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 		    public Configuration(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 		    {
 		    }
@@ -61,9 +61,9 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Configuration"/> with values from <paramref name="values"/>.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 			/// <param name="values">Values to use as initial values.</param>
-			public Configuration(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+			public Configuration(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 			{
 				// The map must be assigned before any property is created, because each
 				// constructor below reads LoroMap.
@@ -220,7 +220,7 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Format"/> with the default initial values.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 		    public Format(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 		    {
 		    }
@@ -228,9 +228,9 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Format"/> with values from <paramref name="values"/>.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 			/// <param name="values">Values to use as initial values.</param>
-			public Format(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+			public Format(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 			{
 				// The map must be assigned before the properties are created, because each one
 				// reads LoroMap.
@@ -405,7 +405,7 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdown"/> with the default initial values.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 				    public TimerTypeCountdown(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 				    {
 				    }
@@ -413,9 +413,9 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdown"/> with values from <paramref name="values"/>.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					/// <param name="values">Values to use as initial values.</param>
-					public TimerTypeCountdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+					public TimerTypeCountdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 					{
 						_valuesFactory = valuesFactory;
 						_scheduler = scheduler;
@@ -533,7 +533,7 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdownToTime"/> with the default initial values.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 				    public TimerTypeCountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 				    {
 				    }
@@ -541,9 +541,9 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdownToTime"/> with values from <paramref name="values"/>.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					/// <param name="values">Values to use as initial values.</param>
-					public TimerTypeCountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+					public TimerTypeCountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 					{
 						_valuesFactory = valuesFactory;
 						_scheduler = scheduler;
@@ -676,7 +676,7 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeElapsedTime"/> with the default initial values.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 				    public TimerTypeElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 				    {
 				    }
@@ -684,9 +684,9 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeElapsedTime"/> with values from <paramref name="values"/>.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					/// <param name="values">Values to use as initial values.</param>
-					public TimerTypeElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+					public TimerTypeElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 					{
 						_valuesFactory = valuesFactory;
 						_scheduler = scheduler;
@@ -893,7 +893,7 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="Countdown"/> tagged as a countdown.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					    public Countdown(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,InitializeMap())
 					    {
 					    }
@@ -901,9 +901,9 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="Countdown"/> with values from <paramref name="values"/>.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 						/// <param name="values">Values to use as initial values.</param>
-						public Countdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+						public Countdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 						{
 							_valuesFactory = valuesFactory;
 							_scheduler = scheduler;
@@ -1051,7 +1051,7 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="CountdownToTime"/> tagged as a countdown to a time.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					    public CountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,InitializeMap())
 					    {
 					    }
@@ -1059,9 +1059,9 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="CountdownToTime"/> with values from <paramref name="values"/>.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 						/// <param name="values">Values to use as initial values.</param>
-						public CountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+						public CountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 						{
 							_valuesFactory = valuesFactory;
 							_scheduler = scheduler;
@@ -1203,7 +1203,7 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="ElapsedTime"/> tagged as elapsed time.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					    public ElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,InitializeMap())
 					    {
 					    }
@@ -1211,9 +1211,9 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="ElapsedTime"/> with values from <paramref name="values"/>.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 						/// <param name="values">Values to use as initial values.</param>
-						public ElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+						public ElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 						{
 							_valuesFactory = valuesFactory;
 							_scheduler = scheduler;

@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using System.Text.Json;
 using Pro.Common.Extensions;
 using Pro.Entity.Collections;
-using Pro.Entity.Exceptions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;

@@ -1,7 +1,5 @@
 using System.Reactive;
 using Pro.Entity;
-using Pro.Entity.Enums;
-
 namespace Pro.Entity
 {
     public partial interface ISlide : IDisposable
@@ -24,7 +22,7 @@ namespace Pro.Entity
                                     /// Starts detached: the map comes from InitializeMap and the
                                     /// parent is null. Call Connect to attach a parent later.
                                     /// </summary>
-                                    public GroupColor(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
+                                    public GroupColor(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
                                         : this(valuesFactory, scheduler, InitializeMap(), null)
                                     {
                                     }
@@ -33,7 +31,7 @@ namespace Pro.Entity
                                     /// Wraps an existing map, which may already be attached to a
                                     /// parent.
                                     /// </summary>
-                                    public GroupColor(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
+                                    public GroupColor(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
                                     {
                                         _valuesFactory = valuesFactory;
                                         _scheduler = scheduler;
@@ -116,7 +114,7 @@ namespace Pro.Entity
 
                                 partial class GroupColor : IGroupColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
                                 {
-                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly ValuesFactory _valuesFactory;
                                     private readonly Loro.IEntityScheduler _scheduler;
                                     private Loro.LoroMap _map;
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor> _GroupColor_;

@@ -3,7 +3,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using System.Reactive.Subjects;
-using Pro.Entity.Attributes;
 using Pro.Entity.Collections;
 using Pro.Entity.Document;
 using Pro.Entity.Factory;

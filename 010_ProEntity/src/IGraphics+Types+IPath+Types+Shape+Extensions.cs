@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
 using Pro.Entity.Extensions;

@@ -8,8 +8,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Pro.Entity.Data;
-
 namespace Pro.Entity;
 
 public partial interface IGraphics : IDisposable

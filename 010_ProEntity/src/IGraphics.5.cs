@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Runtime.CompilerServices;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
 

@@ -2,10 +2,8 @@ using System;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Reactive.Disposables;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
-using Pro.Entity.Navigation;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity

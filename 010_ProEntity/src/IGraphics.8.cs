@@ -1,10 +1,8 @@
 using System;
 using System.Reactive.Linq;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
 using Pro.Entity.Extensions;
-using Pro.Entity.Navigation;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity

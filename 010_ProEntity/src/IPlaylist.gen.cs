@@ -123,7 +123,7 @@ namespace Pro.Entity
 				{
 					_linkedDisposables.Dispose();
 				}
-				public global::Pro.Entity.Properties.IObservableProperty<global::Url> SmartDirectory => SmartDirectory_;
+				public global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.Url> SmartDirectory => SmartDirectory_;
 				public global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory.Types.ImportBehavior> ImportBehavior => ImportBehavior_;
 			}
 
@@ -132,7 +132,7 @@ namespace Pro.Entity
 			    private readonly ValuesFactory _valuesFactory;
 			    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
 			    private global::Pro.Loro.LoroMap _map;
-			    public global::Pro.Entity.Properties.AtomicObservableProperty<global::Url> SmartDirectory_;
+			    public global::Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Url> SmartDirectory_;
 			    public global::Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory.Types.ImportBehavior> ImportBehavior_;
 			    private CompositeDisposable _linkedDisposables;
 			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
@@ -140,7 +140,7 @@ namespace Pro.Entity
 
 			public partial interface IFolderDirectory : IEntity
 			{
-			    global::Pro.Entity.Properties.IObservableProperty<global::Url> SmartDirectory { get; }
+			    global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.Url> SmartDirectory { get; }
 			    global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory.Types.ImportBehavior> ImportBehavior { get; }
 			}
 			internal sealed partial class PlaylistArray : IDisposable

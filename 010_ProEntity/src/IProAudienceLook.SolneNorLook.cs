@@ -1,7 +1,6 @@
 using System;
 using System.Reactive;
 using Pro.Common;
-using Pro.Common.Objects;
 using Pro.Entity;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;

@@ -8,7 +8,6 @@ using System.Reactive;
 
 using Pro.Loro;
 using Pro.Entity.Collections;
-using Pro.Entity.Common;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;

@@ -3,7 +3,6 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity.Document;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.Persistence.Factories;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using System.Collections.Concurrent;

@@ -2,7 +2,6 @@ using System;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using Pro.Common.Errors;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;

@@ -7,14 +7,9 @@ using System.Reactive.Disposables;
 using System.Runtime.CompilerServices;
 
 using Pro.Common;
-using Pro.Common.Changes;
 using Pro.Loro;
 using Pro.Entity.Extensions;
-using Pro.Entity.Playback;
 using Pro.Entity.Properties;
-using Pro.Entity.Properties.Proto;
-using buffers = Pro.Loro.Spans;
-
 #nullable enable
 #pragma warning disable CS1591
 #pragma warning disable CS0612

@@ -5,10 +5,8 @@ using System.Reactive.Linq;
 using Pro.Common;
 using Pro.Entity;
 using Pro.Entity.Collections;
-using Pro.Entity.Collections.Factory;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.Entity.Properties.Factory;
 using Pro.Loro;
 
 namespace Pro.Entity;

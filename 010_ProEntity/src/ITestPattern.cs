@@ -3,7 +3,6 @@ using Pro.Entity.Collections;
 using Pro.Entity.Document;
 using Pro.Entity.Properties;
 using Pro.Entity.Factory;
-using Pro.Entity.Reconciler;
 using System;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;

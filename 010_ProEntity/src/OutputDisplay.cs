@@ -7,7 +7,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Entity.Properties;
-using Pro.Entity.Exceptions;
 using System.Collections.Immutable;
 namespace Pro.Entity {
 sealed internal partial class OutputDisplay : IDisposable

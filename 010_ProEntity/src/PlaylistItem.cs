@@ -1,6 +1,5 @@
 using System.Reactive;
 using Pro.Entity;
-using Pro.Entity.Enums;
 using Pro.Entity.Extensions;
 
 namespace Pro.Entity
@@ -68,7 +67,7 @@ namespace Pro.Entity
                                     /// Starts detached with a new tagged map and a null parent.
                                     /// Connect attaches a parent afterwards.
                                     /// </summary>
-                                    public PlaylistItem(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
+                                    public PlaylistItem(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
                                         : this(valuesFactory, scheduler, InitializeMap(), null)
                                     {
                                     }
@@ -76,7 +75,7 @@ namespace Pro.Entity
                                     /// <summary>
                                     /// Wraps an existing map, with an optional parent.
                                     /// </summary>
-                                    public PlaylistItem(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
+                                    public PlaylistItem(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
                                     {
                                         _valuesFactory = valuesFactory;
                                         _scheduler = scheduler;
@@ -157,7 +156,7 @@ namespace Pro.Entity
 
                                 partial class PlaylistItem : IPlaylistItem, IPropertyType, Pro.Entity.Properties.IInternalEntity
                                 {
-                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly ValuesFactory _valuesFactory;
                                     private readonly Loro.IEntityScheduler _scheduler;
                                     private Loro.LoroMap _map;
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem> _PlaylistItem_;

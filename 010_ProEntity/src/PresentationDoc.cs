@@ -1,7 +1,6 @@
 using System;
 using System.Reactive.Disposables;
 using Pro.Entity.Document;
-using Pro.Entity.ErrorReporters;
 using Pro.Entity.Properties;
 using Pro.Loro;
 

@@ -1,6 +1,5 @@
 using System.Reactive;
 using Pro.Entity;
-using Pro.Entity.Enums;
 using Pro.Entity.Extensions;
 
 namespace Pro.Entity
@@ -69,7 +68,7 @@ namespace Pro.Entity
                                     /// Starts detached with a fresh tagged map and a null parent.
                                     /// Connect supplies the parent later.
                                     /// </summary>
-                                    public PresentationNotes(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
+                                    public PresentationNotes(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
                                         : this(valuesFactory, scheduler, InitializeMap(), null)
                                     {
                                     }
@@ -77,7 +76,7 @@ namespace Pro.Entity
                                     /// <summary>
                                     /// Wraps a map the caller already has, with an optional parent.
                                     /// </summary>
-                                    public PresentationNotes(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
+                                    public PresentationNotes(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
                                     {
                                         _valuesFactory = valuesFactory;
                                         _scheduler = scheduler;
@@ -159,7 +158,7 @@ namespace Pro.Entity
 
                                 partial class PresentationNotes : IPresentationNotes, IPropertyType, Pro.Entity.Properties.IInternalEntity
                                 {
-                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly ValuesFactory _valuesFactory;
                                     private readonly Loro.IEntityScheduler _scheduler;
                                     private Loro.LoroMap _map;
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes> _PresentationNotes_;

@@ -3,7 +3,6 @@ using Pro.Loro;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using Pro.Entity.ErrorReporters;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity;

@@ -1,6 +1,5 @@
 using System.Reactive;
 using Pro.Entity;
-using Pro.Entity.Enums;
 using Pro.Entity.Extensions;
 
 namespace Pro.Entity
@@ -67,7 +66,7 @@ namespace Pro.Entity
                                     /// Starts detached with a new tagged map and a null parent.
                                     /// Connect attaches a parent later.
                                     /// </summary>
-                                    public SlideCount(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
+                                    public SlideCount(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler)
                                         : this(valuesFactory, scheduler, InitializeMap(), null)
                                     {
                                     }
@@ -75,7 +74,7 @@ namespace Pro.Entity
                                     /// <summary>
                                     /// Wraps a map the caller already has, with an optional parent.
                                     /// </summary>
-                                    public SlideCount(Factory.ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
+                                    public SlideCount(ValuesFactory valuesFactory, Loro.IEntityScheduler scheduler, Loro.LoroMap values, IParent? parent = null)
                                     {
                                         _valuesFactory = valuesFactory;
                                         _scheduler = scheduler;
@@ -154,7 +153,7 @@ namespace Pro.Entity
 
                                 partial class SlideCount : ISlideCount, IPropertyType, Pro.Entity.Properties.IInternalEntity
                                 {
-                                    private readonly Factory.ValuesFactory _valuesFactory;
+                                    private readonly ValuesFactory _valuesFactory;
                                     private readonly Loro.IEntityScheduler _scheduler;
                                     private Loro.LoroMap _map;
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount> _SlideCount_;

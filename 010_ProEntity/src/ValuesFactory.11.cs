@@ -53,7 +53,7 @@ namespace Pro.Entity
         // overload.
         ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.AutoAdvanceTimeRemaining(this, _scheduler,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.AutoAdvanceTimeRemaining(this, _scheduler,
                     map, parent);
 
         // Use this overload for a data link with no owner, for example one read on its own from
@@ -65,7 +65,7 @@ namespace Pro.Entity
         // reached through an IInternalValueFactory reference, not through a ValuesFactory
         // variable.
         ISlide.Types.IElement.Types.IDataLink.Types.ICcliText Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ICcliText>.CreateInstance(
-            Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.CcliText(this, _scheduler, map, parent);
+            Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.CcliText(this, _scheduler, map, parent);
         // Builds a parentless CCLI text link. The factory passes itself in, so any child values
         // the link creates come from this same factory and scheduler.
         ISlide.Types.IElement.Types.IDataLink.Types.ICcliText IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ICcliText>.CreateInstance(
@@ -74,7 +74,7 @@ namespace Pro.Entity
         // read here, so any check on its contents happens in the constructor.
         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusColor(this, _scheduler, map,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusColor(this, _scheduler, map,
                     parent);
 
         // Builds a capture status color without a parent.
@@ -85,7 +85,7 @@ namespace Pro.Entity
         // gets its own builder, so it can be created and owned without its enclosing status text.
         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ElapsedTime(this,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ElapsedTime(this,
                     _scheduler, map, parent);
 
         // Parentless build of the nested elapsed-time value.
@@ -97,7 +97,7 @@ namespace Pro.Entity
         // the same pattern as its sibling elapsed-time builder.
         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.StatusText(this,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.StatusText(this,
                     _scheduler, map, parent);
 
         // Parentless build of the nested status-text value.
@@ -109,7 +109,7 @@ namespace Pro.Entity
         // own builders above, and this method does not call them.
         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusText(this, _scheduler, map,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusText(this, _scheduler, map,
                     parent);
 
         // Builds the outer capture status text without a parent.
@@ -119,7 +119,7 @@ namespace Pro.Entity
         // Builds a chord chart link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IChordChart
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ChordChart(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ChordChart(this, _scheduler, map, parent);
         // Builds a chord chart link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IChordChart IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.ChordChart(this, _scheduler, map, parent: null);
@@ -127,7 +127,7 @@ namespace Pro.Entity
         // builders. The two are not interchangeable.
         ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ChordProChart(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ChordProChart(this, _scheduler, map, parent);
         // Builds a ChordPro chart without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart
             IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart>.CreateInstance(Pro.Loro.LoroMap map
@@ -135,28 +135,28 @@ namespace Pro.Entity
         // Builds a clock text link under the given parent. The shared scheduler is handed to every
         // link built here.
         ISlide.Types.IElement.Types.IDataLink.Types.IClockText Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IClockText>.CreateInstance(
-            Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ClockText(this, _scheduler, map, parent);
+            Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ClockText(this, _scheduler, map, parent);
         // Builds a clock text link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IClockText IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IClockText>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.ClockText(this, _scheduler, map, parent: null);
         // Builds a color trigger under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ColorTrigger(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ColorTrigger(this, _scheduler, map, parent);
         // Builds a color trigger without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger
             IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.ColorTrigger(this, _scheduler, map, parent: null);
         // Builds a file feed link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed>.CreateInstance(
-            Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.FileFeed(this, _scheduler, map, parent);
+            Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.FileFeed(this, _scheduler, map, parent);
         // Builds a file feed link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.FileFeed(this, _scheduler, map, parent: null);
         // Builds a group color link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.GroupColor(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.GroupColor(this, _scheduler, map, parent);
         // Builds a group color link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor
             IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor>.CreateInstance(Pro.Loro.LoroMap map
@@ -164,14 +164,14 @@ namespace Pro.Entity
         // Builds a group name link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IGroupName
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IGroupName>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.GroupName(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.GroupName(this, _scheduler, map, parent);
         // Builds a group name link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IGroupName IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IGroupName>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.GroupName(this, _scheduler, map, parent: null);
         // Builds an output screen link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+                Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.OutputScreen(this, _scheduler, map, parent);
         // Builds an output screen link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen
@@ -179,7 +179,7 @@ namespace Pro.Entity
                 IDataLink.Types.OutputScreen(this, _scheduler, map, parent: null);
         // Builds a PcoLive link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive>.CreateInstance(
-            Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.PcoLive(this, _scheduler, map, parent);
+            Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.PcoLive(this, _scheduler, map, parent);
         // Builds a PcoLive link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.PcoLive(this, _scheduler, map, parent: null);
@@ -187,7 +187,7 @@ namespace Pro.Entity
         // the playback marker text types below.
         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+                Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerIdentifier(this, _scheduler, map, parent);
         // Builds a playback marker identifier without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier
@@ -197,7 +197,7 @@ namespace Pro.Entity
         // the capture status parts.
         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Name(this,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Name(this,
                     _scheduler, map, parent);
 
         // Parentless build of the nested marker name.
@@ -207,7 +207,7 @@ namespace Pro.Entity
         // The time part of playback marker text, built under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Time(this,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Time(this,
                     _scheduler, map, parent);
 
         // Parentless build of the nested marker time.
@@ -218,7 +218,7 @@ namespace Pro.Entity
         // the builders above.
         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerText(this, _scheduler, map,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerText(this, _scheduler, map,
                     parent);
 
         // Builds the outer playback marker text without a parent.
@@ -228,7 +228,7 @@ namespace Pro.Entity
 
         // Builds a playlist item link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem>.
-            CreateInstance(Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+            CreateInstance(Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.PlaylistItem(this, _scheduler, map, parent);
         // Builds a playlist item link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem>.CreateInstance(
@@ -237,7 +237,7 @@ namespace Pro.Entity
         // Builds a presentation link under the given parent. The ISlide.Types path is needed here
         // to keep it distinct from any other type named Presentation.
         ISlide.Types.IElement.Types.IDataLink.Types.IPresentation Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation>.
-            CreateInstance(Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+            CreateInstance(Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.Presentation(this, _scheduler, map, parent);
         // Builds a presentation link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPresentation IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation>.CreateInstance(
@@ -245,7 +245,7 @@ namespace Pro.Entity
         // Builds a presentation notes link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.PresentationNotes(this, _scheduler, map,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.PresentationNotes(this, _scheduler, map,
                     parent);
 
         // Builds a presentation notes link without a parent.
@@ -255,21 +255,21 @@ namespace Pro.Entity
         // Builds an RSS feed link under the given parent. It is a different type from the ticker's
         // RSS variant below.
         ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed>.
-            CreateInstance(Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+            CreateInstance(Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.RssFeed(this, _scheduler, map, parent);
         // Builds an RSS feed link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.RssFeed(this, _scheduler, map, parent: null);
         // Builds a slide count link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount>.
-            CreateInstance(Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+            CreateInstance(Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideCount(this, _scheduler, map, parent);
         // Builds a slide count link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideCount(this, _scheduler, map, parent: null);
         // Builds a slide image link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage>.
-            CreateInstance(Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+            CreateInstance(Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideImage(this, _scheduler, map, parent);
         // Builds a slide image link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage>.CreateInstance(
@@ -277,7 +277,7 @@ namespace Pro.Entity
         // Builds a slide label color link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+                Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideLabelColor(this, _scheduler, map, parent);
         // Builds a slide label color link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor
@@ -286,7 +286,7 @@ namespace Pro.Entity
         // Builds a slide label text link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+                Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideLabelText(this, _scheduler, map, parent);
         // Builds a slide label text link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText
@@ -294,14 +294,14 @@ namespace Pro.Entity
                 IDataLink.Types.SlideLabelText(this, _scheduler, map, parent: null);
         // Builds a slide text link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideText Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideText>.CreateInstance(
-            Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideText(this, _scheduler, map, parent);
+            Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideText(this, _scheduler, map, parent);
         // Builds a slide text link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ISlideText IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ISlideText>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.SlideText(this, _scheduler, map, parent: null);
         // Builds a stage message link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.StageMessage(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.StageMessage(this, _scheduler, map, parent);
         // Builds a stage message link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage
             IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage>.CreateInstance(
@@ -310,7 +310,7 @@ namespace Pro.Entity
         // builder does not create it.
         ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IFileType
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IFileType>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+                Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.FileType(this, _scheduler, map, parent);
 
         // Parentless build of the ticker file variant.
@@ -320,7 +320,7 @@ namespace Pro.Entity
         // The RSS variant of a ticker, built under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IRssType
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IRssType>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+                Pro.Loro.LoroMap map, IParent parent
             ) => new ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.RssType(this, _scheduler, map, parent);
 
         // Parentless build of the ticker RSS variant.
@@ -329,7 +329,7 @@ namespace Pro.Entity
                 Types.IDataLink.Types.ITicker.Types.RssType(this, _scheduler, map, parent: null);
         // The text variant of a ticker, built under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ITextType Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ITextType>.
-            CreateInstance(Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.
+            CreateInstance(Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.
             TextType(this, _scheduler, map, parent);
 
         // Parentless build of the ticker text variant.
@@ -340,7 +340,7 @@ namespace Pro.Entity
         // Builds the outer ticker. Its file, RSS and text variants each come from their own
         // builders above.
         ISlide.Types.IElement.Types.IDataLink.Types.ITicker Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITicker>.CreateInstance(
-            Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.Ticker(this, _scheduler, map, parent);
+            Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.Ticker(this, _scheduler, map, parent);
         // Builds the outer ticker without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITicker IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITicker>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.Ticker(this, _scheduler, map, parent: null);
@@ -348,7 +348,7 @@ namespace Pro.Entity
         // Builds a timecode status link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.TimecodeStatus(this, _scheduler, map,
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.TimecodeStatus(this, _scheduler, map,
                     parent);
 
         // Builds a timecode status link without a parent.
@@ -358,7 +358,7 @@ namespace Pro.Entity
         // Builds a timecode text link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.TimecodeText(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.TimecodeText(this, _scheduler, map, parent);
 
         // Builds a timecode text link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText
@@ -366,14 +366,14 @@ namespace Pro.Entity
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.TimecodeText(this, _scheduler, map, parent: null);
         // Builds a timer text link under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITimerText Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITimerText>.CreateInstance(
-            Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.TimerText(this, _scheduler, map, parent);
+            Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.TimerText(this, _scheduler, map, parent);
         // Builds a timer text link without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.ITimerText IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ITimerText>.CreateInstance(
             Pro.Loro.LoroMap map) => new ISlide.Types.IElement.Types.IDataLink.Types.TimerText(this, _scheduler, map, parent: null);
         // Builds a video countdown under the given parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown>.CreateInstance(
-                Pro.Loro.LoroMap map, ISlide.Types.IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.VideoCountdown(this, _scheduler, map, parent);
+                Pro.Loro.LoroMap map, IParent parent) => new ISlide.Types.IElement.Types.IDataLink.Types.VideoCountdown(this, _scheduler, map, parent);
         // Builds a video countdown without a parent.
         ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown
             IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown>.CreateInstance(
@@ -382,7 +382,7 @@ namespace Pro.Entity
         // link's condition types. Only the overload that takes a parent is present for this type.
         ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IAudioCountdownVisibility
             Pro.Entity.Factory.IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IAudioCountdownVisibility>
-                .CreateInstance(Pro.Loro.LoroMap map, ISlide.Types.IParent parent
+                .CreateInstance(Pro.Loro.LoroMap map, IParent parent
                 ) => new ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.AudioCountdownVisibility(this, _scheduler, map, parent);
     }
 }

@@ -5,7 +5,6 @@ using Pro.Entity.CrdtKeySerializers;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.Entity.Serialization;
 using Pro.Loro;
 
 namespace Pro.Entity.Document;

@@ -1,12 +1,9 @@
 using Pro.Common;
-using Pro.Common.Redux.SagaNS;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity.Document;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.Persistence.Factories;
 using Pro.Entity.Properties;
-using Pro.ExceptionHandling;
 using Pro.Loro;
 using System.Collections.Concurrent;
 using System.Reactive;

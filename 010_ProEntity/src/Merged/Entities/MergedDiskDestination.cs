@@ -1,7 +1,5 @@
 using Pro.Common.Components;
 using Pro.Entity.Properties;
-using Pro.Entity.Quantities;
-using Pro.Entity.Types;
 using System;
 
 namespace Pro.Entity.Merged.Entities;
