@@ -186,13 +186,6 @@ namespace Pro.Loro {
         E Lift(RustBuffer error_buf);
     }
     /// <summary>
-    /// Implemented by callers to walk change ancestors; the bool result tells the traversal whether
-    /// to continue.
-    /// </summary>
-    public interface ChangeAncestorsTraveler {
-        bool Travel(ChangeMeta change);
-    }
-    /// <summary>
     /// Lets a container be named either by a full id or by something that can be turned into one.
     /// The target container type is passed in because the same name can refer to different
     /// containers of different types.
@@ -236,20 +229,6 @@ namespace Pro.Loro {
     struct ForeignBytes {
         public int length;
         public IntPtr data;
-    }
-    public interface IAwareness {
-        AwarenessPeerUpdate Apply(byte[] encodedPeersInfo);
-        byte[] Encode(ulong[] peers);
-        byte[] EncodeAll();
-        Dictionary<ulong, PeerInfo> GetAllStates();
-        LoroValue GetLocalState();
-        ulong Peer();
-        ulong[] RemoveOutdated();
-        void SetLocalState(LoroValueLike value);
-    }
-    public interface IChangeModifier {
-        void SetMessage(string msg);
-        void SetTimestamp(long timestamp);
     }
     public interface IConfigure {
         Configure Fork();
@@ -473,43 +452,6 @@ namespace Pro.Loro {
         Subscription Subscribe(Subscriber subscriber);
         ValueOrContainer[] Values();
     }
-    public interface ILoroMovableList {
-        void Clear();
-        void Delete(uint pos, uint len);
-        LoroDoc Doc();
-        ValueOrContainer? Get(uint index);
-        LoroMovableList GetAttached();
-        ulong? GetCreatorAt(uint pos);
-        Cursor? GetCursor(uint pos, Side side);
-        LoroValue GetDeepValue();
-        ulong? GetLastEditorAt(uint pos);
-        ulong? GetLastMoverAt(uint pos);
-        LoroValue GetValue();
-        ContainerId Id();
-        void Insert(uint pos, LoroValueLike v);
-        LoroCounter InsertCounterContainer(uint pos, LoroCounter child);
-        LoroList InsertListContainer(uint pos, LoroList child);
-        LoroMap InsertMapContainer(uint pos, LoroMap child);
-        LoroMovableList InsertMovableListContainer(uint pos, LoroMovableList child);
-        LoroText InsertTextContainer(uint pos, LoroText child);
-        LoroTree InsertTreeContainer(uint pos, LoroTree child);
-        bool IsAttached();
-        bool IsDeleted();
-        bool IsEmpty();
-        uint Len();
-        void Mov(uint from, uint to);
-        ValueOrContainer? Pop();
-        void Push(LoroValueLike v);
-        void Set(uint pos, LoroValueLike value);
-        LoroCounter SetCounterContainer(uint pos, LoroCounter child);
-        LoroList SetListContainer(uint pos, LoroList child);
-        LoroMap SetMapContainer(uint pos, LoroMap child);
-        LoroMovableList SetMovableListContainer(uint pos, LoroMovableList child);
-        LoroText SetTextContainer(uint pos, LoroText child);
-        LoroTree SetTreeContainer(uint pos, LoroTree child);
-        Subscription Subscribe(Subscriber subscriber);
-        LoroValue[] ToVec();
-    }
     public interface ILoroText {
         void ApplyDelta(TextDelta[] delta);
         string CharAt(uint pos);
@@ -610,33 +552,6 @@ namespace Pro.Loro {
         bool Undo();
         uint UndoCount();
     }
-    public interface IValueOrContainer {
-        ContainerId? AsContainer();
-        LoroCounter? AsLoroCounter();
-        LoroList? AsLoroList();
-        LoroMap? AsLoroMap();
-        LoroMovableList? AsLoroMovableList();
-        LoroText? AsLoroText();
-        LoroTree? AsLoroTree();
-        LoroUnknown? AsLoroUnknown();
-        LoroValue? AsValue();
-        ContainerType ContainerType();
-        bool IsContainer();
-        bool IsValue();
-    }
-    public interface IVersionRange {
-        void Clear();
-        bool ContainsId(Id id);
-        bool ContainsIdSpan(IdSpan span);
-        bool ContainsOpsBetween(VersionVector vvA, VersionVector vvB);
-        void ExtendsToIncludeIdSpan(IdSpan span);
-        CounterSpan Get(ulong peer);
-        VersionRangeItem[] GetAllRanges();
-        ulong[] GetPeers();
-        bool HasOverlapWith(IdSpan span);
-        void Insert(ulong peer, int start, int end);
-        bool IsEmpty();
-    }
     public interface IVersionVector {
         VersionVectorDiff Diff(VersionVector rhs);
         byte[] Encode();
@@ -684,30 +599,8 @@ namespace Pro.Loro {
         /// </summary>
         UndoItemMeta OnPush(UndoOrRedo undoOrRedo, CounterSpan span, DiffEvent diffEvent);
     }
-    public enum Ordering: int {
-        Less,
-        Equal,
-        Greater
-    }
-    /// <summary>
-    /// Names the unit a text position is counted in. The same numeric index points at different
-    /// places under Bytes, Unicode or Utf16 when the text holds multi-byte or surrogate-pair
-    /// characters.
-    /// </summary>
-    public enum PosType: int {
-        Bytes,
-        Unicode,
-        Utf16,
-        Event,
-        Entity
-    }
     public interface PreCommitCallback {
         void OnPreCommit(PreCommitCallbackPayload payload);
-    }
-    public enum Side: int {
-        Left,
-        Middle,
-        Right
     }
     public interface Subscriber {
         void OnDiff(DiffEvent diff);
