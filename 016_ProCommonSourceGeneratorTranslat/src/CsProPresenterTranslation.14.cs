@@ -1,4 +1,3 @@
-using Pro.Common.Localizations;
 
 namespace Pro.Common.SourceGenerator.Translations;
 

@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations
 {
-    public class CsProPresenterTranslation : IProPresenterTranslation
+    public partial class CsProPresenterTranslation : IProPresenterTranslation
     {
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_UNDO_SLIDE_GUIDELINE_REMOVE()

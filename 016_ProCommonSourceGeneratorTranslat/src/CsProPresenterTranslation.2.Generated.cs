@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class CsProPresenterTranslation : IProPresenterTranslation
+public partial class CsProPresenterTranslation : IProPresenterTranslation
 {
     [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_WELCOME_WINDOW_SCREEN_CONFIG_ACCESS_explanation()

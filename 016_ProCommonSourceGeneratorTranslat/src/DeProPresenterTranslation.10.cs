@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.SourceGenerator.Abstractions;
 
 namespace Pro.Common.SourceGenerator.Translations;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using SharedResources;
-using Pro.Common.Localization;
 
 namespace Pro.Common.SourceGenerator.Translations
 {

@@ -3,7 +3,7 @@ using Pro.Common.SourceGenerator.Translations;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class EnProPresenterTranslation : IProPresenterTranslation
+public partial class EnProPresenterTranslation : IProPresenterTranslation
 {
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_UNDO_COMMUNICATIONS_DEVICE_REMOVE()

@@ -5,12 +5,11 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Text;
-using Pro.Common.Translations;
 
 #nullable enable
 namespace Pro.Common.SourceGenerator.Translations
 {
-	public partial class EnProPresenterTranslation : global::Pro.Common.Translations.IProPresenterTranslation
+	public partial class EnProPresenterTranslation : IProPresenterTranslation
 	{
 		[System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 		public string Get_TRANSITIONS_ERROR_TRANSITION_NAME_COLLISION_title() => "There is already a transition with that name";

@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class Es_419ProPresenterTranslation : IProPresenterTranslation
+public partial class Es_419ProPresenterTranslation : IProPresenterTranslation
 {
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_TIMECODE_POPUP_NO_AUDIO_SOURCE_label()

@@ -1,4 +1,3 @@
-using Pro.Common.Localization;
 using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations

@@ -1,6 +1,3 @@
-using Pro.Common.IPC;
-using Pro.Common.Translations.Internal;
-using Pro.SharedModel;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Pro.Common.SourceGenerator.Translations;

@@ -1,5 +1,5 @@
 namespace Pro.Common.SourceGenerator.Translations {
-    public class FrProPresenterTranslation : IProPresenterTranslation {
+    public partial class FrProPresenterTranslation : IProPresenterTranslation {
 
         /// <summary>
         /// Translation for FILE_CONFLICT_title

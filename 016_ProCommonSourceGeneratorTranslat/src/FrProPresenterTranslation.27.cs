@@ -5,7 +5,7 @@ namespace Pro.Common.SourceGenerator.Translations
     /// <summary>
     /// French locale for ProPresenter translations.
     /// </summary>
-    public class FrProPresenterTranslation : IProPresenterTranslation
+    public partial class FrProPresenterTranslation : IProPresenterTranslation
     {
         [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_WELCOME_WINDOW_SETTINGS_ANALYTICS_title()

@@ -2,7 +2,7 @@ namespace Pro.Common.SourceGenerator.Translations;
 
 using System.CodeDom.Compiler;
 
-public class FrProPresenterTranslation : IProPresenterTranslation
+public partial class FrProPresenterTranslation : IProPresenterTranslation
 {
 	[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public string Get_EXPORT_TO_PRODISPLAY_FOLDER_A11Y_COLLAPSED_value() => "Réduit";

@@ -4,7 +4,7 @@ namespace Pro.Common.SourceGenerator.Translations
 {
     
 
-    public class FrProPresenterTranslation : IProPresenterTranslation
+    public partial class FrProPresenterTranslation : IProPresenterTranslation
     {
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]

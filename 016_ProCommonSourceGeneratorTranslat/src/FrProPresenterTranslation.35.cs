@@ -5,7 +5,7 @@ namespace Pro.Common.SourceGenerator.Translations
     /// produced by the named generator tool. Each returns a literal, or a literal with one value
     /// inserted, and reads no state, so any entry is safe to call from any thread and in any order.
     /// </summary>
-    public class FrProPresenterTranslation : IProPresenterTranslation
+    public partial class FrProPresenterTranslation : IProPresenterTranslation
     {
         /// <summary>
         /// Il y a eu un problème avec le code de déverrouillage fourni.

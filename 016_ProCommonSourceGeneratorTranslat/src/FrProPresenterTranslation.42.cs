@@ -4,7 +4,7 @@ using System.Net.NetworkInformation;
 
 namespace Pro.Common.SourceGenerator.Translations
 {
-	public class FrProPresenterTranslation: IProPresenterTranslation
+	public partial class FrProPresenterTranslation: IProPresenterTranslation
 	{
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]
 		public String Get_REGISTRATION_TRIAL_RENTAL_LICENSE_EXPIRED_CONTINUE_WITH_WATERMARKS_BUTTON_title()

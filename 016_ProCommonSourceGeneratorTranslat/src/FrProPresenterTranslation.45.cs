@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class FrProPresenterTranslation : IProPresenterTranslation
+public partial class FrProPresenterTranslation : IProPresenterTranslation
 {
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

@@ -7,7 +7,7 @@ namespace Pro.Common.SourceGenerator.Translations;
 /// any check that compares displayed text against the key. Members that take p0 or p1 receive
 /// format values, which the pass-through form drops, so their output never contains those values.
 /// </summary>
-public interface IProPresenterTranslation
+public partial interface IProPresenterTranslation
 {
     /// <summary>
     /// The legacy migration shortfall kind for workspace-file settings

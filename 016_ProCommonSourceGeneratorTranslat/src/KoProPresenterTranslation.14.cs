@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.SourceGenerator.Structures;
 
 namespace Pro.Common.SourceGenerator.Translations;
 

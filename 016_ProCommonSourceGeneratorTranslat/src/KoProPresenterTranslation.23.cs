@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations
 {
-    public class KoProPresenterTranslation : IProPresenterTranslation
+    public partial class KoProPresenterTranslation : IProPresenterTranslation
     {
         [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_SCREEN_CONFIGURATION_HARDWARE_TAB_DEVICE_MENU_EDGE_BLEND_title()

@@ -1,6 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Base;
-using Pro.Localization;
 using Pro.Common.SourceGenerator;
 
 namespace Pro.Common.SourceGenerator.Translations

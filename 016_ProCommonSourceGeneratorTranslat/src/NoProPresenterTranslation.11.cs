@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class NoProPresenterTranslation : IProPresenterTranslation
+public partial class NoProPresenterTranslation : IProPresenterTranslation
 {
     #region Generated Code
 

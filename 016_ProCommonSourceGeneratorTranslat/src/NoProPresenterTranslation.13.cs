@@ -8,7 +8,7 @@ namespace Pro.Common.SourceGenerator.Translations
     /// string, plus a few getters that fill placeholders with String.Format. Every getter returns a
     /// new result on each call and keeps no state, so one instance can be shared.
     /// </summary>
-    public class NoProPresenterTranslation : global::Pro.Common.SourceGenerator.Translations.IProPresenterTranslation
+    public partial class NoProPresenterTranslation : global::Pro.Common.SourceGenerator.Translations.IProPresenterTranslation
     {
         /// <summary>
         /// The \n line breaks and the indented dash bullets are part of the text itself. The

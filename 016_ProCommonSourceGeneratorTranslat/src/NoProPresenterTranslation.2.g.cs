@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations
 {
-    public class NoProPresenterTranslation : IProPresenterTranslation
+    public partial class NoProPresenterTranslation : IProPresenterTranslation
     {
         [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_UNDO_TEXT_STYLES_MODIFY_FONT_SIZE()

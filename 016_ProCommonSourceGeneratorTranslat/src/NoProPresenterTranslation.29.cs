@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class NoProPresenterTranslation : IProPresenterTranslation {
+public partial class NoProPresenterTranslation : IProPresenterTranslation {
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_MACROS_CONTEXTUAL_MENU_ADD_TO_title() => "Legg til i";
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

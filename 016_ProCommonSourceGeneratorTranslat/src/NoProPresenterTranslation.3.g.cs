@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations
 {
-	public class NoProPresenterTranslation : global::Pro.Common.SourceGenerator.Translations.IProPresenterTranslation
+	public partial class NoProPresenterTranslation : global::Pro.Common.SourceGenerator.Translations.IProPresenterTranslation
 	{
 		[global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")] public string Get_EFFECT_PARAMETER_COLOR_name() { return "Farge" ; }
 		[global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")] public string Get_MAIN_TOOLBAR_EDIT_BUTTON_toolTip() { return "Rediger den valgte presentasjonen" ; }

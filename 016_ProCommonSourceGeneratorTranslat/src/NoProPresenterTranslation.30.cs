@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations
 {
-    public class NoProPresenterTranslation : IProPresenterTranslation
+    public partial class NoProPresenterTranslation : IProPresenterTranslation
     {
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_UNDO_SCREEN_CONFIGURATION_ALPHA_KEY_SET_BLEND_VALUE() => "Angi blandingsverdi for alfanøkkel";

@@ -1,6 +1,3 @@
-using Pro.Core.Document;
-using Pro.Core.DotNetCore;
-using Pro.Core.ProPresenter;
 using System.CodeDom.Compiler;
 namespace Pro.Common.SourceGenerator.Translations
 {

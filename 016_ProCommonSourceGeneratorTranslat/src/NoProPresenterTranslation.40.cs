@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class NoProPresenterTranslation : IProPresenterTranslation
+public partial class NoProPresenterTranslation : IProPresenterTranslation
 {
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_ADVANCED_PREFERENCES_FOREGROUND_MEDIA_AUDIO_BEHAVIOR_CLEAR_IF_AUDIO_title() => "Lydlaget er tømt hvis medier har lyd";

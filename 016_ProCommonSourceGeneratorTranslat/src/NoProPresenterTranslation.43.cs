@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations
 {
-    public class NoProPresenterTranslation : Pro.Common.SourceGenerator.Translations.IProPresenterTranslation
+    public partial class NoProPresenterTranslation : Pro.Common.SourceGenerator.Translations.IProPresenterTranslation
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_EDITOR_PRESENTATION_TEXT_INSPECTOR_LIST_label()

@@ -1,5 +1,5 @@
 #pragma warning disable CS0219, CS8019, CS0169, CS0414
-using System;using System.Collections.Generic;using System.Linq;using System.Threading.Tasks;using System.Text.Json.Serialization;using System.Net.Http;using System.Threading;using System.Text.Json;using System.Web;using System.Text.RegularExpressions;using System.Reflection;using System.Runtime.Serialization;using System.Net;using Pro.Common.IO;using System.Text;using PIO=Pro.Common.IO;
+using System;using System.Collections.Generic;using System.Linq;using System.Threading.Tasks;using System.Text.Json.Serialization;using System.Net.Http;using System.Threading;using System.Text.Json;using System.Web;using System.Text.RegularExpressions;using System.Reflection;using System.Runtime.Serialization;using System.Net;using System.Text;
 
 #nullable disable
 #pragma warning disable CA1050

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace Pro.Common.SourceGenerator.Translations
 {
-    public class NoProPresenterTranslation : IProPresenterTranslation
+    public partial class NoProPresenterTranslation : IProPresenterTranslation
     {
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_MESSAGES_TRANSITION_BUTTON_tooltip()

@@ -1,13 +1,11 @@
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
-using Propresenter;
-using Proto;
 using Pro.Common;
 using Pro.Common.SourceGenerator;
 using Pro.Common.SourceGenerator.Translations;
 namespace Pro.Common.SourceGenerator.Translations
 {
-	public partial class PassthroughProPresenterTranslation : global::Pro.Common.SourceGenerator.IProPresenterTranslation
+	public partial class PassthroughProPresenterTranslation : IProPresenterTranslation
 	{
 		[GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]		public string Get_ABOUT_PROPRESENTER_COPYRIGHT_label(object p0)
 		{

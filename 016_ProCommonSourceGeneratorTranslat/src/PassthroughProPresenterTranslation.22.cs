@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Contracts;
 
 namespace Pro.Common.SourceGenerator.Translations;
 public partial class PassthroughProPresenterTranslation : IProPresenterTranslation

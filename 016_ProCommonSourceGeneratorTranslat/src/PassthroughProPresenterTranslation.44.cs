@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Collections.Immutable;
-using Microsoft.Extensions.DependencyInjection;
 
 namespace Pro.Common.SourceGenerator.Translations;
 // ReSharper disable RedundantUsingDirective

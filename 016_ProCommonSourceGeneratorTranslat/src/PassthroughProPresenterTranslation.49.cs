@@ -1,6 +1,4 @@
 namespace Pro.Common.SourceGenerator.Translations;
-using Pro.Common.Models.Localization;
-using Pro.Utilities;
 using System.CodeDom.Compiler;
 
 public partial class PassthroughProPresenterTranslation : IProPresenterTranslation {

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, 0108, 0162
 // Generated strings.xml
-using Pro.Common.Extensions;
 
 namespace Pro.Common.SourceGenerator.Translations {
     public partial class PassthroughProPresenterTranslation : IProPresenterTranslation {

@@ -1,4 +1,3 @@
-using Pro.Common.SourceGenerator.Localizations.Configuration;
 using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;

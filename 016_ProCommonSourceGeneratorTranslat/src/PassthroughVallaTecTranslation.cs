@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public partial class PassthroughVallaTecTranslation : IVallaTecTranslation
+public partial class PassthroughProPresenterTranslation : IProPresenterTranslation
 {
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]public string Get_UNDO_DATA_LINK_TEXT_TICKER_FILE_SET_URL() => "UNDO_DATA_LINK_TEXT_TICKER_FILE_SET_URL";
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]public string Get_SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_info(object p0, object p1) => "SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_info";

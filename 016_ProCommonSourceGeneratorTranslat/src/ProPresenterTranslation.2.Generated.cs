@@ -8,7 +8,7 @@ namespace Pro.Common.SourceGenerator.Translations
 	/// declares. Each method returns one fixed Russian text, or fills a template through
 	/// string.Format. None of them keep state, so one instance can serve any number of callers.
 	/// </summary>
-	public class RuProPresenterTranslation : IProPresenterTranslation
+	public partial class RuProPresenterTranslation : IProPresenterTranslation
 	{
 		/// <summary>
 		/// The GeneratedCode attribute marks each member as tool-produced, so analyzers and

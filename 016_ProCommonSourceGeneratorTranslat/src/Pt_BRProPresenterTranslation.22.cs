@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Microsoft.Extensions.Logging;
 
 namespace Pro.Common.SourceGenerator.Translations;
 

@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class Pt_BRProPresenterTranslation : IProPresenterTranslation
+public partial class Pt_BRProPresenterTranslation : IProPresenterTranslation
 {
     /// <summary>
     /// title

@@ -13,7 +13,7 @@ namespace Pro.Common.SourceGenerator.Translations
     /// <summary>
     /// ProPresenter Translation.
     /// </summary>
-    public partial class Pt_BRProPresenterTranslation : global::Pro.Common.SourceGenerator.IProPresenterTranslation
+    public partial class Pt_BRProPresenterTranslation : IProPresenterTranslation
     {
 		[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]public string Get_PRESENTATION_MULTITRACKS_FAILED_CONTACT_Message() 
 		{

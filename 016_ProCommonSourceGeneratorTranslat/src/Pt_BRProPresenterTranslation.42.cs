@@ -1,7 +1,6 @@
 using System.Collections.Frozen;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using Pro.Common.Translations;
 
 namespace Pro.Common.SourceGenerator.Translations;
 

@@ -2,8 +2,6 @@
 #pragma warning disable
 
 using System.CodeDom.Compiler;
-using EmbeddedResourceUtil;
-using static EmbeddedResourceUtil.PluralsUtils;
 
 namespace Pro.Common.SourceGenerator.Translations
 {

@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Translations;
 
 namespace Pro.Common.SourceGenerator.Translations;
 

@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations;
 
-public class RuProPresenterTranslation : IProPresenterTranslation {
+public partial class RuProPresenterTranslation : IProPresenterTranslation {
     [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_STICKERS_NEXT_BUTTON_help() => "Следующие наклейки";
 

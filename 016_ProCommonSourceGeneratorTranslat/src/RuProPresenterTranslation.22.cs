@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 namespace Pro.Common.SourceGenerator.Translations;
 
 
-public partial class RuProPresenterTranslation : Pro.Common.SourceGenerator.IProPresenterTranslation
+public partial class RuProPresenterTranslation : IProPresenterTranslation
 {
 
     /// <summary>

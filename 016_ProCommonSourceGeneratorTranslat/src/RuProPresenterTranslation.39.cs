@@ -1,4 +1,3 @@
-using Pro.Common.Translations;
 using System.CodeDom.Compiler;
 
 #nullable enable

@@ -485,7 +485,7 @@ namespace Pro.Common.SourceGenerator.Translations;
        }
 
        [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
-       public string Get_MAIN_MENU_HELP_RENEWED_VISION_STATUS_title() {
+       public string Get_MAIN_MENU_HELP_MELVOVIO_STATUS_title() {
            return "Renewed Vision Status";
        }
 

@@ -1,6 +1,6 @@
 namespace Pro.Common.SourceGenerator.Translations;
 
-public partial class VallaTecTranslation : IVallaTecTranslation
+public partial class ProPresenterTranslation : IProPresenterTranslation
 {
     [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_GLOBAL_SAVE_AS_DEFAULT_title()

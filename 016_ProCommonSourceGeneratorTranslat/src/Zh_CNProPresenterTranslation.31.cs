@@ -7,12 +7,10 @@ using System.Buffers;
 using System.Net.Security;
 using System.Text.Json;
 using Pro.Common;
-using Pro.Common.Messages;
-using Pro.Common.Translations;
 
 namespace Pro.Common.SourceGenerator.Translations
 {
-    public partial class Zh_CNProPresenterTranslation : Pro.Common.Translations.IProPresenterTranslation
+    public partial class Zh_CNProPresenterTranslation : IProPresenterTranslation
     {
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_EFFECT_PARAMETER_TOLERANCE_name()

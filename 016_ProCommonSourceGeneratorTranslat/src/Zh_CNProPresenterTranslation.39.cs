@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Common.SourceGenerator.Translations;
 
-public partial class Zh_CNProPresenterTranslation : global::Pro.Scripts.Translations.IProPresenterTranslation
+public partial class Zh_CNProPresenterTranslation : IProPresenterTranslation
 {
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_MAIN_MENU_EDITOR_TEXT_CHARACTER_SPACING_SUBMENU_title()
