@@ -12,7 +12,7 @@ namespace Pro.Entity
     /// </summary>
     public partial interface ICcliDocument : IDisposable
     {
-        public class Types
+        public partial class Types
         {
         }
     }

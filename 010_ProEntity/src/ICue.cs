@@ -14,6 +14,6 @@ namespace Pro.Entity;
 /// </summary>
 public partial interface ICue : IDisposable
 {
-    public class Types
+    public partial class Types
     { }
 }

@@ -609,7 +609,7 @@ public partial interface IGraphics : IDisposable
                             {
                                 public partial interface ITextList : IDisposable
                                 {
-                                    public class Types
+                                    public partial class Types
                                     {
                                     }
                                 }

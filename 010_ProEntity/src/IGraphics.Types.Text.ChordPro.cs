@@ -18,7 +18,7 @@ public partial interface IGraphics : IDisposable {
                     /// <summary>
                     /// Nested-type holder for IChordPro; this file adds no nested types.
                     /// </summary>
-                    public class Types {
+                    public partial class Types {
                     }
                 }
             }

@@ -18,7 +18,7 @@ public partial interface IGraphics : IDisposable {
                     /// <summary>
                     /// Nested-type holder for ILineFillMask; this file declares no nested types.
                     /// </summary>
-                    public class Types {
+                    public partial class Types {
                     }
                 }
             }

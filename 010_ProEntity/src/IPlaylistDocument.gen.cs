@@ -6,7 +6,7 @@ namespace Pro.Entity
 		/// <summary>
 		/// Holds no nested types; declared only for the shared partial layout.
 		/// </summary>
-		public class Types
+		public partial class Types
 		{
 		}
 	}

@@ -6,7 +6,7 @@ public partial interface ITestPatternState : IDisposable
     /// <summary>
     /// Declares no nested types; the state entity has no members yet.
     /// </summary>
-    public class Types
+    public partial class Types
     {
     }
 }

@@ -300,7 +300,7 @@ public partial interface ISlide : IDisposable
 
                         public partial interface IAutoAdvanceTimeRemaining : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
@@ -314,14 +314,14 @@ public partial interface ISlide : IDisposable
 
                         public partial interface IPcoLive : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
 
                         public partial interface IPlaybackMarkerIdentifier : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
@@ -335,35 +335,35 @@ public partial interface ISlide : IDisposable
 
                         public partial interface IPlaylistItem : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
 
                         public partial interface IPresentation : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
 
                         public partial interface IRssFeed : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
 
                         public partial interface ISlideCount : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
 
                         public partial interface ISlideText : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
@@ -377,7 +377,7 @@ public partial interface ISlide : IDisposable
 
                         public partial interface IVideoCountdown : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                             }
                         }
