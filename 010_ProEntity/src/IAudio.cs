@@ -1,6 +1,8 @@
 using System;
 using Pro.Entity;
 using Pro.Loro;
+using Pro.Entity.Collections;
+using Pro.Entity.Properties;
 namespace Pro.Entity;
 
 public partial interface IAudio : IDisposable

@@ -6,6 +6,7 @@ using static System.Reactive.Linq.Observable;
 using System.Reactive;
 using Pro.Entity.Extensions;
 using Pro.Entity.CrdtKeySerializers;
+using Pro.Entity.Collections;
 
 namespace Pro.Entity
 {

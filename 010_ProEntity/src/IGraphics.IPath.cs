@@ -1,4 +1,5 @@
 using System.Text;
+using Pro.Loro;
 namespace Pro.Entity;
     public partial interface IGraphics
     {

@@ -1,6 +1,7 @@
 using IProperties = Pro.Entity.Properties;
 using ValueFactories = Pro.Entity.Factory;
 using Collections = Pro.Entity.Collections;
+using Pro.Loro;
 namespace Pro.Entity;
 
     public partial interface IGraphics

@@ -5,6 +5,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Extensions;
+using Pro.Entity.Properties;
 
 #nullable enable
 namespace Pro.Entity;

@@ -7,6 +7,7 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Nodes;
 using Pro.Entity.Extensions;
+using Pro.Entity.Properties;
 
 #nullable enable
 namespace Pro.Entity;

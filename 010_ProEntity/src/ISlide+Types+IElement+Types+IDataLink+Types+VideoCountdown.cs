@@ -3,6 +3,7 @@ using System.Reactive;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Loro;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity;
 

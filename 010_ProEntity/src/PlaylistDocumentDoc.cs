@@ -8,6 +8,7 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Pro.Entity.Properties;
 using System.Collections.Immutable;
+using Pro.Entity.Collections;
 namespace Pro.Entity {
 sealed internal partial class PlaylistDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
 {

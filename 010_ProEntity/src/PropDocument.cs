@@ -3,6 +3,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Entity.Properties;
 using Pro.Loro;
+using Pro.Entity.Collections;
 
 namespace Pro.Entity
 {

@@ -11,6 +11,7 @@ using Pro.Loro;
 using System.Reactive.Linq;
 using ContainerType = Pro.Loro.ContainerType;
 using Index = Pro.Loro.Index;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 

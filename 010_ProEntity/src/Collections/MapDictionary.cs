@@ -8,6 +8,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Loro;
 using Pro.Entity.CrdtKeySerializers;
 using Pro.Entity.Factory;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 

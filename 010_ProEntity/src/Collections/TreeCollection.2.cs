@@ -7,6 +7,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Loro;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 

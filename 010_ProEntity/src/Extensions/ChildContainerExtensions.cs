@@ -1,5 +1,6 @@
 using Pro.Common.ErrorReporting;
 using Pro.Loro;
+using Pro.Entity.Collections;
 
 namespace Pro.Entity.Extensions;
 

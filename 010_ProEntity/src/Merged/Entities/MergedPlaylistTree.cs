@@ -13,6 +13,7 @@ using Pro.Entity.Merged.Properties;
 using Pro.Loro;
 using Pro.Entity.Extensions;
 using System.Reactive;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity.Merged.Entities
 {
