@@ -1,3 +1,6 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+
 namespace Pro.Common.FileSystem;
 
 public static class FileHelper
@@ -34,6 +37,40 @@ public static class FileHelper
         foreach (string directory in Directory.GetDirectories(source))
         {
             CopyAll(directory, Path.Combine(destination, Path.GetFileName(directory)), true);
+        }
+    }
+
+    /// <summary>
+    /// Opens the file, waiting while another process holds it: each failed try waits a moment
+    /// and tries again until timeout (five seconds when null) has passed. False when the file is
+    /// missing (and create is false) or stays locked; stream is then null.
+    /// </summary>
+    /// <param name="create">Creates the file when it is missing.</param>
+    /// <param name="shareRead">Lets other readers open the file while stream is open.</param>
+    public static bool WaitForFileAccess(string path, [NotNullWhen(true)] out FileStream? stream, bool create, TimeSpan? timeout, FileAccess access, bool shareRead)
+    {
+        stream = null;
+        if (!create && !File.Exists(path))
+        {
+            return false;
+        }
+
+        Stopwatch waited = Stopwatch.StartNew();
+        while (true)
+        {
+            try
+            {
+                stream = new FileStream(path, create ? FileMode.OpenOrCreate : FileMode.Open, access, shareRead ? FileShare.Read : FileShare.None);
+                return true;
+            }
+            catch (IOException) when (File.Exists(path) && waited.Elapsed < (timeout ?? TimeSpan.FromSeconds(5)))
+            {
+                Thread.Sleep(50);
+            }
+            catch (Exception exception) when (exception is IOException or UnauthorizedAccessException)
+            {
+                return false;
+            }
         }
     }
 }

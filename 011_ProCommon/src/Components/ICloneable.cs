@@ -1,0 +1,6 @@
+namespace Pro.Common.Components;
+
+public interface ICloneable<out T>
+{
+    T Clone();
+}

@@ -1,0 +1,7 @@
+namespace Pro.Common.FeatureFlag;
+
+public enum Flag
+{
+    UseDevServers,
+    StagingApiEndpointEnabled
+}

@@ -1,0 +1,6 @@
+namespace Pro.Common.FeatureFlag;
+
+public interface IFlagService
+{
+    bool IsFlagEnabled(Flag flag);
+}
