@@ -1,10 +1,8 @@
 using NJ = Newtonsoft.Json;
 using NJE = Newtonsoft.Json.Linq;
 using Pro.Common;
-using Pro.Common.Validation;
 using Pro.Entity.Collections;
 using Pro.Entity.Properties;
-using Pro.GeneralExtensions;
 using Pro.Loro;
 
 using SWM = System.Windows.Media;
@@ -78,4 +76,17 @@ internal sealed partial class Clock : IDisposable
     {
         _linkedDisposables.Dispose();
     }
+}
+
+partial class Clock : IClock, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IClock : IEntity
+{
 }

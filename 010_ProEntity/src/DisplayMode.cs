@@ -5,7 +5,6 @@ using System.Reactive.Subjects;
 using System.Text.Json;
 using Pro.Common.Extensions;
 using Pro.Entity.Collections;
-using Pro.Entity.Exceptions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
@@ -151,4 +150,27 @@ internal sealed partial class DisplayMode : IDisplayMode, IWithChangeHappened
 	public IObservableProperty<double> RefreshRate => RefreshRate_;
 	
 	public IObservableProperty<bool> Interlaced => Interlaced_;
+}
+
+partial class DisplayMode : IDisplayMode, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public StringObservableProperty Name_;
+    public UintObservableProperty Width_;
+    public UintObservableProperty Height_;
+    public DoubleObservableProperty RefreshRate_;
+    public BoolObservableProperty Interlaced_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IDisplayMode : IEntity
+{
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<uint> Width { get; }
+    IObservableProperty<uint> Height { get; }
+    IObservableProperty<double> RefreshRate { get; }
+    IObservableProperty<bool> Interlaced { get; }
 }

@@ -2,10 +2,8 @@ using System;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Reactive.Disposables;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
-using Pro.Entity.Navigation;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity
@@ -107,6 +105,23 @@ namespace Pro.Entity
                         public IObservableProperty<double> Saturation { get => Saturation_; }
 
                         public IObservableProperty<double> BlurAmount { get => BlurAmount_; }
+                    }
+
+                    partial class BackgroundEffectBlur : IBackgroundEffectBlur, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public DoubleObservableProperty Saturation_;
+                        public DoubleObservableProperty BlurAmount_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IBackgroundEffectBlur : IEntity
+                    {
+                        IObservableProperty<double> Saturation { get; }
+                        IObservableProperty<double> BlurAmount { get; }
                     }
                 }
             }

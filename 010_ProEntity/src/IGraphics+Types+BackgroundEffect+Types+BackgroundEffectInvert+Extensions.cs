@@ -2,10 +2,8 @@ using System;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Reactive.Disposables;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
-using Pro.Entity.Navigation;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity
@@ -84,6 +82,19 @@ namespace Pro.Entity
                         public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);
 
                         public void ReleaseLinkedDisposables() => _linkedDisposables.Dispose();
+                    }
+
+                    partial class BackgroundEffectInvert : IBackgroundEffectInvert, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IBackgroundEffectInvert : IEntity
+                    {
                     }
                 }
             }
