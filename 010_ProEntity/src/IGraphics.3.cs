@@ -2,10 +2,8 @@ using System;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Reactive.Disposables;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
-using Pro.Entity.Navigation;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity
@@ -119,6 +117,25 @@ namespace Pro.Entity
                         public IObservableProperty<double> Position { get => Position_; }
 
                         public IObservableProperty<double> BlendPoint { get => BlendPoint_; }
+                    }
+
+                    partial class ColorStop : IColorStop, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public AtomicObservableProperty<Color> Color_;
+                        public DoubleObservableProperty Position_;
+                        public DoubleObservableProperty BlendPoint_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IColorStop : IEntity
+                    {
+                        IObservableProperty<Color> Color { get; }
+                        IObservableProperty<double> Position { get; }
+                        IObservableProperty<double> BlendPoint { get; }
                     }
                 }
             }
