@@ -1,4 +1,4 @@
-using Transport = Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types;
+using Transport = Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types;
 
 namespace Pro.ssAPI;
 

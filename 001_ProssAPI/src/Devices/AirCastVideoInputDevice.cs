@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.VideoInput;
+using Pro.SerializationInterop.AlraDor.VideoInput;
 
 namespace Pro.ssAPI.Devices;
 using ProCoreProVideoInputDevice = ProPresenterCore.ProCore.Interop.ProVideoInputDevice;

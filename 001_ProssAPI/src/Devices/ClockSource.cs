@@ -1,7 +1,7 @@
 using Pro.Common.Components;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData;
-using ProClockSourceType = Pro.SerializationInterop.RVProtoData.ProClockSource.Types.Type;
+using Pro.SerializationInterop.AlraDor;
+using ProClockSourceType = Pro.SerializationInterop.AlraDor.ProClockSource.Types.Type;
 
 namespace Pro.ssAPI.Devices;
 

@@ -1,6 +1,6 @@
 using System.Linq;
 using Pro.Common.Collections;
-using Pro.SerializationInterop.RVProtoData;
+using Pro.SerializationInterop.AlraDor;
 
 namespace Pro.ssAPI.Devices;
 

@@ -1,9 +1,9 @@
-using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Create;
-using Pro.SerializationInterop.RVProtoData.Analytics.ProContent;
-using Pro.SerializationInterop.RVProtoData.Analytics.Sync;
-using Pro.SerializationInterop.RVProtoData.Analytics.Timecode;
-using Pro.SerializationInterop.RVProtoData.Analytics.Timeline;
+using Pro.SerializationInterop.AlraDor.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics.Create;
+using Pro.SerializationInterop.AlraDor.Analytics.ProContent;
+using Pro.SerializationInterop.AlraDor.Analytics.Sync;
+using Pro.SerializationInterop.AlraDor.Analytics.Timecode;
+using Pro.SerializationInterop.AlraDor.Analytics.Timeline;
 
 namespace Pro.DO.Analytics
 {

@@ -18,7 +18,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.IDigitalAudio.Types.IDevice.Types;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Utility;
-using Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Device.Types;
+using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Device.Types;
 
 namespace Pro.DO.Audio;
 

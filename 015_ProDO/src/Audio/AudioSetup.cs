@@ -16,7 +16,7 @@ using Pro.Entity.IDigitalAudio.Types;
 using Pro.Entity.IdAssignment;
 using Pro.Entity.Properties;
 
-using Pro.SerializationInterop.AlraDor.DigitalAudio.Types;
+using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types;
 using Pro.ssAPI.Audio.Enumerations;
 using Pro.ssAPI.Devices;
 using System.Buffers;

@@ -1,6 +1,6 @@
 using System;
 using Pro.ssAPI.Devices;
-using static Pro.SerializationInterop.RVProtoData.DigitalAudio;
+using static Pro.SerializationInterop.AlraDor.DigitalAudio;
 using System.Collections.Generic;
 using System.ComponentModel;
 

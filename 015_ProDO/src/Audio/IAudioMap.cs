@@ -1,4 +1,4 @@
-using static Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device.Types;
+using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Device.Types;
 using System;
 using System.Collections.Generic;
 

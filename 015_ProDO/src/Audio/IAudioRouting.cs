@@ -1,7 +1,7 @@
 using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
-using static Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device.Types;
+using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Device.Types;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

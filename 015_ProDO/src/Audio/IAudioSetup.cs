@@ -4,7 +4,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Time;
 using Pro.Entity;
-using static Pro.SerializationInterop.RVProtoData.DigitalAudio.Types;
+using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types;
 
 #nullable enable
 

@@ -14,7 +14,7 @@ using Pro.DO.Effects.Descriptions;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop;
+using AlraDor = Pro.SerializationInterop.AlraDor;
 using Color = System.Windows.Media.Color;
 using IEffectVariable = Pro.Entity.IEffect.Types.IEffectVariable;
 

@@ -7,11 +7,11 @@ using Pro.Common.FileSystem;
 using Pro.Common.Nullability;
 using Pro.Common.Utility;
 using Pro.Entity;
-using Pro.SerializationInterop.RVProtoData;
-using CoreT = Pro.SerializationInterop.RVProtoData.URL.Types.Platform;
+using Pro.SerializationInterop.AlraDor;
+using CoreT = Pro.SerializationInterop.AlraDor.URL.Types.Platform;
 using Url = Pro.Entity.Url;
-using ExternalRelativePath = Pro.SerializationInterop.RVProtoData.URL.Types.ExternalRelativePath;
-using LocalRelativePath = Pro.SerializationInterop.RVProtoData.URL.Types.LocalRelativePath;
+using ExternalRelativePath = Pro.SerializationInterop.AlraDor.URL.Types.ExternalRelativePath;
+using LocalRelativePath = Pro.SerializationInterop.AlraDor.URL.Types.LocalRelativePath;
 
 namespace Pro.DO.Storage;
 

@@ -8,7 +8,7 @@ using Pro.DO.Effects.Descriptions;
 using Pro.DO.Transitions.Descriptions;
 using Pro.DO.Utility;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData;
+using Pro.SerializationInterop.AlraDor;
 
 namespace Pro.DO.Transitions
 {

@@ -11,7 +11,7 @@ using Pro.DO.Transitions.Descriptions;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using static Pro.SerializationInterop.RVProtoData.Transition.Types;
+using static Pro.SerializationInterop.AlraDor.Transition.Types;
 
 namespace Pro.DO.Transitions
 {

@@ -8,7 +8,7 @@ using Pro.DO.Transitions.Standard;
 using Pro.Entity;
 using Pro.Entity.Persistence;
 using Pro.Common.ErrorReporting;
-using RVTransition = Pro.SerializationInterop.RVProtoData.Transition;
+using RVTransition = Pro.SerializationInterop.AlraDor.Transition;
 
 namespace Pro.DO.Transitions
 {

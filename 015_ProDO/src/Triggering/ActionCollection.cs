@@ -11,7 +11,7 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Serialization.Utility;
-using Pro.SerializationInterop.RVProtoData;
+using Pro.SerializationInterop.AlraDor;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -175,7 +175,7 @@ namespace Pro.DO.Triggering
 			Deserialize(data.Actions, applicationData);
 		}
 
-		public void Deserialize(IEnumerable<SerializationInterop.RVProtoData.Action> protoActions, ApplicationData applicationData)
+		public void Deserialize(IEnumerable<SerializationInterop.AlraDor.Action> protoActions, ApplicationData applicationData)
 		{
 			// Existing actions are matched to incoming data by ID; null entries from the
 			// constructor below are skipped on add and remove.
@@ -185,7 +185,7 @@ namespace Pro.DO.Triggering
 			{
 				// Invalid types are skipped quietly, while types with no registered factory are
 				// logged and also skipped.
-				if (p.Type.IsAnyOf(SerializationInterop.RVProtoData.Action.Types.ActionType.InvalidType))
+				if (p.Type.IsAnyOf(SerializationInterop.AlraDor.Action.Types.ActionType.InvalidType))
 				{
 					return null;
 				}

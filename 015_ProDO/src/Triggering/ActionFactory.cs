@@ -1,4 +1,4 @@
-using Action = Pro.SerializationInterop.RVProtoData.Action;
+using Action = Pro.SerializationInterop.AlraDor.Action;
 using System;
 using System.Threading;
 

@@ -2,7 +2,7 @@ using Pro.Common.SourceGenerator.Attributes;
 
 namespace Pro.DO.Triggering;
 
-using SourceType = Pro.SerializationInterop.RVProtoData.Action.Types.ActionType;
+using SourceType = Pro.SerializationInterop.AlraDor.Action.Types.ActionType;
 using DestinationType = ActionType;
 
 [MapEnum(typeof(SourceType), typeof(DestinationType),

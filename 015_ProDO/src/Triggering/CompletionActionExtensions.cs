@@ -2,7 +2,7 @@ using Pro.Common.SourceGenerator.Attributes;
 
 namespace Pro.DO.Triggering;
 
-using SourceType = SerializationInterop.RVProtoData.Cue.Types.CompletionActionType;
+using SourceType = SerializationInterop.AlraDor.Cue.Types.CompletionActionType;
 using DestinationType = CompletionAction;
 
 [MapEnum(typeof(DestinationType), typeof(SourceType),

@@ -12,17 +12,17 @@ static class CompletionTargetFactory
     /// <summary>
     /// Builds the completion target from a serialized cue; only a Cue target reads the saved uuid.
     /// </summary>
-    internal static CompletionTargetBase GenerateCompletionTarget(SerializationInterop.RVProtoData.Cue data)
+    internal static CompletionTargetBase GenerateCompletionTarget(SerializationInterop.AlraDor.Cue data)
     {
         return data.CompletionTargetType switch
         {
-            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.None => new CompletionTargets.NoTarget(),
-            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Next => new CompletionTargets.NextTarget(),
-            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Random =>
+            SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.None => new CompletionTargets.NoTarget(),
+            SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.Next => new CompletionTargets.NextTarget(),
+            SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.Random =>
                 new CompletionTargets.RandomTarget(),
-            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Cue => new CompletionTargets.CueTarget(
+            SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.Cue => new CompletionTargets.CueTarget(
                 data.CompletionTargetUuid.ToGuid()),
-            SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.First => new CompletionTargets.FirstTarget(),
+            SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.First => new CompletionTargets.FirstTarget(),
             _ => throw new NotSupportedException()
         };
     }

@@ -2,7 +2,7 @@ using Pro.Common.SourceGenerator.Attributes;
 
 namespace Pro.DO.Triggering;
 
-using SourceType = SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType;
+using SourceType = SerializationInterop.AlraDor.Cue.Types.CompletionTargetType;
 using DestinationType = CompletionTargetType;
 
 [MapEnum(typeof(DestinationType), typeof(SourceType),

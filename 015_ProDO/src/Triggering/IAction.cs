@@ -7,8 +7,8 @@ using Pro.Common.Time;
 using Pro.DO.Application;
 using Pro.DO.Label;
 using Pro.Entity;
-using Pro.SerializationInterop.RVProtoData;
-using LabelTypes = Pro.SerializationInterop.RVProtoData.Label.Types;
+using Pro.SerializationInterop.AlraDor;
+using LabelTypes = Pro.SerializationInterop.AlraDor.Label.Types;
 
 namespace Pro.DO.Triggering
 {
@@ -41,10 +41,10 @@ namespace Pro.DO.Triggering
         // --- Serialization --- // 
 
         void Deserialize(
-            SerializationInterop.RVProtoData.Action data, 
+            SerializationInterop.AlraDor.Action data, 
             ApplicationData applicationData);
         
-        SerializationInterop.RVProtoData.Action Serialize();
+        SerializationInterop.AlraDor.Action Serialize();
         
         /// <summary>
         /// Writes into dest instead of returning a new action.

@@ -10,11 +10,11 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData;
+using Pro.SerializationInterop.AlraDor;
 using Pro.Serialization.Utility;
 using Pro.DO.Reversibility;
 using Pro.DO.Utility;
-using Action = Pro.SerializationInterop.RVProtoData.Action;
+using Action = Pro.SerializationInterop.AlraDor.Action;
 
 namespace Pro.DO.Triggering;
 

@@ -1,5 +1,5 @@
 using Pro.Entity;
-using Pro.SerializationInterop.RVProtoData;
+using Pro.SerializationInterop.AlraDor;
 
 namespace Pro.DO.Utility
 {

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData;
+using Pro.SerializationInterop.AlraDor;
 
 namespace Pro.DO.Utility
 {

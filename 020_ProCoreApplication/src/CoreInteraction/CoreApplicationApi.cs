@@ -1,13 +1,13 @@
-using Pro.SerializationInterop.RVProtoData.Application;
-using Pro.SerializationInterop.RVProtoData.Common;
-using Pro.SerializationInterop.RVProtoData.Service.Workspace;
+using Pro.SerializationInterop.AlraDor.Application;
+using Pro.SerializationInterop.AlraDor.Common;
+using Pro.SerializationInterop.AlraDor.Service.Workspace;
 
 namespace Pro.CoreApplication.CoreInteraction;
 
 public sealed record LaunchCloudWorkspace(Guid CloudId, string Name, DateTimeOffset? Modified, ulong Size)
 {
     // An unparseable cloud id yields null; a zero or out-of-range update time leaves Modified absent.
-    public static LaunchCloudWorkspace? From(global::Pro.SerializationInterop.RVProtoData.Application.LaunchCloudWorkspace proto)
+    public static LaunchCloudWorkspace? From(global::Pro.SerializationInterop.AlraDor.Application.LaunchCloudWorkspace proto)
     {
         // A cloud id that fails to parse as a Guid drops the whole record rather than inventing an
         // id.

@@ -10,7 +10,7 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Security.Cryptography;
 using System.Text;
-using Notification = Pro.SerializationInterop.RVProtoData.Service.Document.Notification;
+using Notification = Pro.SerializationInterop.AlraDor.Service.Document.Notification;
 
 namespace Pro.CoreApplication.Document;
 
@@ -512,13 +512,13 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
             workspaceEpoch = _workspaceEpoch;
         }
 
-        var result = await service.ReadWorkspaceAsync(new Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadWorkspace
+        var result = await service.ReadWorkspaceAsync(new Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadWorkspace
         {
             IncludeMediaPlaylistCatalog = false
         }).ConfigureAwait(false);
         switch (result.ResultCase)
         {
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Ok:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Ok:
                 lock (_workspaceGenerationLock)
                 {
                     // The fetched generation is stored only if the authority is unchanged.
@@ -538,7 +538,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                 documents.AddRange(document.Documents.Select(ToWorkspaceDocumentDescriptor));
 
                 return new WorkspaceDocumentIndex(document.Generation, documents);
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Error:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Error:
                 throw DocumentApplicationException.FromError(result.Error);
             default:
                 throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.");
@@ -552,13 +552,13 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     public async Task<WorkspaceDocumentSnapshot> ReadSnapshotAsync(Guid documentId, DocumentScope scope, ulong generation)
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadSnapshot
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadSnapshot
         {
             Uuid = documentId.ToString(),
             Scope = scope switch
             {
-                DocumentScope.Shared => Pro.SerializationInterop.RVProtoData.Service.Document.Scope.Shared,
-                DocumentScope.DeviceLocal => Pro.SerializationInterop.RVProtoData.Service.Document.Scope.DeviceLocal,
+                DocumentScope.Shared => Pro.SerializationInterop.AlraDor.Service.Document.Scope.Shared,
+                DocumentScope.DeviceLocal => Pro.SerializationInterop.AlraDor.Service.Document.Scope.DeviceLocal,
                 _ => throw new ArgumentOutOfRangeException(nameof(scope), scope, null)
             },
             Generation = generation
@@ -566,12 +566,12 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         var result = await service.ReadSnapshotAsync(request).ConfigureAwait(false);
         return result.ResultCase switch
         {
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadSnapshot.Types.Result.ResultOneofCase.Ok =>
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadSnapshot.Types.Result.ResultOneofCase.Ok =>
                 new WorkspaceDocumentSnapshot(
                     result.Ok.Generation,
                     result.Ok.Snapshot.ToByteArray(),
                     result.Ok.VersionVector.ToByteArray()),
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadSnapshot.Types.Result.ResultOneofCase.Error =>
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadSnapshot.Types.Result.ResultOneofCase.Error =>
                 throw DocumentApplicationException.FromError(result.Error),
             _ => throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.")
         };
@@ -580,7 +580,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     public async Task<CorePresentationSearchResults> SearchPresentationsAsync(string query, ulong generation, uint limit)
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.SearchPresentations
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.SearchPresentations
         {
             Query = query,
             Generation = generation,
@@ -595,7 +595,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         uint limit)
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.MatchPresentations
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.MatchPresentations
         {
             Fields = { fields },
             Generation = generation,
@@ -607,32 +607,32 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     /// <summary>
     /// Both search and match replies share the SearchPresentations result shape.
     /// </summary>
-    private static CorePresentationSearchResults ToSearchResults(Pro.SerializationInterop.RVProtoData.Service.Document.Call.SearchPresentations.Types.Result result)
+    private static CorePresentationSearchResults ToSearchResults(Pro.SerializationInterop.AlraDor.Service.Document.Call.SearchPresentations.Types.Result result)
         => result.ResultCase switch
         {
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.SearchPresentations.Types.Result.ResultOneofCase.Ok =>
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.SearchPresentations.Types.Result.ResultOneofCase.Ok =>
                 new CorePresentationSearchResults(
                     result.Ok.Generation,
                     new System.Collections.Generic.List<CorePresentationSearchMatch>(
                         result.Ok.Matches.Select(match => new CorePresentationSearchMatch(Guid.Parse(match.Uuid), match.Path, match.Score)))),
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.SearchPresentations.Types.Result.ResultOneofCase.Error =>
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.SearchPresentations.Types.Result.ResultOneofCase.Error =>
                 throw DocumentApplicationException.FromError(result.Error),
             _ => throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.")
         };
 
     private static WorkspaceDocumentDescriptor ToWorkspaceDocumentDescriptor(
-        Pro.SerializationInterop.RVProtoData.Service.Document.Call.DocumentDescriptor descriptor)
+        Pro.SerializationInterop.AlraDor.Service.Document.Call.DocumentDescriptor descriptor)
     {
         var documentId = Guid.Parse(descriptor.Uuid);
         return descriptor.LocationCase switch
         {
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.DocumentDescriptor.LocationOneofCase.IntrinsicKind =>
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.DocumentDescriptor.LocationOneofCase.IntrinsicKind =>
                 new WorkspaceIntrinsicDocumentDescriptor(
                     documentId,
                     ToIntrinsicDocumentType((int)descriptor.IntrinsicKind),
                     descriptor.SharedMaterialized,
                     descriptor.DeviceLocalMaterialized),
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.DocumentDescriptor.LocationOneofCase.Path =>
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.DocumentDescriptor.LocationOneofCase.Path =>
                 new WorkspaceCollectionDocumentDescriptor(
                     documentId,
                     ToDomainDocumentType(descriptor.DocumentKind),
@@ -653,23 +653,23 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         return (IntrinsicDocumentType)value;
     }
 
-    private static DocumentType ToDomainDocumentType(Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind type)
+    private static DocumentType ToDomainDocumentType(Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind type)
         => type switch
         {
-            Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Presentation => DocumentType.Presentation,
-            Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Theme => DocumentType.Theme,
-            Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Effect => DocumentType.Effect,
-            Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Transition => DocumentType.Transition,
+            Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Presentation => DocumentType.Presentation,
+            Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Theme => DocumentType.Theme,
+            Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Effect => DocumentType.Effect,
+            Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Transition => DocumentType.Transition,
             _ => throw new DocumentApplicationException($"Core returned unknown collection document type {type}.")
         };
 
-    private static Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind ToProtoDocumentType(DocumentType documentType)
+    private static Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind ToProtoDocumentType(DocumentType documentType)
         => documentType switch
         {
-            DocumentType.Presentation => Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Presentation,
-            DocumentType.Theme => Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Theme,
-            DocumentType.Effect => Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Effect,
-            DocumentType.Transition => Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind.Transition,
+            DocumentType.Presentation => Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Presentation,
+            DocumentType.Theme => Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Theme,
+            DocumentType.Effect => Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Effect,
+            DocumentType.Transition => Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Transition,
             _ => throw new ArgumentOutOfRangeException(nameof(documentType), documentType, null)
         };
 
@@ -681,7 +681,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
 
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.Load
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.Load
         {
             Workspace = GetActiveWorkspace(),
             Blob = Google.Protobuf.ByteString.CopyFrom(data),
@@ -692,9 +692,9 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
 
         switch (result.ResultCase)
         {
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.Load.Types.Result.ResultOneofCase.Ok:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.Load.Types.Result.ResultOneofCase.Ok:
                 return;
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.Load.Types.Result.ResultOneofCase.Error:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.Load.Types.Result.ResultOneofCase.Error:
                 throw DocumentApplicationException.FromError(result.Error);
             default:
                 throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.");
@@ -709,7 +709,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         var context = await GetWorkspaceContextAsync(service).ConfigureAwait(false);
         // The caller's operation ID is reused when given, so a retried patch keeps the same ID.
         var operationId = patch.OperationId ?? Guid.NewGuid();
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.Patch
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.Patch
         {
             Workspace = context.Workspace,
             Patch_ = Google.Protobuf.ByteString.CopyFrom(patch.Data),
@@ -720,15 +720,15 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
             PatchFingerprint = Google.Protobuf.ByteString.CopyFrom(SHA256.HashData(patch.Data)),
             Scope = patch.Scope switch
             {
-                DocumentScope.Shared => Pro.SerializationInterop.RVProtoData.Service.Document.Scope.Shared,
-                DocumentScope.DeviceLocal => Pro.SerializationInterop.RVProtoData.Service.Document.Scope.DeviceLocal,
+                DocumentScope.Shared => Pro.SerializationInterop.AlraDor.Service.Document.Scope.Shared,
+                DocumentScope.DeviceLocal => Pro.SerializationInterop.AlraDor.Service.Document.Scope.DeviceLocal,
                 _ => throw new ArgumentOutOfRangeException(nameof(patch.Scope), patch.Scope, null)
             }
         };
         var result = await service.PatchAsync(request).ConfigureAwait(false);
         switch (result.ResultCase)
         {
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.Patch.Types.Result.ResultOneofCase.Ok:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.Patch.Types.Result.ResultOneofCase.Ok:
                 // The acknowledgement must echo this operation and generation. A mismatch discards
                 // the cached generation so the next call rereads it.
                 if (!Guid.TryParse(result.Ok.OperationUuid, out var acknowledgedOperationId) ||
@@ -748,7 +748,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                     result.Ok.AcceptedGeneration,
                     result.Ok.DurableVersionVector.ToByteArray(),
                     ToMutationOutcome((int)result.Ok.Outcome));
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.Patch.Types.Result.ResultOneofCase.Error:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.Patch.Types.Result.ResultOneofCase.Error:
                 // Any error also discards the cached generation, since the failure may come from a
                 // stale generation.
                 InvalidateWorkspaceGeneration(context);
@@ -761,7 +761,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     public async Task InitializeDeviceLocalAsync(Guid documentId, byte[] snapshot)
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.InitializeDeviceLocal
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.InitializeDeviceLocal
         {
             Uuid = documentId.ToString(),
             Snapshot = Google.Protobuf.ByteString.CopyFrom(snapshot)
@@ -770,9 +770,9 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         var result = await service.InitializeDeviceLocalAsync(request).ConfigureAwait(false);
         switch (result.ResultCase)
         {
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.InitializeDeviceLocal.Types.Result.ResultOneofCase.Ok:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.InitializeDeviceLocal.Types.Result.ResultOneofCase.Ok:
                 return;
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.InitializeDeviceLocal.Types.Result.ResultOneofCase.Error:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.InitializeDeviceLocal.Types.Result.ResultOneofCase.Error:
                 throw DocumentApplicationException.FromError(result.Error);
             default:
                 throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.");
@@ -791,7 +791,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         // A given operation ID is kept so repeated publications of the same document can be
         // recognised.
         var effectiveOperationId = operationId ?? Guid.NewGuid();
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.Add
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.Add
         {
             Workspace = context.Workspace,
             Uuid = documentId.ToString(),
@@ -805,7 +805,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         var result = await service.AddAsync(request).ConfigureAwait(false);
         switch (result.ResultCase)
         {
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.Add.Types.Result.ResultOneofCase.Ok:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.Add.Types.Result.ResultOneofCase.Ok:
                 if (!Guid.TryParse(result.Ok.OperationUuid, out var acknowledgedOperationId) ||
                     acknowledgedOperationId != effectiveOperationId ||
                     !Guid.TryParse(result.Ok.DocumentUuid, out var acknowledgedDocumentId) ||
@@ -826,7 +826,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                     result.Ok.AcceptedGeneration,
                     result.Ok.DurableVersionVector.ToByteArray(),
                     ToMutationOutcome((int)result.Ok.Outcome));
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.Add.Types.Result.ResultOneofCase.Error:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.Add.Types.Result.ResultOneofCase.Error:
                 InvalidateWorkspaceGeneration(context);
                 throw DocumentApplicationException.FromError(result.Error);
             default:
@@ -856,7 +856,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
             throw new DocumentApplicationException("Library deletion proposal does not match the active workspace generation.");
         }
 
-        var protoRequest = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries
+        var protoRequest = new Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries
         {
             OperationUuid = request.OperationId.ToString(),
             Generation = request.Generation,
@@ -865,7 +865,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         };
         protoRequest.LibraryPaths.Add(sortedPaths);
         protoRequest.PresentationUuids.Add(sortedPresentationIds.Select(id => id.ToString()));
-        protoRequest.IntrinsicPatches.Add(sortedPatches.Select(patch => new Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries.Types.IntrinsicPatch
+        protoRequest.IntrinsicPatches.Add(sortedPatches.Select(patch => new Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries.Types.IntrinsicPatch
         {
             DocumentUuid = patch.DocumentId.ToString(),
             Kind = ToProtoIntrinsicDocumentType(patch.DocumentType),
@@ -876,7 +876,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         // Begin is issued before the call so echoes of these removals arriving mid-call can be
         // recognised. Every exit below must pair it with a Finish.
         _localCatalogChanges.Begin(sortedPresentationIds, context.Generation);
-        Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries.Types.Result result;
+        Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries.Types.Result result;
         try
         {
             result = await service.DeleteLibrariesAsync(protoRequest).ConfigureAwait(false);
@@ -890,7 +890,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
 
         switch (result.ResultCase)
         {
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries.Types.Result.ResultOneofCase.Ok:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries.Types.Result.ResultOneofCase.Ok:
                 // Tracking finishes before the acknowledgement is validated. The native side has
                 // already committed, even if validation then throws.
                 _localCatalogChanges.Finish(sortedPresentationIds, context.Generation, result.Ok.CatalogRevision);
@@ -907,7 +907,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                     InvalidateWorkspaceGeneration(context);
                     throw;
                 }
-            case Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries.Types.Result.ResultOneofCase.Error:
+            case Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries.Types.Result.ResultOneofCase.Error:
                 _localCatalogChanges.Finish(sortedPresentationIds, context.Generation, null);
                 InvalidateWorkspaceGeneration(context);
                 throw DocumentApplicationException.FromError(result.Error);
@@ -955,7 +955,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
 
     private static DeleteLibrariesAcknowledgement ValidateDeleteLibrariesAcknowledgement(
         DeleteLibrariesRequest request,
-        Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries.Types.Result.Types.Ok acknowledgement)
+        Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries.Types.Result.Types.Ok acknowledgement)
     {
         if (!Guid.TryParse(acknowledgement.OperationUuid, out var operationId) ||
             operationId != request.OperationId ||
@@ -1008,8 +1008,8 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
 
         var outcome = acknowledgement.Outcome switch
         {
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries.Types.Result.Types.MutationOutcome.Applied => DeleteLibrariesOutcome.Applied,
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.DeleteLibraries.Types.Result.Types.MutationOutcome.AlreadyApplied => DeleteLibrariesOutcome.AlreadyApplied,
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries.Types.Result.Types.MutationOutcome.Applied => DeleteLibrariesOutcome.Applied,
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.DeleteLibraries.Types.Result.Types.MutationOutcome.AlreadyApplied => DeleteLibrariesOutcome.AlreadyApplied,
             _ => throw new DocumentApplicationException($"Core returned unknown library deletion outcome {(int)acknowledgement.Outcome}.")
         };
         return new DeleteLibrariesAcknowledgement(
@@ -1043,14 +1043,14 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         }
     }
 
-    private static Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types.Kind ToProtoIntrinsicDocumentType(IntrinsicDocumentType type)
+    private static Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types.Kind ToProtoIntrinsicDocumentType(IntrinsicDocumentType type)
     {
         if (!Enum.IsDefined(type))
         {
             throw new DocumentApplicationException($"Unknown intrinsic document type {type}.");
         }
 
-        return (Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types.Kind)type;
+        return (Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types.Kind)type;
     }
 
     /// <summary>
@@ -1139,20 +1139,20 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                 if (_workspaceGeneration is { } generation)
                 {
                     return new WorkspaceContext(
-                        new Pro.SerializationInterop.RVProtoData.Service.Document.Workspace { Path = workspacePath },
+                        new Pro.SerializationInterop.AlraDor.Service.Document.Workspace { Path = workspacePath },
                         generation,
                         workspaceEpoch,
                         _workspaceActivation);
                 }
             }
 
-            var result = await service.ReadWorkspaceAsync(new Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadWorkspace
+            var result = await service.ReadWorkspaceAsync(new Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadWorkspace
             {
                 IncludeMediaPlaylistCatalog = false
             }).ConfigureAwait(false);
             switch (result.ResultCase)
             {
-                case Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Ok:
+                case Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Ok:
                     lock (_workspaceGenerationLock)
                     {
                         if (_workspaceEpoch != workspaceEpoch || !string.Equals(_workspacePath, workspacePath, StringComparison.OrdinalIgnoreCase))
@@ -1167,12 +1167,12 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                         var generation = _workspaceGeneration ?? result.Ok.Generation;
                         _workspaceGeneration ??= generation;
                         return new WorkspaceContext(
-                            new Pro.SerializationInterop.RVProtoData.Service.Document.Workspace { Path = workspacePath },
+                            new Pro.SerializationInterop.AlraDor.Service.Document.Workspace { Path = workspacePath },
                             _workspaceGeneration.Value,
                             workspaceEpoch,
                             _workspaceActivation);
                     }
-                case Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Error:
+                case Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Error:
                 default:
                     // An error is reported only if the authority did not change meanwhile.
                     // Otherwise the loop retries against the new workspace.
@@ -1183,7 +1183,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                             continue;
                         }
                     }
-                    throw result.ResultCase == Pro.SerializationInterop.RVProtoData.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Error
+                    throw result.ResultCase == Pro.SerializationInterop.AlraDor.Service.Document.Call.ReadWorkspace.Types.Result.ResultOneofCase.Error
                         ? DocumentApplicationException.FromError(result.Error)
                         : new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.");
             }
@@ -1244,11 +1244,11 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     /// <summary>
     /// Carries only the path. Mutations using this do not check the generation in their reply.
     /// </summary>
-    private Pro.SerializationInterop.RVProtoData.Service.Document.Workspace GetActiveWorkspace()
+    private Pro.SerializationInterop.AlraDor.Service.Document.Workspace GetActiveWorkspace()
     {
         lock (_workspaceGenerationLock)
         {
-            return new Pro.SerializationInterop.RVProtoData.Service.Document.Workspace
+            return new Pro.SerializationInterop.AlraDor.Service.Document.Workspace
             {
                 Path = _workspacePath ?? throw new DocumentApplicationException("Core document workspace authority is not active.")
             };
@@ -1256,7 +1256,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     }
 
     private sealed record WorkspaceContext(
-        Pro.SerializationInterop.RVProtoData.Service.Document.Workspace Workspace,
+        Pro.SerializationInterop.AlraDor.Service.Document.Workspace Workspace,
         ulong Generation,
         ulong Epoch,
         ulong Activation);
@@ -1264,9 +1264,9 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     private static DocumentMutationOutcome ToMutationOutcome(int outcome)
         => outcome switch
         {
-            (int)Pro.SerializationInterop.RVProtoData.Service.Document.Call.Patch.Types.Result.Types.MutationOutcome.Applied => DocumentMutationOutcome.Applied,
-            (int)Pro.SerializationInterop.RVProtoData.Service.Document.Call.Patch.Types.Result.Types.MutationOutcome.AlreadyApplied => DocumentMutationOutcome.AlreadyApplied,
-            (int)Pro.SerializationInterop.RVProtoData.Service.Document.Call.Patch.Types.Result.Types.MutationOutcome.NoChange => DocumentMutationOutcome.NoChange,
+            (int)Pro.SerializationInterop.AlraDor.Service.Document.Call.Patch.Types.Result.Types.MutationOutcome.Applied => DocumentMutationOutcome.Applied,
+            (int)Pro.SerializationInterop.AlraDor.Service.Document.Call.Patch.Types.Result.Types.MutationOutcome.AlreadyApplied => DocumentMutationOutcome.AlreadyApplied,
+            (int)Pro.SerializationInterop.AlraDor.Service.Document.Call.Patch.Types.Result.Types.MutationOutcome.NoChange => DocumentMutationOutcome.NoChange,
             _ => throw new DocumentApplicationException($"Core returned unknown mutation outcome {outcome}.")
         };
 
@@ -1274,7 +1274,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
 
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.Relocate
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.Relocate
         {
             Workspace = GetActiveWorkspace(),
             Uuid = documentId.ToString(),
@@ -1290,8 +1290,8 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                 var result = await service.RelocateAsync(request).ConfigureAwait(false);
                 return result.ResultCase switch
                 {
-                    Pro.SerializationInterop.RVProtoData.Service.Document.Call.Relocate.Types.Result.ResultOneofCase.Ok => result.Ok.CatalogRevision,
-                    Pro.SerializationInterop.RVProtoData.Service.Document.Call.Relocate.Types.Result.ResultOneofCase.Error => throw DocumentApplicationException.FromError(result.Error),
+                    Pro.SerializationInterop.AlraDor.Service.Document.Call.Relocate.Types.Result.ResultOneofCase.Ok => result.Ok.CatalogRevision,
+                    Pro.SerializationInterop.AlraDor.Service.Document.Call.Relocate.Types.Result.ResultOneofCase.Error => throw DocumentApplicationException.FromError(result.Error),
                     _ => throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.")
                 };
             }).ConfigureAwait(false);
@@ -1301,7 +1301,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
 
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.AvailablePath
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.AvailablePath
         {
             Workspace = GetActiveWorkspace(),
             Kind = ToProtoDocumentType(documentType),
@@ -1313,8 +1313,8 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
 
         return result.ResultCase switch
         {
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.AvailablePath.Types.Result.ResultOneofCase.Ok => result.Ok.Path,
-            Pro.SerializationInterop.RVProtoData.Service.Document.Call.AvailablePath.Types.Result.ResultOneofCase.Error => throw DocumentApplicationException.FromError(result.Error),
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.AvailablePath.Types.Result.ResultOneofCase.Ok => result.Ok.Path,
+            Pro.SerializationInterop.AlraDor.Service.Document.Call.AvailablePath.Types.Result.ResultOneofCase.Error => throw DocumentApplicationException.FromError(result.Error),
             _ => throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.")
         };
     }
@@ -1323,7 +1323,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     {
         var service = await GetServiceAsync().ConfigureAwait(false);
 
-        var request = new Pro.SerializationInterop.RVProtoData.Service.Document.Call.Remove
+        var request = new Pro.SerializationInterop.AlraDor.Service.Document.Call.Remove
         {
             Workspace = GetActiveWorkspace(),
             Uuid = documentId.ToString(),
@@ -1338,8 +1338,8 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
                 var result = await service.RemoveAsync(request).ConfigureAwait(false);
                 return result.ResultCase switch
                 {
-                    Pro.SerializationInterop.RVProtoData.Service.Document.Call.Remove.Types.Result.ResultOneofCase.Ok => result.Ok.CatalogRevision,
-                    Pro.SerializationInterop.RVProtoData.Service.Document.Call.Remove.Types.Result.ResultOneofCase.Error => throw DocumentApplicationException.FromError(result.Error),
+                    Pro.SerializationInterop.AlraDor.Service.Document.Call.Remove.Types.Result.ResultOneofCase.Ok => result.Ok.CatalogRevision,
+                    Pro.SerializationInterop.AlraDor.Service.Document.Call.Remove.Types.Result.ResultOneofCase.Error => throw DocumentApplicationException.FromError(result.Error),
                     _ => throw new DocumentApplicationException($"Unknown result type detected:{result.ResultCase}.")
                 };
             }).ConfigureAwait(false);

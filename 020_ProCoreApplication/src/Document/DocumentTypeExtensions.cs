@@ -1,6 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.SerializationInterop.RVProtoData.Service.Document;
-using ProtoDocument = Pro.SerializationInterop.RVProtoData.Service.Document.Document;
+using Pro.SerializationInterop.AlraDor.Service.Document;
+using ProtoDocument = Pro.SerializationInterop.AlraDor.Service.Document.Document;
 
 namespace Pro.CoreApplication.Document;
 

@@ -1,6 +1,6 @@
 using Pro.Common.Logging;
-using Pro.SerializationInterop.RVProtoData.MediaLibrary;
-using Pro.SerializationInterop.RVProtoData.Service;
+using Pro.SerializationInterop.AlraDor.MediaLibrary;
+using Pro.SerializationInterop.AlraDor.Service;
 
 namespace Pro.CoreApplication.Media;
 

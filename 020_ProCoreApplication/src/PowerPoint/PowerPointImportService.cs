@@ -3,7 +3,7 @@ using System.IO.Abstractions;
 using Pro.CoreApplication.PowerPoint.CoreInteraction;
 using Pro.Common.Logging;
 using Pro.Common.Mathematics;
-using Pro.SerializationInterop.RVProtoData.PPTImport;
+using Pro.SerializationInterop.AlraDor.PPTImport;
 
 namespace Pro.CoreApplication.PowerPoint;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Pro.SerializationInterop.RVProtoData;
+using Pro.SerializationInterop.AlraDor;
 
 namespace Pro.CoreApplication.ProDisplay;
 

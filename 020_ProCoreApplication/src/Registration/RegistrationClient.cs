@@ -17,8 +17,8 @@ using Pro.Common.ErrorReporting;
 using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Registration;
+using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.AlraDor.Registration;
 
 namespace Pro.CoreApplication.Registration;
 

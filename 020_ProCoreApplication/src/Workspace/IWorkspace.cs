@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Workspaces.Types;
+using static Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Workspaces.Types;
 
 namespace Pro.CoreApplication.Workspace
 {

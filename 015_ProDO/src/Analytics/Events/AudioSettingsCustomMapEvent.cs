@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
+using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
 using Google.Protobuf;
 
 #nullable enable

@@ -1,6 +1,6 @@
 using CoreApplication.PowerPointImport;
 using Google.Protobuf;
-using Pro.SerializationInterop.RVProtoData.PPTImport;
+using Pro.SerializationInterop.AlraDor.PPTImport;
 
 namespace Pro.CoreApplication.PowerPoint.CoreInteraction;
 

@@ -1,13 +1,13 @@
 using System.Reactive.Subjects;
 using CoreApplication.ProDisplay;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.RVProtoData.Service.ProDisplay;
+using Pro.SerializationInterop.AlraDor.Service.ProDisplay;
 
 namespace Pro.CoreApplication.ProDisplay.CoreInteraction;
 
 public class CoreProDisplaySubscription : CoreProDisplayServiceSubscriber, ICoreProDisplaySubscription
 {
-    public IObservable<global::Pro.SerializationInterop.RVProtoData.Service.ProDisplay.Notification.Types.ExportProgress> WhenExportProgressChanged =>
+    public IObservable<global::Pro.SerializationInterop.AlraDor.Service.ProDisplay.Notification.Types.ExportProgress> WhenExportProgressChanged =>
         _exportProgressChangedSubject;
     
     private readonly ILogger _logger;

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Service.ProDisplay;
+using Call = Pro.SerializationInterop.AlraDor.Service.ProDisplay.Call;
 
 namespace Pro.CoreApplication.ProDisplay.CoreInteraction;
 

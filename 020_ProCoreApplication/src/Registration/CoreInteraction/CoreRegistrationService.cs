@@ -3,7 +3,7 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using CoreApplication;
 using Google.Protobuf;
-using Pro.SerializationInterop.RVProtoData.Registration;
+using Pro.SerializationInterop.AlraDor.Registration;
 
 namespace Pro.CoreApplication.Registration.CoreInteraction;
 

@@ -4,15 +4,15 @@ using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using CoreApplication.Workspace;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.RVProtoData.Service.Workspace;
-using Workspaces = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Workspaces;
-using Registry = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Registry;
-using Catalog = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Catalog;
-using Collaborators = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Collaborators;
-using ImportProgress = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.ImportProgress;
-using OpenRemoteProgress = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.OpenRemoteProgress;
-using Syncing = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Syncing;
-using ForcedLocalConversion = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.ForcedLocalConversion;
+using Pro.SerializationInterop.AlraDor.Service.Workspace;
+using Workspaces = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Workspaces;
+using Registry = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Registry;
+using Catalog = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Catalog;
+using Collaborators = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Collaborators;
+using ImportProgress = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.ImportProgress;
+using OpenRemoteProgress = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.OpenRemoteProgress;
+using Syncing = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Syncing;
+using ForcedLocalConversion = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.ForcedLocalConversion;
 
 namespace Pro.CoreApplication.Workspace.CoreInteraction;
 
