@@ -1,0 +1,27 @@
+namespace Pro.Entity;
+
+/// <summary>
+/// Marks a record whose instances are not compared by value.
+/// </summary>
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct)]
+public sealed class NonEquatableAttribute : Attribute;
+
+/// <summary>
+/// Describes how a generated data type is stored.
+/// </summary>
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct)]
+public sealed class DataKindAttribute : Attribute
+{
+    public bool IsOneOf { get; set; }
+}
+
+/// <summary>
+/// Names the stored tag of one case of a union and the entities that hold it.
+/// </summary>
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct)]
+public sealed class EntityRecordCaseAttribute : Attribute
+{
+    public string? Tag { get; set; }
+
+    public string? EntityContainers { get; set; }
+}
