@@ -3,6 +3,7 @@ using System.Reactive;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Loro;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity;
 
@@ -115,6 +116,21 @@ public partial interface ISlide
                                 {
                                     _PcoLive_.Set(value);
                                 }
+                            }
+
+                            partial class PcoLive : IPcoLive, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IPcoLive> _PcoLive_;
+                            }
+
+                            public partial interface IPcoLive : IEntity
+                            {
+                                IObservable<IPcoLive> WhenValueChanges { get; }
+                                IPcoLive Value { get; }
+                                void Set(IPcoLive value);
                             }
                         }
                     }
