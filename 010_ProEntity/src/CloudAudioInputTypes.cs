@@ -1,10 +1,8 @@
 using NJ = Newtonsoft.Json;
 using NJE = Newtonsoft.Json.Linq;
 using Pro.Common;
-using Pro.Common.Validation;
 using Pro.Entity.Collections;
 using Pro.Entity.Properties;
-using Pro.GeneralExtensions;
 using Pro.Loro;
 
 using SWM = System.Windows.Media;
@@ -102,4 +100,21 @@ internal sealed partial class CloudAudioInput : IDisposable
     {
         get => UserDescription_;
     }
+}
+
+partial class CloudAudioInput : ICloudAudioInput, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public GuidObservableProperty Uuid_;
+    public StringObservableProperty UserDescription_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICloudAudioInput : IEntity
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> UserDescription { get; }
 }

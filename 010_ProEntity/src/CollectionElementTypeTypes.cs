@@ -1,10 +1,8 @@
 using NJ = Newtonsoft.Json;
 using NJE = Newtonsoft.Json.Linq;
 using Pro.Common;
-using Pro.Common.Validation;
 using Pro.Entity.Collections;
 using Pro.Entity.Properties;
-using Pro.GeneralExtensions;
 using Pro.Loro;
 
 using SWM = System.Windows.Media;
@@ -118,4 +116,23 @@ internal sealed partial class CollectionElementType : IDisposable
     {
         get => ParentCollection_;
     }
+}
+
+partial class CollectionElementType : ICollectionElementType, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public OptionalGuidObservableProperty ParameterUuid_;
+    public OptionalStringObservableProperty ParameterName_;
+    public OptionalComplexObservableProperty<ICollectionElementType> ParentCollection_;
+    private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface ICollectionElementType : IEntity
+{
+    IObservableProperty<Guid?> ParameterUuid { get; }
+    IObservableProperty<string> ParameterName { get; }
+    IComplexObservableProperty<ICollectionElementType> ParentCollection { get; }
 }

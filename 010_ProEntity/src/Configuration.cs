@@ -53,7 +53,7 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Configuration"/> with the default initial values.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 		    public Configuration(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 		    {
 		    }
@@ -61,9 +61,9 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Configuration"/> with values from <paramref name="values"/>.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 			/// <param name="values">Values to use as initial values.</param>
-			public Configuration(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+			public Configuration(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 			{
 				// The map must be assigned before any property is created, because each
 				// constructor below reads LoroMap.
@@ -154,6 +154,23 @@ public partial interface ITimer:IDisposable{
 			#endregion
 		}
 
+		partial class Configuration : IConfiguration, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public BoolObservableProperty AllowsOverrun_;
+		    public OptionalUnionObservableProperty<ITimer.Types.IConfiguration.Types.ITimerType> TimerType_;
+		    private CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface IConfiguration : IEntity
+		{
+		    IObservableProperty<bool> AllowsOverrun { get; }
+		    IComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerType> TimerType { get; }
+		}
+
 		internal sealed partial class Format : IDisposable{
 			#region loro
 
@@ -203,7 +220,7 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Format"/> with the default initial values.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 		    public Format(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 		    {
 		    }
@@ -211,9 +228,9 @@ public partial interface ITimer:IDisposable{
 			/// <summary>
 			/// Initializes a new instance of <see cref="Format"/> with values from <paramref name="values"/>.
 			/// </summary>
-			/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+			/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 			/// <param name="values">Values to use as initial values.</param>
-			public Format(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+			public Format(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 			{
 				// The map must be assigned before the properties are created, because each one
 				// reads LoroMap.
@@ -326,6 +343,33 @@ public partial interface ITimer:IDisposable{
 			#endregion
 		}
 
+		partial class Format : IFormat, Pro.Entity.Properties.IInternalEntity
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		    private LoroMap _map;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Hour_;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Minute_;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Second_;
+		    public EnumObservableProperty<ITimer.Types.IFormat.Types.Style> Millisecond_;
+		    public BoolObservableProperty IsWallClockTime_;
+		    public BoolObservableProperty Is24HourTime_;
+		    public BoolObservableProperty ShowMillisecondsUnderMinuteOnly_;
+		    private CompositeDisposable _linkedDisposables;
+		    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+		}
+
+		public partial interface IFormat : IEntity
+		{
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Hour { get; }
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Minute { get; }
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Second { get; }
+		    IObservableProperty<ITimer.Types.IFormat.Types.Style> Millisecond { get; }
+		    IObservableProperty<bool> IsWallClockTime { get; }
+		    IObservableProperty<bool> Is24HourTime { get; }
+		    IObservableProperty<bool> ShowMillisecondsUnderMinuteOnly { get; }
+		}
+
 		public partial interface IConfiguration:IDisposable{
 			public partial class Types{
 				internal sealed partial class TimerTypeCountdown : IDisposable{
@@ -361,7 +405,7 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdown"/> with the default initial values.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 				    public TimerTypeCountdown(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 				    {
 				    }
@@ -369,9 +413,9 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdown"/> with values from <paramref name="values"/>.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					/// <param name="values">Values to use as initial values.</param>
-					public TimerTypeCountdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+					public TimerTypeCountdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 					{
 						_valuesFactory = valuesFactory;
 						_scheduler = scheduler;
@@ -440,6 +484,21 @@ public partial interface ITimer:IDisposable{
 
 					#endregion
 				}
+
+				partial class TimerTypeCountdown : ITimerTypeCountdown, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public DoubleObservableProperty Duration_;
+				    private CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ITimerTypeCountdown : IEntity
+				{
+				    IObservableProperty<double> Duration { get; }
+				}
 				internal sealed partial class TimerTypeCountdownToTime : IDisposable{
 					#region loro
 
@@ -474,7 +533,7 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdownToTime"/> with the default initial values.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 				    public TimerTypeCountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 				    {
 				    }
@@ -482,9 +541,9 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeCountdownToTime"/> with values from <paramref name="values"/>.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					/// <param name="values">Values to use as initial values.</param>
-					public TimerTypeCountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+					public TimerTypeCountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 					{
 						_valuesFactory = valuesFactory;
 						_scheduler = scheduler;
@@ -562,6 +621,23 @@ public partial interface ITimer:IDisposable{
 
 					#endregion
 				}
+
+				partial class TimerTypeCountdownToTime : ITimerTypeCountdownToTime, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public DoubleObservableProperty TimeOfDay_;
+				    public EnumObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime.Types.TimePeriod> Period_;
+				    private CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ITimerTypeCountdownToTime : IEntity
+				{
+				    IObservableProperty<double> TimeOfDay { get; }
+				    IObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime.Types.TimePeriod> Period { get; }
+				}
 				internal sealed partial class TimerTypeElapsedTime : IDisposable{
 					#region loro
 
@@ -600,7 +676,7 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeElapsedTime"/> with the default initial values.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 				    public TimerTypeElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,new LoroMap())
 				    {
 				    }
@@ -608,9 +684,9 @@ public partial interface ITimer:IDisposable{
 					/// <summary>
 					/// Initializes a new instance of <see cref="TimerTypeElapsedTime"/> with values from <paramref name="values"/>.
 					/// </summary>
-					/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+					/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					/// <param name="values">Values to use as initial values.</param>
-					public TimerTypeElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+					public TimerTypeElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 					{
 						_valuesFactory = valuesFactory;
 						_scheduler = scheduler;
@@ -689,6 +765,25 @@ public partial interface ITimer:IDisposable{
 					public IObservableProperty<bool> HasEndTime => HasEndTime_;
 
 					#endregion
+				}
+
+				partial class TimerTypeElapsedTime : ITimerTypeElapsedTime, Pro.Entity.Properties.IInternalEntity
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				    private LoroMap _map;
+				    public DoubleObservableProperty StartTime_;
+				    public DoubleObservableProperty EndTime_;
+				    public BoolObservableProperty HasEndTime_;
+				    private CompositeDisposable _linkedDisposables;
+				    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+				}
+
+				public partial interface ITimerTypeElapsedTime : IEntity
+				{
+				    IObservableProperty<double> StartTime { get; }
+				    IObservableProperty<double> EndTime { get; }
+				    IObservableProperty<bool> HasEndTime { get; }
 				}
 				internal partial class TimerTypeFactory{
 
@@ -798,7 +893,7 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="Countdown"/> tagged as a countdown.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					    public Countdown(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,InitializeMap())
 					    {
 					    }
@@ -806,9 +901,9 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="Countdown"/> with values from <paramref name="values"/>.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 						/// <param name="values">Values to use as initial values.</param>
-						public Countdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+						public Countdown(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 						{
 							_valuesFactory = valuesFactory;
 							_scheduler = scheduler;
@@ -897,6 +992,21 @@ public partial interface ITimer:IDisposable{
 
 						#endregion
 					}
+
+					partial class Countdown : ICountdown, ITimerType, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly IEntityScheduler _scheduler;
+					    private LoroMap _map;
+					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdown> _Countdown_;
+					}
+
+					public partial interface ICountdown : IEntity
+					{
+					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeCountdown> WhenValueChanges { get; }
+					    ITimer.Types.IConfiguration.Types.ITimerTypeCountdown Value { get; }
+					    void Set(ITimer.Types.IConfiguration.Types.ITimerTypeCountdown value);
+					}
 					internal partial class CountdownToTime : IDisposable{
 						#region loro
 
@@ -941,7 +1051,7 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="CountdownToTime"/> tagged as a countdown to a time.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					    public CountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,InitializeMap())
 					    {
 					    }
@@ -949,9 +1059,9 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="CountdownToTime"/> with values from <paramref name="values"/>.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 						/// <param name="values">Values to use as initial values.</param>
-						public CountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+						public CountdownToTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 						{
 							_valuesFactory = valuesFactory;
 							_scheduler = scheduler;
@@ -1034,6 +1144,21 @@ public partial interface ITimer:IDisposable{
 
 						#endregion
 					}
+
+					partial class CountdownToTime : ICountdownToTime, ITimerType, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly IEntityScheduler _scheduler;
+					    private LoroMap _map;
+					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime> _CountdownToTime_;
+					}
+
+					public partial interface ICountdownToTime : IEntity
+					{
+					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime> WhenValueChanges { get; }
+					    ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime Value { get; }
+					    void Set(ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime value);
+					}
 					internal partial class ElapsedTime : IDisposable{
 						#region loro
 
@@ -1078,7 +1203,7 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="ElapsedTime"/> tagged as elapsed time.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 					    public ElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler):this(valuesFactory,scheduler,InitializeMap())
 					    {
 					    }
@@ -1086,9 +1211,9 @@ public partial interface ITimer:IDisposable{
 						/// <summary>
 						/// Initializes a new instance of <see cref="ElapsedTime"/> with values from <paramref name="values"/>.
 						/// </summary>
-						/// <param name="valuesFactory"><see cref="Factory.ValuesFactory"/> used to create value types.</param>
+						/// <param name="valuesFactory"><see cref="ValuesFactory"/> used to create value types.</param>
 						/// <param name="values">Values to use as initial values.</param>
-						public ElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, Factory.IParent? parent = null)
+						public ElapsedTime(ValuesFactory valuesFactory,IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
 						{
 							_valuesFactory = valuesFactory;
 							_scheduler = scheduler;
@@ -1169,6 +1294,21 @@ public partial interface ITimer:IDisposable{
 						}
 
 						#endregion
+					}
+
+					partial class ElapsedTime : IElapsedTime, ITimerType, Pro.Entity.Properties.IInternalEntity
+					{
+					    private readonly ValuesFactory _valuesFactory;
+					    private readonly IEntityScheduler _scheduler;
+					    private LoroMap _map;
+					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime> _ElapsedTime_;
+					}
+
+					public partial interface IElapsedTime : IEntity
+					{
+					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime> WhenValueChanges { get; }
+					    ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime Value { get; }
+					    void Set(ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime value);
 					}
 				}
 			}

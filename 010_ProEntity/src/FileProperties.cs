@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using System.Text.Json;
 using Pro.Common.Extensions;
 using Pro.Entity.Collections;
-using Pro.Entity.Exceptions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
@@ -113,4 +112,21 @@ internal sealed partial class FileProperties : IFileProperties, IWithChangeHappe
 	public IObservableProperty<Url> LocalUrl => LocalUrl_;
 	
 	public IComplexObservableProperty<IFileProperties.Types.IRemoteProperties> RemoteProperties => RemoteProperties_;
+}
+
+partial class FileProperties : IFileProperties, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    public AtomicObservableProperty<Url> LocalUrl_;
+    public ComplexObservableProperty<IFileProperties.Types.IRemoteProperties> RemoteProperties_;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IFileProperties : IEntity
+{
+    IObservableProperty<Url> LocalUrl { get; }
+    IComplexObservableProperty<IFileProperties.Types.IRemoteProperties> RemoteProperties { get; }
 }

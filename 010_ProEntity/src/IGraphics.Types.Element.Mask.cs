@@ -5,6 +5,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Extensions;
+using Pro.Entity.Properties;
 
 #nullable enable
 namespace Pro.Entity;
@@ -109,6 +110,21 @@ public partial interface IGraphics : IDisposable {
                         public IObservable<IGraphics.Types.IText.Types.ILineFillMask> WhenValueChanges => _TextLineMask_.WhenValueChanges;
                         public IGraphics.Types.IText.Types.ILineFillMask Value => _TextLineMask_.Value;
                         public void Set(IGraphics.Types.IText.Types.ILineFillMask value) => _TextLineMask_.Set(value);
+                    }
+
+                    partial class TextLineMask : ITextLineMask, IMask, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public ComplexObservableProperty<IGraphics.Types.IText.Types.ILineFillMask> _TextLineMask_;
+                    }
+
+                    public partial interface ITextLineMask : IEntity
+                    {
+                        IObservable<IGraphics.Types.IText.Types.ILineFillMask> WhenValueChanges { get; }
+                        IGraphics.Types.IText.Types.ILineFillMask Value { get; }
+                        void Set(IGraphics.Types.IText.Types.ILineFillMask value);
                     }
 
                 }

@@ -1,12 +1,12 @@
 namespace Pro.Entity;
 
 // Example entity for now
-public interface ITestPatternState : IDisposable
+public partial interface ITestPatternState : IDisposable
 {
     /// <summary>
     /// Declares no nested types; the state entity has no members yet.
     /// </summary>
-    public class Types
+    public partial class Types
     {
     }
 }

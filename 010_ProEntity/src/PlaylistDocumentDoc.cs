@@ -7,8 +7,8 @@ using System.Reactive.Disposables;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Pro.Entity.Properties;
-using Pro.Entity.Exceptions;
 using System.Collections.Immutable;
+using Pro.Entity.Collections;
 namespace Pro.Entity {
 sealed internal partial class PlaylistDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
 {
@@ -53,5 +53,17 @@ sealed internal partial class PlaylistDocumentDoc : EntityDocumentBase, IDisposa
 	public IObservableProperty<IPlaylistDocument.Types.Type> Type => _entity.Type;
 	public IKeyedTree<Guid, IPlaylistNode> Playlists => _entity.Playlists;
 	public IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes => _entity.LiveVideoPlaylistNodes;
+}
+
+partial class PlaylistDocumentDoc : IPlaylistDocumentDoc
+{
+    private PlaylistDocument _entity;
+}
+
+public partial interface IPlaylistDocumentDoc : IEntityDocument
+{
+    IObservableProperty<IPlaylistDocument.Types.Type> Type { get; }
+    IKeyedTree<Guid, IPlaylistNode> Playlists { get; }
+    IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes { get; }
 }
 }
