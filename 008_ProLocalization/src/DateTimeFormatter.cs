@@ -121,7 +121,7 @@ public static partial class DateTimeFormatter
         formatPattern = formatPattern.Replace(LocalTZLongToken, "'" + (isDST ? TimeZoneInfo.Local.DaylightName : TimeZoneInfo.Local.StandardName) + "'");
         // An empty pattern would make ToString fall back to its default general format, so a
         // pattern with both parts skipped yields an empty string instead.
-        return !string.IsNullOrWhiteSpace(formatPattern) ? time.ToString(formatPattern) : string.Empty;
+        return !string.IsNullOrWhiteSpace(formatPattern) ? time.ToString(formatPattern, culture) : string.Empty;
     }
 
     /// <summary>

@@ -13,8 +13,14 @@ static partial class IcuTimeZoneNames
     /// The DLL name and the entry point suffix both carry the ICU major version, so they have to be
     /// changed together.
     /// </summary>
+#if SYSTEM_ICU
+    // Built off Windows: the machine's own ICU (Debian's libicu72), the library .NET itself uses there.
+    const string IcuLibrary = "libicui18n.so.72";
+    const string IcuVersionSuffix = "_72";
+#else
     const string IcuLibrary = "icuin77.dll";
     const string IcuVersionSuffix = "_77";
+#endif
 
     const int
         UCAL_GREGORIAN = 1,
