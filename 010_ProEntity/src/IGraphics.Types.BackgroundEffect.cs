@@ -5,6 +5,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Extensions;
+using Pro.Entity.Properties;
 
 #nullable enable
 namespace Pro.Entity;
@@ -95,6 +96,21 @@ public partial interface IGraphics : IDisposable {
                         public IObservable<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert> WhenValueChanges => _BackgroundInvert_.WhenValueChanges;
                         public IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert Value => _BackgroundInvert_.Value;
                         public void Set(IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert value) => _BackgroundInvert_.Set(value);
+                    }
+
+                    partial class BackgroundInvert : IBackgroundInvert, IEffectType, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly Loro.IEntityScheduler _scheduler;
+                        private Loro.LoroMap _map;
+                        public ComplexObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert> _BackgroundInvert_;
+                    }
+
+                    public partial interface IBackgroundInvert : IEntity
+                    {
+                        IObservable<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert> WhenValueChanges { get; }
+                        IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert Value { get; }
+                        void Set(IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert value);
                     }
 
                 }
