@@ -1,0 +1,19 @@
+namespace Pro.Common.Utility;
+
+public static class DispatcherExtensions
+{
+    /// <summary>
+    /// Runs action now when called on the dispatcher's thread, else queues it there.
+    /// </summary>
+    public static void InvokeAsyncIfRequired(this System.Windows.Threading.Dispatcher dispatcher, Action action)
+    {
+        if (dispatcher.CheckAccess())
+        {
+            action();
+        }
+        else
+        {
+            dispatcher.InvokeAsync(action);
+        }
+    }
+}
