@@ -39,7 +39,7 @@ public sealed class CrashSession
         {
             using var current = Process.GetCurrentProcess();
             Current = new CrashSession(DirectoryPath, new CrashSessionData(
-                current.Id, current.StartTime.ToUniversalTime(),
+                current.Id, StartTimeUtc(current),
                 Environment.ProcessPath ?? string.Empty, version, build,
                 configuration, "Main started", logPath, reportingEnabled,
                 null, Guid.NewGuid().ToString(), logDirectory, null));
@@ -47,6 +47,27 @@ public sealed class CrashSession
         catch (Exception exception)
         {
             Log.Warning("Unable to record startup session: {0}", exception);
+        }
+    }
+
+    /// <summary>
+    /// The start time that names and matches a session. Off Windows the runtime's value moves by some
+    /// milliseconds from one reading process to the next, so it comes from the kernel's boot time and
+    /// the process's start ticks (100 a second) instead.
+    /// </summary>
+    public static DateTime StartTimeUtc(Process process)
+    {
+        if (!OperatingSystem.IsLinux())
+            return process.StartTime.ToUniversalTime();
+        try
+        {
+            var bootSeconds = long.Parse(File.ReadLines("/proc/stat").First(line => line.StartsWith("btime ")).AsSpan(6));
+            var startTicks = long.Parse(File.ReadAllText($"/proc/{process.Id}/stat").Split(')')[^1].Split(' ', StringSplitOptions.RemoveEmptyEntries)[19]);
+            return DateTime.UnixEpoch.AddSeconds(bootSeconds).AddTicks(startTicks * (TimeSpan.TicksPerSecond / 100));
+        }
+        catch (IOException exception)
+        {
+            throw new InvalidOperationException("The process has exited.", exception);
         }
     }
 

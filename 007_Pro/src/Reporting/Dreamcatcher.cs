@@ -33,7 +33,9 @@ public static class Dreamcatcher
     {
         AppDomain.CurrentDomain.UnhandledException += (_, args) => OnUnhandledException(args.ExceptionObject as Exception, IntPtr.Zero);
 
-        WindowsFunctions.SetUnhandledExceptionFilter(_unhandledCallback);
+        // The native filter exists only on Windows; elsewhere the managed handler alone records failures.
+        if (OperatingSystem.IsWindows())
+            WindowsFunctions.SetUnhandledExceptionFilter(_unhandledCallback);
     }
 
     public static void ReportUnhandledException(Exception exception) => OnUnhandledException(exception, IntPtr.Zero);

@@ -20,6 +20,7 @@ using Pro.Common.Utility;
 using Pro.Common.Versioning;
 using Pro.Localization;
 using System.Threading;
+using Bugsnag;
 using Timestamp = Google.Protobuf.WellKnownTypes.Timestamp;
 using Pro.Reporting.CrashRecovery;
 
@@ -347,10 +348,10 @@ public sealed class ReportingService : IReportingService, IDisposable
                 AddUserRegistrationInformation((key, value) => handled.Registration[key] = value);
 
                 // Window titles may only be read on the UI thread. From any other thread, or when
-                // no WPF application exists, the context is left unset.
-                if (System.Windows.Application.Current?.Dispatcher.CheckAccess() ?? false)
+                // no WPF application exists (always off Windows), the context is left unset.
+                if (OperatingSystem.IsWindows())
                 {
-                    handled.Context = Application.Current.Windows.OfType<Window>().FirstOrDefault(window => window.IsActive)?.Title ?? string.Empty;
+                    SetWindowContext(handled);
                 }
 
 
@@ -361,6 +362,18 @@ public sealed class ReportingService : IReportingService, IDisposable
                     Error = handled
                 });
             }
+        }
+    }
+
+    /// <summary>
+    /// Kept out of ReportError, so that ReportError runs where WPF is absent.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void SetWindowContext(HandledReport handled)
+    {
+        if (System.Windows.Application.Current?.Dispatcher.CheckAccess() ?? false)
+        {
+            handled.Context = Application.Current.Windows.OfType<Window>().FirstOrDefault(window => window.IsActive)?.Title ?? string.Empty;
         }
     }
 

@@ -13,12 +13,14 @@ public static class ReportDeliveryEndpoint
     /// </summary>
     public static string Name(string installationDirectory)
     {
-        using var current  = WindowsIdentity.GetCurrent();
+        // Off Windows the user name stands in for the SID, and half the hash keeps the socket path
+        // (temp folder, "CoreFxPipe_", name) under the 108-byte limit.
+        using var current  = OperatingSystem.IsWindows() ? WindowsIdentity.GetCurrent() : null;
         var       fullPath = Path.TrimEndingDirectorySeparator(Path.GetFullPath(installationDirectory))
                                  .ToUpperInvariant();
-        var identity = $"{fullPath}|{current.User!.Value}";
+        var identity = $"{fullPath}|{current?.User!.Value ?? Environment.UserName}";
         var hash     = SHA256.HashData(Encoding.UTF8.GetBytes(identity));
-        return "MelvoVio.ProPresenter.ReportDelivery.v3." + Convert.ToHexString(hash);
+        return "MelvoVio.ProPresenter.ReportDelivery.v3." + Convert.ToHexString(hash, 0, current is null ? 16 : hash.Length);
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using Pro.Reporting.UserFeedback.AttachmentUpload.Model;
 
 namespace Pro.Reporting.UserFeedback;
 

@@ -7,7 +7,6 @@ using Pro.Reporting.UserFeedback.AttachmentUpload.Model;
 using Pro.Web.Services;
 using RestSharp;
 using RestSharp.Interceptors;
-using Utils.Text;
 
 namespace Pro.Reporting.UserFeedback;
 

@@ -166,7 +166,7 @@ namespace Pro.CrashRecovery
 			}
 			if (crash.Session.SessionId is { } sessionId)
 			{
-				report.Event["session"] = new Bugsnag.Payload.Session(crash.Session.ProcessStartUtc, handledCount: 0, unhandledCount: 1) { ["id"] = sessionId };
+				report.Event["session"] = new Bugsnag.Payload.Session(crash.Session.ProcessStartUtc, handled: 0, unhandled: 1) { ["id"] = sessionId };
 
 				// Extra context is loaded only when the session id is a GUID, because the context
 				// file name is its 32-digit "N" form.
@@ -232,7 +232,7 @@ namespace Pro.CrashRecovery
 		static Bugsnag.Payload.User RecoveredUser()
 		{
 			var user = new Bugsnag.Payload.User { Name = System.Environment.MachineName };
-			if (Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\MelvoVio\ProPresenter\Bugsnag.UserInformation", "Id", null) is string identity &&
+			if (OperatingSystem.IsWindows() && Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\MelvoVio\ProPresenter\Bugsnag.UserInformation", "Id", null) is string identity &&
 				identity.Length > 0)
 			{
 				user.Id = identity;

@@ -363,7 +363,7 @@ public static class CrashSessionRecovery
                 using var process = Process.GetProcessById(session.ProcessId);
                 // The PID is checked against the recorded start time, so a reused PID does not
                 // count as the same process.
-                return process.StartTime.ToUniversalTime() == session.ProcessStartUtc;
+                return CrashSession.StartTimeUtc(process) == session.ProcessStartUtc;
             }
             catch(ArgumentException){return false;}
             catch(InvalidOperationException){return false;}
@@ -426,7 +426,7 @@ public static class CrashSessionRecovery
                 return false;
             }
         }
-        public static byte[] ReadTail(string path, int maximumBytes)
+        public static byte[] ReadTail(string path, int maximumBytes = 81920)
         {
             static byte[] read(FileStream stream, long start, long end, int maximumBytes)
             {
@@ -444,7 +444,7 @@ public static class CrashSessionRecovery
         /// <summary>Sample the end of each section of a concatenated log collection,
         ///	so detailed earlier logs cannot crowd out surrounding evidence.
         /// </summary>
-        public static string SampleSurroundingLogs(string path,int maximumBytesPerLog)
+        public static string SampleSurroundingLogs(string path,int maximumBytesPerLog = 8192)
         {
             using var source = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.Read | FileShare.Write | FileShare.Delete);
             var headers=FindSectionHeaders(source);

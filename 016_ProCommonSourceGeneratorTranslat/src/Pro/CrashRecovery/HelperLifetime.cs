@@ -136,7 +136,7 @@ public sealed class HelperLifetime(
 			// separator and letter case.
 			if (_lifetime.IsCancellationRequested || _supervisor.IsEndingSession || request.ProcessStartedAt is null || !Guid.TryParse(request.SessionId, out _) || request.ProcessId <= 0 ||
 				(_reportDirectory is not null && !string.Equals(Path.TrimEndingDirectorySeparator(request.ReportDirectory), Path.TrimEndingDirectorySeparator(_reportDirectory), StringComparison.OrdinalIgnoreCase)) ||
-				!string.Equals(request.ExecutablePath, Path.Combine(AppContext.BaseDirectory, "ProPresenter.exe"), StringComparison.OrdinalIgnoreCase)) {
+				!string.Equals(request.ExecutablePath, Path.Combine(AppContext.BaseDirectory, OperatingSystem.IsWindows() ? "ProPresenter.exe" : "ProPresenter"), StringComparison.OrdinalIgnoreCase)) {
 				return false;
 			}
 

@@ -60,7 +60,7 @@ public interface ICrashEvidenceStore {
 	/// <summary>
 	/// Captures the dump's current file version before failure inspection modifies the working file.
 	/// </summary>
-	(long Length, DateTime ModifiedUtc) GetDumpVersion(string path);
+	(long Length, DateTime LastWriteUtc) GetDumpVersion(string path);
 
 	/// <summary>
 	/// Records a safely read failure before managed memory can influence later recovery.

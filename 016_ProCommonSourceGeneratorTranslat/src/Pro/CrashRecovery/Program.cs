@@ -75,8 +75,12 @@ namespace Pro.CrashRecovery
                 // rather than termination mid-write.
                 SessionEndingEventHandler onSessionEnding = (sender, args) => lifetime.StopApplication();
                 EventHandler onEventsThreadShutdown = (sender, args) => lifetime.StopApplication();
-                SystemEvents.SessionEnding += onSessionEnding;
-                SystemEvents.EventsThreadShutdown += onEventsThreadShutdown;
+                // System events exist only on Windows.
+                if (OperatingSystem.IsWindows())
+                {
+                    SystemEvents.SessionEnding += onSessionEnding;
+                    SystemEvents.EventsThreadShutdown += onEventsThreadShutdown;
+                }
                 try
                 {
                     host.Run();
@@ -85,8 +89,11 @@ namespace Pro.CrashRecovery
                 {
                     // Unsubscribed before disposal because SystemEvents holds static references to
                     // these handlers.
-                    SystemEvents.SessionEnding -= onSessionEnding;
-                    SystemEvents.EventsThreadShutdown -= onEventsThreadShutdown;
+                    if (OperatingSystem.IsWindows())
+                    {
+                        SystemEvents.SessionEnding -= onSessionEnding;
+                        SystemEvents.EventsThreadShutdown -= onEventsThreadShutdown;
+                    }
                 }
                 return 0;
             }
@@ -130,7 +137,7 @@ namespace Pro.CrashRecovery
                 ProcessId = processId,
                 ProcessStartedAt = Timestamp.FromDateTime(new DateTime(startedTicks, DateTimeKind.Utc)),
                 SessionId = args[2],
-                ExecutablePath = Path.Combine(AppContext.BaseDirectory, "ProPresenter.exe"),
+                ExecutablePath = Path.Combine(AppContext.BaseDirectory, OperatingSystem.IsWindows() ? "ProPresenter.exe" : "ProPresenter"),
                 ReportDirectory = Path.IsPathFullyQualified(args[3]) ? args[3] : string.Empty
             };
             return true;

@@ -41,13 +41,17 @@ public partial class SupervisorServiceProvider
 		// Comments in the embedded settings file are skipped instead of failing the parse.
 		using var settingsDocument = JsonDocument.Parse(settingsStream, new JsonDocumentOptions { CommentHandling = JsonCommentHandling.Skip });
 		// AutoNotify is off, so errors are sent only when reported explicitly.
-		return new Configuration(settingsDocument.RootElement.GetProperty("apiKey").GetString()!)
+		var configuration = new Configuration(settingsDocument.RootElement.GetProperty("apiKey").GetString()!)
 		{
 			AutoNotify = false,
 			AutoCaptureSessions = false,
 			MaximumBreadcrumbs = 50,
 			ProjectNamespaces = new[] { "Pro.", "ProPresenter.", "ProPresenterCore." },
 		};
+		// A report server named in the environment (the README's local stand-in) replaces Bugsnag's.
+		if (Environment.GetEnvironmentVariable("BUGSNAG_ENDPOINT") is { Length: > 0 } endpoint)
+			configuration.Endpoint = new Uri(endpoint);
+		return configuration;
 	}
 
 	public static ResiliencePipeline<UploadResult> CreateReportRetryPipeline(TimeProvider timeProvider)
