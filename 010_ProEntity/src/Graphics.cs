@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using System.Text.Json;
 using Pro.Common.Extensions;
 using Pro.Entity.Collections;
-using Pro.Entity.Exceptions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
@@ -75,4 +74,17 @@ internal sealed partial class Graphics : IGraphics, IWithChangeHappened
 		// Anything registered after this call is disposed at once.
 		_linkedDisposables.Dispose();
 	}
+}
+
+partial class Graphics : IGraphics, Pro.Entity.Properties.IInternalEntity
+{
+    private readonly ValuesFactory _valuesFactory;
+    private readonly IEntityScheduler _scheduler;
+    private LoroMap _map;
+    private CompositeDisposable _linkedDisposables;
+    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+}
+
+public partial interface IGraphics : IEntity
+{
 }

@@ -2,10 +2,8 @@ using System;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Reactive.Disposables;
-using EvdeNia.Common;
 using Pro.Common;
 using Pro.Loro;
-using Pro.Entity.Navigation;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity
@@ -111,6 +109,23 @@ namespace Pro.Entity
                         public IObservableProperty<string> Key { get => Key_; }
 
                         public IComplexObservableProperty<Types.IAlternateText.Types.IContentType> ContentType { get => ContentType_; }
+                    }
+
+                    partial class AlternateText : IAlternateText, Pro.Entity.Properties.IInternalEntity
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                        private LoroMap _map;
+                        public StringObservableProperty Key_;
+                        public OptionalUnionObservableProperty<Types.IAlternateText.Types.IContentType> ContentType_;
+                        private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                    }
+
+                    public partial interface IAlternateText : IEntity
+                    {
+                        IObservableProperty<string> Key { get; }
+                        IComplexObservableProperty<Types.IAlternateText.Types.IContentType> ContentType { get; }
                     }
                 }
             }

@@ -3,6 +3,7 @@ using System.Reactive;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Loro;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity;
 
@@ -117,6 +118,21 @@ public partial interface ISlide
                                 {
                                     _StageMessage_.Set(value);
                                 }
+                            }
+
+                            partial class StageMessage : IStageMessage, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                            {
+                                private readonly ValuesFactory _valuesFactory;
+                                private readonly IEntityScheduler _scheduler;
+                                private LoroMap _map;
+                                public ComplexObservableProperty<IStageMessage> _StageMessage_;
+                            }
+
+                            public partial interface IStageMessage : IEntity
+                            {
+                                IObservable<IStageMessage> WhenValueChanges { get; }
+                                IStageMessage Value { get; }
+                                void Set(IStageMessage value);
                             }
                         }
                     }

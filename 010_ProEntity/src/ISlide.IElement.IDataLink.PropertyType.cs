@@ -7,14 +7,9 @@ using System.Reactive.Disposables;
 using System.Runtime.CompilerServices;
 
 using Pro.Common;
-using Pro.Common.Changes;
 using Pro.Loro;
 using Pro.Entity.Extensions;
-using Pro.Entity.Playback;
 using Pro.Entity.Properties;
-using Pro.Entity.Properties.Proto;
-using buffers = Pro.Loro.Spans;
-
 #nullable enable
 #pragma warning disable CS1591
 #pragma warning disable CS0612
@@ -35,7 +30,7 @@ namespace Pro.Entity {
                             /// map carries a "__tag" key naming which entry it is, and a single
                             /// ComplexObservableProperty keyed by that same string holds the value.
                             /// </summary>
-                            public interface IPropertyType : System.IDisposable
+                            public partial interface IPropertyType : System.IDisposable
                             {
                                 internal partial class SlideLabelText : System.IDisposable
                                 {
@@ -158,6 +153,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class SlideLabelColor : ISlideLabelColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor> _SlideLabelColor_;
+                                }
+
+                                public partial interface ISlideLabelColor : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor value);
+                                }
                                 internal partial class RssFeed : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -246,6 +256,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class RssFeed : IRssFeed, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed> _RssFeed_;
+                                }
+
+                                public partial interface IRssFeed : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed value);
+                                }
                                 internal partial class FileFeed : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -333,6 +358,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class FileFeed : IFileFeed, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed> _FileFeed_;
+                                }
+
+                                public partial interface IFileFeed : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed value);
+                                }
                                 internal partial class PlaybackMarkerText : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -419,6 +459,21 @@ namespace Pro.Entity {
                                         _PlaybackMarkerText_.Set(value);
                                     }
                                     #endregion
+                                }
+
+                                partial class PlaybackMarkerText : IPlaybackMarkerText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText> _PlaybackMarkerText_;
+                                }
+
+                                public partial interface IPlaybackMarkerText : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText value);
                                 }
                                 internal partial class PlaybackMarkerColor : System.IDisposable
                                 {
@@ -508,6 +563,21 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class PlaybackMarkerColor : IPlaybackMarkerColor, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> _PlaybackMarkerColor_;
+                                }
+
+                                public partial interface IPlaybackMarkerColor : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier value);
+                                }
                                 internal partial class TimecodeText : System.IDisposable
                                 {
                                     #region LoroMap Management
@@ -594,6 +664,21 @@ namespace Pro.Entity {
                                         _TimecodeText_.Set(value);
                                     }
                                     #endregion
+                                }
+
+                                partial class TimecodeText : ITimecodeText, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText> _TimecodeText_;
+                                }
+
+                                public partial interface ITimecodeText : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText value);
                                 }
                                 internal partial class TimecodeStatus : System.IDisposable
                                 {
@@ -682,11 +767,26 @@ namespace Pro.Entity {
                                     }
                                     #endregion
                                 }
+
+                                partial class TimecodeStatus : ITimecodeStatus, IPropertyType, Pro.Entity.Properties.IInternalEntity
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                    private LoroMap _map;
+                                    public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus> _TimecodeStatus_;
+                                }
+
+                                public partial interface ITimecodeStatus : IEntity
+                                {
+                                    IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus> WhenValueChanges { get; }
+                                    ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus Value { get; }
+                                    void Set(ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus value);
+                                }
                             }
                             
                             
                             // Type factories
-                            internal class PropertyTypeFactory {
+                            internal partial class PropertyTypeFactory {
                             }
                             // Reference: ISlide.IElement.IDataLink.ICaptureStatusText
                             // Tagged union with type ICaptureStatusText.Types.ITextType
@@ -781,6 +881,19 @@ namespace Pro.Entity {
                                         }
                                         #endregion
                                     }
+
+                                    partial class StatusText : IStatusText, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        private CompositeDisposable _linkedDisposables;
+                                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                    }
+
+                                    public partial interface IStatusText : IEntity
+                                    {
+                                    }
                                     // Union entry: ElapsedTime
                                     internal sealed partial class ElapsedTime : System.IDisposable
                                     {
@@ -869,6 +982,21 @@ namespace Pro.Entity {
                                         public Pro.Entity.Properties.IComplexObservableProperty<ITimer.Types.IFormat> TimerFormat => TimerFormat_;
                                         #endregion
                                     }
+
+                                    partial class ElapsedTime : IElapsedTime, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        public ComplexObservableProperty<ITimer.Types.IFormat> TimerFormat_;
+                                        private CompositeDisposable _linkedDisposables;
+                                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                    }
+
+                                    public partial interface IElapsedTime : IEntity
+                                    {
+                                        Pro.Entity.Properties.IComplexObservableProperty<ITimer.Types.IFormat> TimerFormat { get; }
+                                    }
                                     
                                     // Type factory for ITextType
                                     internal partial class TextTypeFactory {
@@ -923,13 +1051,13 @@ namespace Pro.Entity {
                                 }
                             }
                             // Reference: ISlide.IElement.IDataLink.IPlaybackMarkerText
-                            public interface IPlaybackMarkerText : System.IDisposable
+                            public partial interface IPlaybackMarkerText : System.IDisposable
                             {
                                 /// <summary>
                                 /// Name has no child properties. Its map is taken as is, without
                                 /// any tag being written.
                                 /// </summary>
-                                public class Types
+                                public partial class Types
                                 {
                                     // Union entry (MapInstance): Name
                                     internal sealed partial class Name : System.IDisposable
@@ -978,6 +1106,19 @@ namespace Pro.Entity {
                                             WhenChangeHappens = Observable.Merge(Array.Empty<IObservable<Unit>>());
                                         }
                                         #endregion
+                                    }
+
+                                    partial class Name : IName, Pro.Entity.Properties.IInternalEntity
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                        private LoroMap _map;
+                                        private CompositeDisposable _linkedDisposables;
+                                        public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
+                                    }
+
+                                    public partial interface IName : IEntity
+                                    {
                                     }
                                 }
                             }
