@@ -1,0 +1,98 @@
+using System.Diagnostics;
+using System.IO.Abstractions;
+using System.Security.Cryptography;
+using System.Text.Json;
+using Pro.Common.HTTP;
+using Pro.Common.HTTP.Results;
+using Pro.Common.Logging;
+using Pro.Reporting.CrashRecovery;
+using Pro.Reporting.UserFeedback;
+using Pro.Reporting.UserFeedback.AttachmentUpload;
+using Pro.Reporting.UserFeedback.AttachmentUpload.Model;
+using Pro.Web.Services;
+using Xunit;
+
+namespace Pro.Reporting.Tests;
+
+public class ReportingTests
+{
+    [Fact]
+    public async Task FeedbackWithTwoAttachmentsReachesTheApi()
+    {
+        using var api = new FeedbackApi();
+        var consumer = new UserFeedbackConsumer(new Logger(), new RestClientFactory(), api);
+        using var uploader = new AttachmentsUploader();
+        var jobs = new AttachmentUploadJobFactory(new RestClientFactory(), new FileSystem(), new Logger());
+        var attachments = new List<Attachment>();
+        foreach (var (name, text) in new[] { ("app.log", "log lines"), ("report.crash", "crash details") })
+        {
+            var path = Path.Combine(Directory.CreateTempSubdirectory("attachment").FullName, name);
+            File.WriteAllText(path, text);
+            var metadata = new AttachmentMetadata(name, Convert.ToHexString(SHA256.HashData(File.ReadAllBytes(path))), text.Length);
+            var upload = Assert.IsType<SuccessResult<AttachmentUploadResponse>>(
+                await consumer.PostCreateAttachmentUploadAsync(new AttachmentUploadRequest(metadata))).Value;
+            var job = jobs.CreateAttachmentUploadJob(new AttachmentUploadDefinition(path, new Uri(upload.UploadUrl), metadata.Filesize,
+                upload.UploadHeaders.ToDictionary(header => header.Key, header => header.Value)));
+            var finished = new TaskCompletionSource<UploadCompletionResult>();
+            job.WhenUploadFinished.Subscribe(result => finished.TrySetResult(result));
+            uploader.Enqueue(job);
+            Assert.True((await finished.Task.WaitAsync(TimeSpan.FromSeconds(30))).Successful);
+            attachments.Add(new Attachment(metadata, upload.Identifier));
+        }
+
+        var sent = await consumer.PostFeedbackAsync(new FeedbackReport("user@example.com", "hardware", "key", "It stopped", attachments,
+            FeedbackRequestType.TechnicalIssue, "Crash", "User", string.Empty, false));
+
+        Assert.True(Assert.IsType<SuccessResult<bool>>(sent).Value);
+        var stored = JsonDocument.Parse(File.ReadAllText(Directory.GetFiles(api.Storage, "*-feedback.json").Single())).RootElement;
+        Assert.Equal(2, stored.GetProperty("externalAttachments").GetArrayLength());
+        Assert.Equal("crash details", File.ReadAllText(Directory.GetFiles(Path.Combine(api.Storage, "uploads"), "report.crash", SearchOption.AllDirectories).Single()));
+    }
+
+    [Fact]
+    public void HelperPipeNameIsPerInstallFolderAndFitsASocketPath()
+    {
+        var install = Directory.CreateTempSubdirectory("install").FullName;
+        var name = ReportDeliveryEndpoint.Name(install);
+
+        Assert.Equal(name, ReportDeliveryEndpoint.Name(install + Path.DirectorySeparatorChar));
+        Assert.NotEqual(name, ReportDeliveryEndpoint.Name(Path.Combine(install, "other")));
+        if (!OperatingSystem.IsWindows())
+        {
+            // A Unix socket path holds at most 107 bytes; the pipe lives at temp folder + "CoreFxPipe_" + name.
+            Assert.True(Path.Combine(Path.GetTempPath(), "CoreFxPipe_" + name).Length <= 107);
+        }
+    }
+
+    /// <summary>
+    /// The feedback/attachment API stand-in of stubs/, as the API host the consumer is given.
+    /// </summary>
+    private sealed class FeedbackApi : IApiService, IDisposable
+    {
+        private readonly Process _server;
+        private readonly string _host;
+
+        public FeedbackApi()
+        {
+            Storage = Directory.CreateTempSubdirectory("feedback-api").FullName;
+            var root = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+            {
+                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar))!;
+            }
+
+            _server = Process.Start(new ProcessStartInfo("python3") { ArgumentList = { Path.Combine(root, "stubs", "feedback-api", "server.py"), Storage }, RedirectStandardOutput = true })!;
+            _host = "127.0.0.1:" + _server.StandardOutput.ReadLine()!.Replace("listening on ", "") + "/v1.1";
+        }
+
+        public string Storage { get; }
+
+        public string GetTargetRedirectHost(bool includeProtocol) => includeProtocol ? "http://" + _host : _host;
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.Dispose();
+        }
+    }
+}
