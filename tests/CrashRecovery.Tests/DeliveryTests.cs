@@ -34,7 +34,19 @@ public class DeliveryTests
         Assert.Equal(new UploadResult(true), await uploader.UploadAsync(Report(server.Url, new() { ["Bugsnag-Api-Key"] = "0123" }), default));
         Assert.Equal(new UploadResult(false, null, true), await uploader.UploadAsync(Report(server.Url, []), default));
         Assert.Equal(new UploadResult(false), await uploader.UploadAsync(Report("http://127.0.0.1:9/", []), default));
-        Assert.Single(Directory.GetFiles(server.Storage, "*.json"));
+
+        // A dump without managed details goes as an event plus the dump, in one multipart request.
+        var directory = Directory.CreateTempSubdirectory("dump").FullName;
+        var dump = Path.Combine(directory, "crash.mdmp");
+        File.WriteAllBytes(dump, new byte[4096]);
+        var report = new Report(new Bugsnag.Configuration("0123"), new System.Exception("crashed"), HandledState.ForUnhandledException(), [], null);
+        report.Endpoint = new Uri(server.Url + "minidump?api_key=0123|" + dump);
+        CrashReportWriter.Stage(report, Path.Combine(directory, "crash.unsent"));
+        var queued = QueuedReport.Read(new System.IO.Abstractions.FileSystem().FileInfo.New(Path.Combine(directory, "crash.unsent")))!;
+        Assert.Equal(new UploadResult(true), await uploader.UploadAsync(queued, default));
+        var received = Directory.GetFiles(server.Storage, "*.json").Select(File.ReadAllText).ToArray();
+        Assert.Equal(2, received.Length);
+        Assert.Contains(received, text => text.Contains("\"minidump_bytes\": 4096"));
     }
 
     [Fact]
