@@ -30,7 +30,7 @@ namespace CoreApplication
 
         protected IntPtr GetFeatureFlagService(IntPtr application)
         {
-            var ptr = (IntPtr)FeatureFlagsService.ApplicationGetFeatureFlagService((Application*)application.ToPointer());
+            var ptr = (IntPtr)FeatureFlagsServiceWrapper.ApplicationGetFeatureFlagService((Application*)application.ToPointer());
             GC.KeepAlive(this);
             return ptr;
         }
@@ -70,6 +70,120 @@ namespace CoreApplication
         {
             RegistrationServiceWrapper.ApplicationReleaseRegistrationService((RegistrationService*)registrationService.ToPointer());
             GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Starts the native application. Start events go to the first receiver, which stays alive
+        /// until shutdown; the application pointer or an error goes to the second.
+        /// </summary>
+        protected void StartApplication(byte[] @params, IManagedNativeCallbackReceiver startEvents, IManagedNativeCallbackReceiver result)
+        {
+            if (_startProgressCallbackReceiver != null)
+            {
+                UnmanagedNativeCallbackReceiver.Destroy(_startProgressCallbackReceiver);
+                NativeHeap.Delete(_startProgressCallbackReceiver);
+            }
+            _startProgressCallbackReceiver = UnmanagedNativeCallbackReceiver.Create(startEvents);
+            using (var pinnedManagedMemory = new DisposableArray(@params))
+            {
+                WorkspaceServiceWrapper.ApplicationStart(pinnedManagedMemory.Get(), (ulong)pinnedManagedMemory.Length(), UnmanagedNativeCallbackReceiver.ToClosure(_startProgressCallbackReceiver), UnmanagedNativeCallbackReceiver.ToOneShotClosure(result));
+            }
+            GC.KeepAlive(this);
+        }
+
+        protected void Shutdown(IntPtr application, IManagedNativeCallbackReceiver receiver)
+        {
+            WorkspaceServiceWrapper.ApplicationShutdown((Application*)application.ToPointer(), UnmanagedNativeCallbackReceiver.ToOneShotClosure(receiver));
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Log entries from the core go to the receiver until OnShutdownComplete unregisters it.
+        /// </summary>
+        protected void RegisterLogging(IManagedNativeCallbackReceiver receiver)
+        {
+            _loggingCallbackReceiver = UnmanagedNativeCallbackReceiver.Create(receiver);
+            LoggingServiceWrapper.RegisterLogging(UnmanagedNativeCallbackReceiver.ToClosure(_loggingCallbackReceiver));
+            GC.KeepAlive(this);
+        }
+
+        protected ErrorCode RegisterErrorCallbacks(IManagedNativeCallbackReceiver receiver)
+        {
+            _errorCallbackReceiver = UnmanagedNativeCallbackReceiver.Create(receiver);
+            var result = ErrorServiceWrapper.RegisterErrorCallbacks(UnmanagedNativeCallbackReceiver.ToClosure(_errorCallbackReceiver));
+            GC.KeepAlive(this);
+            return result;
+        }
+
+        protected void ResetWorkspaceRegistry(IManagedNativeCallbackReceiver receiver)
+        {
+            WorkspaceServiceWrapper.WorkspaceRegistryReset(UnmanagedNativeCallbackReceiver.ToOneShotClosure(receiver));
+            GC.KeepAlive(this);
+        }
+
+        protected void MeasureLegacyWorkspaceCloudFiles(byte[] @params, IManagedNativeCallbackReceiver receiver)
+        {
+            using (var pinnedManagedMemory = new DisposableArray(@params))
+            {
+                WorkspaceServiceWrapper.LegacyWorkspaceCloudFiles(pinnedManagedMemory.Get(), (ulong)pinnedManagedMemory.Length(), UnmanagedNativeCallbackReceiver.ToOneShotClosure(receiver));
+            }
+            GC.KeepAlive(this);
+        }
+
+        protected void ListLaunchCloudWorkspaces(byte[] startParams, IManagedNativeCallbackReceiver receiver)
+        {
+            using (var pinnedManagedMemory = new DisposableArray(startParams))
+            {
+                WorkspaceServiceWrapper.LaunchCloudWorkspaces(pinnedManagedMemory.Get(), (ulong)pinnedManagedMemory.Length(), UnmanagedNativeCallbackReceiver.ToOneShotClosure(receiver));
+            }
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// The registration service of the started application. Its callbacks go to the receiver,
+        /// which stays alive until OnShutdownComplete.
+        /// </summary>
+        protected IntPtr GetRegistrationService(IntPtr application, byte[] config, IManagedNativeCallbackReceiver receiver)
+        {
+            using (var pinnedManagedMemory = new DisposableArray(config))
+            {
+                var options = NewRegistrationOptions(pinnedManagedMemory, receiver);
+                var ptr = (IntPtr)RegistrationServiceWrapper.ApplicationGetRegistrationService((Application*)application.ToPointer(), &options);
+                GC.KeepAlive(this);
+                return ptr;
+            }
+        }
+
+        /// <summary>
+        /// A registration service made from the start parameters, before the application starts.
+        /// Release it with ReleaseLaunchRegistrationService.
+        /// </summary>
+        protected IntPtr AcquireLaunchRegistrationService(byte[] startParams, byte[] config, IManagedNativeCallbackReceiver receiver)
+        {
+            using (var pinnedParams = new DisposableArray(startParams))
+            using (var pinnedManagedMemory = new DisposableArray(config))
+            {
+                var options = NewRegistrationOptions(pinnedManagedMemory, receiver);
+                var ptr = (IntPtr)RegistrationServiceWrapper.ApplicationAcquireLaunchRegistrationService(pinnedParams.Get(), (ulong)pinnedParams.Length(), &options);
+                GC.KeepAlive(this);
+                return ptr;
+            }
+        }
+
+        CreateOptions NewRegistrationOptions(DisposableArray config, IManagedNativeCallbackReceiver receiver)
+        {
+            if (_coreRegistrationCommuncationReceiver != null)
+            {
+                UnmanagedRegistrationReceiver.Destroy(_coreRegistrationCommuncationReceiver);
+                NativeHeap.Delete(_coreRegistrationCommuncationReceiver);
+            }
+            _coreRegistrationCommuncationReceiver = UnmanagedRegistrationReceiver.Create(receiver);
+            return new CreateOptions
+            {
+                Config = config.Get(),
+                ConfigLength = (ulong)config.Length(),
+                Callback = UnmanagedRegistrationReceiver.ToClosure(_coreRegistrationCommuncationReceiver),
+            };
         }
 
         /// <summary>

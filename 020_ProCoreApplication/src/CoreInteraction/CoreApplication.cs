@@ -17,7 +17,7 @@ using Pro.CoreApplication.FeatureFlag.CoreInteraction;
 using Pro.CoreApplication.Media.V2.CoreInteraction;
 using Pro.CoreApplication.ProDisplay.CoreInteraction;
 using Pro.CoreApplication.Workspace.CoreInteraction;
-using ApplicationException = Pro.CoreApplication.CoreInteraction.ApplicationException;
+using ApplicationException = Pro.CoreApplication.ApplicationException;
 using CoreApplicationBase = global::CoreApplication.CoreApplication;
 
 namespace Pro.CoreApplication.CoreInteraction;
@@ -86,35 +86,35 @@ public partial class CoreApplication : CoreApplicationBase, ICoreApplication, IS
     }
 
     public Task<ServiceResult<ICoreMediaServiceV2>> GetMediaServiceV2Async() =>
-        GetServiceAsync(
+        GetServiceAsync<ICoreMediaServiceV2>(
             GetMediaServiceV2,
             s => new CoreMediaServiceV2(s, this),
             () => new StubCoreMediaServiceV2()
         );
 
     public Task<ServiceResult<ICoreFeatureFlagService>> GetFeatureFlagServiceAsync() =>
-        GetServiceAsync(
+        GetServiceAsync<ICoreFeatureFlagService>(
             GetFeatureFlagService,
             s => new CoreFeatureFlagService(s, this),
             () => null!
         );
 
     public Task<ServiceResult<ICoreCloudWorkspaceService>> GetCoreCloudWorkspaceServiceAsync() =>
-        GetServiceAsync(
+        GetServiceAsync<ICoreCloudWorkspaceService>(
             GetWorkspaceService,
             s => new CoreCloudWorkspaceService(s, this),
             () => null!
         );
 
     public Task<ServiceResult<ICoreCloudDocumentService>> GetCoreCloudDocumentServiceAsync() =>
-        GetServiceAsync(
+        GetServiceAsync<ICoreCloudDocumentService>(
             GetDocumentService,
             s => new CoreCloudDocumentService(s, this),
             () => null!
         );
 
     public Task<ServiceResult<ICoreProDisplayService>> GetProDisplayServiceAsync() =>
-        GetServiceAsync(
+        GetServiceAsync<ICoreProDisplayService>(
             GetProDisplayService,
             s => new CoreProDisplayService(s, this),
             () => null!
@@ -123,7 +123,7 @@ public partial class CoreApplication : CoreApplicationBase, ICoreApplication, IS
     public Task<ServiceResult<ICoreContentProviderService>> GetContentProviderServiceAsync(
         global::ContentProvider.ContentProviderType provider
     ) =>
-        GetServiceAsync(
+        GetServiceAsync<ICoreContentProviderService>(
             a => GetContentProviderService(a, (int)provider),
             s => new CoreContentProviderService(s, this),
             () => null!
@@ -162,7 +162,7 @@ public partial class CoreApplication : CoreApplicationBase, ICoreApplication, IS
                 nameof(CoreApplication));
         }
 
-        return await GetServiceAsync(
+        return await GetServiceAsync<Registration.CoreInteraction.ICoreRegistrationService>(
             a => GetRegistrationService(a, config, receiver),
             s => new Registration.CoreInteraction.CoreRegistrationService(s),
             () => null!
@@ -455,6 +455,154 @@ public partial class CoreApplication : CoreApplicationBase, ICoreApplication, IS
             _completor.TrySetException(new ApplicationException());
         }
     }
+
+#region Startup
+
+    /// <summary>
+    /// Waits for Start or DeclineStart, registers the core's logging and error callbacks, ends a
+    /// workspace helper left by an earlier run, then starts the core. A failure the user can act on
+    /// is shown through the failure message service and then retried or answered with quit,
+    /// restart or update; any other failure is shown as a bootstrap error and is fatal.
+    /// </summary>
+    private async Task<StartupResult> StartupAsync()
+    {
+        (ApplicationStartParams startParams, IApplicationFailureMessageService failureMessages, Action quit,
+            Action restart, Action update, Action<CoreStartupPhase> progress, Action<ulong, ulong> progressUnits) options;
+        try
+        {
+            options = await _startupOptions.Task.ConfigureAwait(false);
+        }
+        catch (OperationCanceledException exception)
+        {
+            _logger.Info("[{0}] Start of the Core Application was declined", nameof(CoreApplication));
+            return new StartupResult(IntPtr.Zero, exception, false, null!);
+        }
+
+        var (startParams, failureMessages, quit, restart, update, progress, progressUnits) = options;
+        RegisterLogging(new LoggingCallbackReceiver(_logger));
+        var errorRegistration = RegisterErrorCallbacks(new CoreErrorCallbackReceiver(_errorReporter));
+        if (errorRegistration != ErrorCode.Success)
+        {
+            _logger.Warning("[{0}] Could not register for the core's errors: {1}", nameof(CoreApplication), errorRegistration);
+        }
+
+        await EndWorkspaceHelperAsync().ConfigureAwait(false);
+        while (true)
+        {
+            var startEvents = new CoreStartupEventSink(progress, _logger, progressUnits);
+            var completor = new TaskCompletionSource<IntPtr>(TaskCreationOptions.RunContinuationsAsynchronously);
+            _logger.Info("[{0}] Starting Core Application", nameof(CoreApplication));
+            StartApplication(startParams.ToByteArray(), startEvents, new StartupCallbackReceiver(completor, _applicationExceptionFactory));
+            Exception error;
+            try
+            {
+                var application = await completor.Task.ConfigureAwait(false);
+                if (application != IntPtr.Zero)
+                {
+                    _logger.Info("[{0}] Core Application started", nameof(CoreApplication));
+                    return new StartupResult(application, null, false, startEvents.Completion!, startEvents.WorkspaceRefusal);
+                }
+
+                error = ApplicationException.ForInvalidPointer(application);
+            }
+            catch (Exception exception)
+            {
+                error = exception;
+            }
+
+            _logger.Error("[{0}] Core Application failed to start: {1}", nameof(CoreApplication), error);
+            // A workspace too new for this version is not fatal: the caller offers another one.
+            if (startEvents.WorkspaceRefusal is { } refusal)
+            {
+                return new StartupResult(IntPtr.Zero, error, false, null!, refusal);
+            }
+
+            switch (error)
+            {
+                case WorkspaceServiceException { IsRegistryUnreadable: true }:
+                    if (failureMessages.ShowUnreadableWorkspaceRegistry() ==
+                        IApplicationFailureMessageService.WorkspaceRegistryUserSelection.ResetAndRestart &&
+                        await ResetWorkspaceRegistryAsync(failureMessages).ConfigureAwait(false))
+                    {
+                        restart();
+                    }
+                    else
+                    {
+                        quit();
+                    }
+
+                    return new StartupResult(IntPtr.Zero, error, false, null!);
+                case WorkspaceServiceException { IsInsufficientDiskSpace: true } diskSpace:
+                    failureMessages.ShowInsufficientDiskSpace(diskSpace.ShortfallBytes);
+                    quit();
+                    return new StartupResult(IntPtr.Zero, error, false, null!);
+                case MediaServiceException { IsMediaStoreIncompatible: true }:
+                    if (failureMessages.ShowMediaServiceApiVersionMismatch() ==
+                        IApplicationFailureMessageService.VersionMismatchUserSelection.Update)
+                    {
+                        update();
+                    }
+                    else
+                    {
+                        quit();
+                    }
+
+                    return new StartupResult(IntPtr.Zero, error, false, null!);
+                case MediaServiceException media:
+                    if (failureMessages.ShowMediaServiceStartupFailure(media.Message) ==
+                        IApplicationFailureMessageService.StartupUserSelection.Retry)
+                    {
+                        continue;
+                    }
+
+                    quit();
+                    return new StartupResult(IntPtr.Zero, error, false, null!);
+            }
+
+            if (LegacyMigration.ReportsFailedUpgrade(startParams, startEvents.FailedLegacyMigration))
+            {
+                if (failureMessages.ShowLegacyMigrationFailure() ==
+                    IApplicationFailureMessageService.LegacyMigrationFailureUserSelection.StartWithNewWorkspace)
+                {
+                    startParams = startParams.Clone();
+                    startParams.Workspace ??= new ApplicationStartParams.Types.Workspace();
+                    startParams.Workspace.OpenNewWorkspace = true;
+                    continue;
+                }
+
+                quit();
+                return new StartupResult(IntPtr.Zero, error, false, null!);
+            }
+
+            failureMessages.ShowServiceBootstrapError();
+            return new StartupResult(IntPtr.Zero, error, true, null!);
+        }
+    }
+
+    /// <summary>
+    /// A workspace helper left running by an earlier run would hold the workspace: each one is
+    /// ended, waiting up to WorkspaceHelperTerminationTimeout for it to exit.
+    /// </summary>
+    private async Task EndWorkspaceHelperAsync()
+    {
+        foreach (var process in System.Diagnostics.Process.GetProcessesByName(WorkspaceHelperProcessName))
+        {
+            using (process)
+            {
+                try
+                {
+                    process.Kill();
+                    using var timeout = new System.Threading.CancellationTokenSource(WorkspaceHelperTerminationTimeout);
+                    await process.WaitForExitAsync(timeout.Token).ConfigureAwait(false);
+                }
+                catch (Exception exception)
+                {
+                    _logger.Warning("[{0}] Could not end the workspace helper {1}: {2}", nameof(CoreApplication), process.Id, exception);
+                }
+            }
+        }
+    }
+#endregion
 
 #region Workspace registry recovery
 

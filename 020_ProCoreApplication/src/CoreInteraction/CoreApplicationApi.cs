@@ -13,7 +13,7 @@ public sealed record LaunchCloudWorkspace(Guid CloudId, string Name, DateTimeOff
         // id.
         if (!Guid.TryParse(proto.CloudId, out var cloudId)) return null;
         var modified = proto.UpdatedAt != 0 && proto.UpdatedAt <= LatestSeconds
-            ? DateTimeOffset.FromUnixTimeSeconds((long)proto.UpdatedAt)
+            ? (DateTimeOffset?)DateTimeOffset.FromUnixTimeSeconds((long)proto.UpdatedAt)
             : null;
         return new LaunchCloudWorkspace(cloudId, proto.Name, modified, proto.Size);
     }

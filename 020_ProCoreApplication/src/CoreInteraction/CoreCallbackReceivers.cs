@@ -1,8 +1,6 @@
 using System;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Logging;
-using Pro.CoreApplication.Settings;
-using Pro.CoreApplication.Settings.ValueConstraints;
 using Pro.CoreApplication.Workspace;
 using Pro.SerializationInterop.AlraDor.Application;
 using Pro.SerializationInterop.AlraDor.BradeVik;

@@ -233,7 +233,7 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
         // cleared.
         subscription.WhenDocumentAdded.Where(IsFromActiveWorkspace).Select(n => n.Added).Select(d => new Interaction.DocumentAdd(Guid.Parse(d.Uuid), d.Path, d.Kind.ToDomain())).Subscribe(_documentAddSubject).DisposeWith(_disposables);
         subscription.WhenDocumentAvailable.Where(IsFromActiveWorkspace).Select(n => n.Available).Select(d => new Interaction.DocumentAvailable(Guid.Parse(d.Uuid), d.Blob.ToByteArray(), d.Path, d.Kind.ToDomain())).Subscribe(_documentAvailableSubject).DisposeWith(_disposables);
-        subscription.WhenDocumentRelocated.Where(IsFromActiveWorkspace).Select(n => n.Moved).Select(d => new Interaction.DocumentRelocate(Guid.Parse(d.Uuid), d.Path, d.Kind.ToDomain())).Subscribe(_documentRelocatedSubject).DisposeWith(_disposables);
+        subscription.WhenDocumentRelocated.Where(IsFromActiveWorkspace).Select(n => n.Relocated).Select(d => new Interaction.DocumentRelocate(Guid.Parse(d.Uuid), d.Path, d.Kind.ToDomain())).Subscribe(_documentRelocatedSubject).DisposeWith(_disposables);
         subscription.WhenDocumentRemoved.Where(IsFromActiveWorkspace).Select(n => n.Removed).Select(d => new Interaction.DocumentRemove(Guid.Parse(d.Uuid), d.Kind.ToDomain())).Subscribe(_documentRemoveSubject).DisposeWith(_disposables);
         // Device-local state is not workspace-filtered. The ReplaySubject(1) it feeds hands the
         // newest value to late subscribers.
@@ -1058,6 +1058,48 @@ public partial class DocumentService : IDocumentService, IAsyncDisposable
     /// case. This throws on paths GetFullPath rejects.
     /// </summary>
     private static bool WorkspacePathsEqual(string left, string right) => string.Equals(Path.TrimEndingDirectorySeparator(Path.GetFullPath(left)), Path.TrimEndingDirectorySeparator(Path.GetFullPath(right)), StringComparison.OrdinalIgnoreCase);
+
+    /// <summary>
+    /// SHA-256 over the request in its canonical order: operation, workspace path and generation,
+    /// then the library paths, presentation ids and intrinsic patches sorted as they are sent, each
+    /// list preceded by its count.
+    /// </summary>
+    private static byte[] CreateLibraryDeletionPayloadFingerprint(DeleteLibrariesRequest request)
+    {
+        using var hash = IncrementalHash.CreateHash(HashAlgorithmName.SHA256);
+        AppendGuid(hash, request.OperationId);
+        AppendLengthPrefixed(hash, Encoding.UTF8.GetBytes(request.WorkspacePath));
+        AppendNumber(hash, request.Generation);
+        AppendNumber(hash, (ulong)request.LibraryPaths.Count);
+        foreach (var path in request.LibraryPaths.Order(Utf8OrdinalComparer.Instance))
+        {
+            AppendLengthPrefixed(hash, Encoding.UTF8.GetBytes(path));
+        }
+
+        AppendNumber(hash, (ulong)request.PresentationIds.Count);
+        foreach (var id in request.PresentationIds.Order(GuidRfc4122Comparer.Instance))
+        {
+            AppendGuid(hash, id);
+        }
+
+        AppendNumber(hash, (ulong)request.IntrinsicPatches.Count);
+        foreach (var patch in request.IntrinsicPatches.OrderBy(candidate => candidate.DocumentType))
+        {
+            AppendNumber(hash, (ulong)patch.DocumentType);
+            AppendGuid(hash, patch.DocumentId);
+            AppendLengthPrefixed(hash, SHA256.HashData(patch.Patch));
+            AppendLengthPrefixed(hash, patch.CausalBaseVersionVector);
+        }
+
+        return hash.GetHashAndReset();
+    }
+
+    private static void AppendNumber(IncrementalHash hash, ulong value)
+    {
+        Span<byte> uint64Bytes = stackalloc byte[8];
+        BinaryPrimitives.WriteUInt64LittleEndian(uint64Bytes, value);
+        hash.AppendData(uint64Bytes);
+    }
 
     /// <summary>
     /// Writes the length as 8 little-endian bytes before the data, so adjacent fields cannot run

@@ -5,5 +5,5 @@ public interface IFeatureFlagService
     /// <summary>
     /// Each emission carries a list of name and value pairs.
     /// </summary>
-    IObservable<IReadOnlyList<(string, bool)>> WhenServerSideFlagsChange { get; }
+    IObservable<IReadOnlyList<(string FeatureName, bool Enabled)>> WhenServerSideFlagsChange { get; }
 }

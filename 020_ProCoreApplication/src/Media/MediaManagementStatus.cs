@@ -1,12 +1,12 @@
 namespace Pro.CoreApplication.Media;
 
 /// <summary>
-/// Count and Total are unsigned, so neither can be negative.
+/// The two file counts are unsigned, so neither can be negative.
 /// </summary>
 public sealed record MediaManagementStatus(
-    bool Idle,
-    bool Paused,
-    DateTimeOffset? PausedUntil,
-    uint Count,
-    uint Total
+    bool IsAutomaticDiscoveryInProgress,
+    bool IsUnmanagedMediaImportInProgress,
+    DateTimeOffset? LastUnmanagedMediaImportCompletedAt,
+    uint ImportedUnmanagedFileCount,
+    uint DetectedUnmanagedFileCount
 );

@@ -10,7 +10,6 @@ using CoreApplication;
 using Google.Protobuf;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.CoreApplication.Registration.Interaction.ConfigureLicenses;
 using Pro.Common.Background;
 using Pro.Common.Collections.Concurrency.Locking;
 using Pro.Common.ErrorReporting;
@@ -26,7 +25,7 @@ namespace Pro.CoreApplication.Registration;
     new[] {"_operations", "_cancellationTokenSource"},
     DisposeCallbackMethodName = nameof(OnDisposeAsync),
     AsyncExecutorFieldName = "_asyncExecutor")]
-public sealed partial class RegistrationClient : IRegistrationClient
+public sealed partial class RegistrationClient : IRegistrationClient, IRegistrationRequestSender, IManagedNativeCallbackReceiver
 {
     // Snapshotted into an array so later changes to the injected sequence cannot affect dispatch.
     private readonly IReadOnlyCollection<IRegistrationCallbackHandler> _callbackHandlers;

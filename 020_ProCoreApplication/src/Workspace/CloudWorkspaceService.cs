@@ -15,7 +15,6 @@ using Pro.CoreApplication.Media;
 using Pro.CoreApplication.Media.V2;
 using Pro.CoreApplication.Workspace.CoreInteraction;
 using Pro.SerializationInterop.AlraDor.Service.Document;
-using Pro.CoreApplication.Enum;
 using Pro.CoreApplication.Workspace;
 using Pro.SerializationInterop.AlraDor.MediaManagement.v2;
 using Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
@@ -268,6 +267,40 @@ public partial class CloudWorkspaceService : ICloudWorkspaceService, IAsyncDispo
             }
         }
         return new WorkspaceRegistrySnapshot(workspaces, activeLocalId, registry.NeedsImport, sequence);
+    }
+
+    /// <summary>
+    /// An absent id is no id; a present one must parse.
+    /// </summary>
+    private static bool TryParseOptionalUuid(bool present, string value, out Guid? id)
+    {
+        id = null;
+        if (!present)
+        {
+            return true;
+        }
+
+        if (!Guid.TryParse(value, out Guid parsed))
+        {
+            return false;
+        }
+
+        id = parsed;
+        return true;
+    }
+
+    /// <summary>
+    /// The attachment reference of an import-and-attach operation: a name-based (version 5 style)
+    /// UUID from the SHA-1 of the operation id's RFC 4122 bytes, so a retry yields the same id.
+    /// </summary>
+    private static Guid CreateAttachmentReferenceId(Guid operationId)
+    {
+        Span<byte> bytes = stackalloc byte[20];
+        operationId.TryWriteBytes(bytes, bigEndian: true, out _);
+        System.Security.Cryptography.SHA1.HashData(bytes[..16], bytes);
+        bytes[6] = (byte)((bytes[6] & 0x0F) | 0x50);
+        bytes[8] = (byte)((bytes[8] & 0x3F) | 0x80);
+        return new Guid(bytes[..16], bigEndian: true);
     }
 
     /// <summary>
@@ -896,7 +929,7 @@ public partial class CloudWorkspaceService : ICloudWorkspaceService, IAsyncDispo
         {
             LegacyWorkspaceExportMissingMediaPolicy.PreserveAndReport =>
                 ExportLegacyWorkspace.Types.MissingMediaPolicy.PreserveAndReport,
-            LegacyWorkspaceExportMissingMediaPolicy.FailIfMissing =>
+            LegacyWorkspaceExportMissingMediaPolicy.Refuse =>
                 ExportLegacyWorkspace.Types.MissingMediaPolicy.FailIfMissing,
             _ => throw new ArgumentOutOfRangeException(
                 nameof(missingMediaPolicy),
@@ -1291,7 +1324,7 @@ public partial class CloudWorkspaceService : ICloudWorkspaceService, IAsyncDispo
         // below runs after Finish, so a rejected Ok still closes the change with Core's revision.
         _documentService.LocalCatalogChanges.Begin(
             [documentId],
-            initialCatalogRevision: generation);
+            generation);
         ImportLegacyDocument.Types.Result result;
         try
         {
@@ -1299,7 +1332,7 @@ public partial class CloudWorkspaceService : ICloudWorkspaceService, IAsyncDispo
         }
         catch
         {
-            _documentService.LocalCatalogChanges.Finish([documentId], generation);
+            _documentService.LocalCatalogChanges.Finish([documentId], generation, null);
             throw;
         }
 

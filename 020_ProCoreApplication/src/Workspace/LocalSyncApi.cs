@@ -1,10 +1,3 @@
-using Pro.CoreApplication.Registry.LocalActivity;
-using Pro.CoreApplication.Registry.Workspaces.Commands;
-using Pro.Media;
-using Pro.Platform;
-using Pro.Platform.Logging;
-using Pro.Registry;
-using Pro.Workspace;
 
 namespace Pro.CoreApplication.Workspace;
 

@@ -1,13 +1,6 @@
 using System.Reactive.Subjects;
 using System.Threading.Channels;
-using CoreApplication.LoroCore;
-using Loro;
-using Pro.CoreApplication.Platform;
-using Pro.CoreLogic.Sync;
-using Pro.CoreLogic.Sync.Archive;
-using Pro.CoreLogic.Sync.Media;
 using Pro.Common;
-using Pro.Model;
 
 namespace Pro.CoreApplication.Workspace
 {

@@ -8,17 +8,10 @@ using Value = Pro.SerializationInterop.AlraDor.Entity.Value;
 using Active = Pro.SerializationInterop.AlraDor.Entity.Active;
 using Service = Pro.SerializationInterop.AlraDor.Service;
 using WSServiceAsset = Pro.SerializationInterop.AlraDor.Service.Workspace.Entity.WorkspaceAsset;
-using ExeUtils = Pro.Common.ExecutionUtils;
-using CoreApplication.Onboarding;
 
 using Google.Protobuf;
-using Pro.CoreApplication.Providers.Upload;
 using Google.Protobuf.Collections;
-using Pro.CoreApplication.Attribution.Attachment;
 using System.Security.Cryptography;
-using Pro.CoreApplication.Document.Entity;
-using Pro.Util;
-using Pro.CoreApplication.Trash;
 
 
 namespace Pro.CoreApplication.Workspace;

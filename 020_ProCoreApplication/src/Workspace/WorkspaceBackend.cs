@@ -5,9 +5,6 @@ using System.Reactive.Subjects;
 using System.Security.Cryptography;
 using System.Text.Json;
 using System.Threading.Channels;
-using Loro;
-using Pro.Common.Standard;
-using Pro.PlaylistFileManager;
 
 namespace Pro.CoreApplication.Workspace;
 

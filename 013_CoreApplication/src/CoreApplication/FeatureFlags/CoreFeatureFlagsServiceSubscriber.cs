@@ -10,6 +10,16 @@ namespace CoreApplication.FeatureFlags
     /// </summary>
     public unsafe abstract class CoreFeatureFlagsServiceSubscriber : IManagedNativeCallbackReceiver
     {
+        /// <summary>
+        /// Subscribes at once; notifications arrive until the core confirms the unsubscribe.
+        /// </summary>
+        protected CoreFeatureFlagsServiceSubscriber(IntPtr service)
+        {
+            _service = (FeatureFlagsService*)service.ToPointer();
+            _unmanagedReceiver = UnmanagedNativeCallbackReceiver.Create(this);
+            FeatureFlagsServiceWrapper.FeatureFlagsServiceSubscribe(_service, UnmanagedNativeCallbackReceiver.ToClosure(_unmanagedReceiver));
+        }
+
         public abstract void NativeCallback(IntPtr instancePointer);
         public abstract void NativeCallback(byte[] protoData);
         public abstract void NativeErrorCallback();

@@ -9,6 +9,16 @@ namespace CoreApplication.Media
     /// </summary>
     public unsafe abstract class CoreMediaServiceSubscriberV2 : IManagedNativeCallbackReceiver
     {
+        /// <summary>
+        /// Subscribes at once; notifications arrive until the core confirms the unsubscribe.
+        /// </summary>
+        protected CoreMediaServiceSubscriberV2(IntPtr service)
+        {
+            _service = (MediaService*)service.ToPointer();
+            _unmanagedReceiver = UnmanagedNativeCallbackReceiver.Create(this);
+            MediaServiceWrapper.MediaServiceSubscribe(_service, UnmanagedNativeCallbackReceiver.ToClosure(_unmanagedReceiver));
+        }
+
         public abstract void NativeCallback(IntPtr instancePointer);
         public abstract void NativeCallback(byte[] protoData);
         public abstract void NativeErrorCallback();
@@ -39,6 +49,15 @@ namespace CoreApplication.Media
 
     public unsafe abstract class CoreMediaServiceV2
     {
+
+        protected void SendRequest(IntPtr service, byte[] @params, IManagedNativeCallbackReceiver receiver)
+        {
+            using (var pinnedManagedMemory = new DisposableArray(@params))
+            {
+                MediaServiceWrapper.MediaServiceInvoke((MediaService*)service.ToPointer(), pinnedManagedMemory.Get(), (ulong)pinnedManagedMemory.Length(), UnmanagedNativeCallbackReceiver.ToOneShotClosure(receiver));
+            }
+            GC.KeepAlive(this);
+        }
 
         public CoreMediaServiceV2()
         {

@@ -17,6 +17,21 @@ namespace CoreApplication.ProDisplay
             return result;
         }
 
+        protected void GetExportOptions(IntPtr service, IManagedNativeCallbackReceiver receiver)
+        {
+            ProDisplayServiceWrapper.ProDisplayServiceGetExportOptions((ProDisplayService*)service.ToPointer(), UnmanagedNativeCallbackReceiver.ToOneShotClosure(receiver));
+            GC.KeepAlive(this);
+        }
+
+        protected void Export(IntPtr service, byte[] @params, IManagedNativeCallbackReceiver receiver)
+        {
+            using (var pinnedManagedMemory = new DisposableArray(@params))
+            {
+                ProDisplayServiceWrapper.ProDisplayServiceExport((ProDisplayService*)service.ToPointer(), pinnedManagedMemory.Get(), (ulong)pinnedManagedMemory.Length(), UnmanagedNativeCallbackReceiver.ToOneShotClosure(receiver));
+            }
+            GC.KeepAlive(this);
+        }
+
         public CoreProDisplayService()
         {
         }
@@ -28,6 +43,16 @@ namespace CoreApplication.ProDisplay
     /// </summary>
     public unsafe abstract class CoreProDisplayServiceSubscriber : IManagedNativeCallbackReceiver
     {
+        /// <summary>
+        /// Subscribes at once; notifications arrive until the core confirms the unsubscribe.
+        /// </summary>
+        protected CoreProDisplayServiceSubscriber(IntPtr service)
+        {
+            _service = (ProDisplayService*)service.ToPointer();
+            _unmanagedReceiver = UnmanagedNativeCallbackReceiver.Create(this);
+            _subscription = ProDisplayServiceWrapper.ProDisplayServiceSubscribe(_service, UnmanagedNativeCallbackReceiver.ToClosure(_unmanagedReceiver));
+        }
+
         public abstract void NativeCallback(IntPtr instancePointer);
         public abstract void NativeCallback(byte[] protoData);
         public abstract void NativeErrorCallback();

@@ -10,6 +10,16 @@ namespace CoreApplication.Workspace
     /// </summary>
     public unsafe abstract class CoreWorkspaceServiceSubscriber : IManagedNativeCallbackReceiver
     {
+        /// <summary>
+        /// Subscribes at once; notifications arrive until the core confirms the unsubscribe.
+        /// </summary>
+        protected CoreWorkspaceServiceSubscriber(IntPtr service)
+        {
+            _service = (WorkspaceService*)service.ToPointer();
+            _unmanagedReceiver = UnmanagedNativeCallbackReceiver.Create(this);
+            _subscription = WorkspaceServiceWrapper.WorkspaceServiceSubscribe(_service, UnmanagedNativeCallbackReceiver.ToClosure(_unmanagedReceiver));
+        }
+
         public abstract void NativeCallback(IntPtr instancePointer);
         public abstract void NativeCallback(byte[] protoData);
         public abstract void NativeErrorCallback();

@@ -159,7 +159,7 @@ public class CoreContentProviderService : global::CoreApplication.ContentProvide
 		cancellationToken.ThrowIfCancellationRequested();
 		// Cancel requests raised by the operation are fire-and-forget, and their result is not
 		// awaited here.
-		var operation = new CoreContentProviderOperation<TResult>(_coreInstance, parse, operationId, isTerminal, report, id => CancelOperationAsync(id).ExecuteAsync(null), idleTimeout, holdDuration);
+		var operation = new CoreContentProviderOperation<TResult>(_coreInstance, parse, operationId, isTerminal, report, id => CancelOperationAsync(id).ExecuteAsync(), idleTimeout, holdDuration);
 		// Abandoning fails the wait at once with OperationCanceledException. Otherwise the engine
 		// is only asked to stop, and the wait continues.
 		var registration = cancellationToken.Register(abandonOnCancel

@@ -1,3 +1,5 @@
+using Pro.SerializationInterop.AlraDor.Service.Document;
+
 namespace Pro.CoreApplication.Document.CollectionDocument;
 
 /// <summary>
@@ -16,4 +18,15 @@ public abstract class LocalCollectionDocument<TSelector> : IDocument
         _id = id;
         _fileTimestamp = fileTimestamp;
     }
+
+    /// <summary>
+    /// A local document is listed by path and id; the core reads its contents from disk.
+    /// </summary>
+    public void SerializeTo(DocumentSet documentSet)
+        => TSelector.GetDocumentCollection(documentSet).Add(new SerializationInterop.AlraDor.Service.Document.Document
+        {
+            Uuid = _id.ToString(),
+            Path = _path,
+            Get = new()
+        });
 }

@@ -1,3 +1,5 @@
+using Pro.SerializationInterop.AlraDor.Service.Document;
+
 namespace Pro.CoreApplication.Document.CollectionDocument;
 
 /// <summary>
@@ -6,4 +8,13 @@ namespace Pro.CoreApplication.Document.CollectionDocument;
 /// </summary>
 public abstract record ReadyCollectionDocument<TSelector>(string Path, Guid Id, byte[] Data)
     : IReadyDocument
-    where TSelector : IDocumentCollectionSelector;
+    where TSelector : IDocumentCollectionSelector
+{
+    public void SerializeTo(DocumentSet documentSet)
+        => TSelector.GetDocumentCollection(documentSet).Add(new SerializationInterop.AlraDor.Service.Document.Document
+        {
+            Uuid = Id.ToString(),
+            Path = Path,
+            Ready = new() { Data = Google.Protobuf.ByteString.CopyFrom(Data) }
+        });
+}

@@ -7,7 +7,7 @@ using Google.Protobuf;
 using System.Reactive.Subjects;
 
 namespace Pro.CoreApplication.FeatureFlag.CoreInteraction {
-    public class CoreFeatureFlagSubscription : CoreFeatureFlagsServiceSubscriber, ICoreFeatureFlagSubscription {
+    public class CoreFeatureFlagSubscription : CoreFeatureFlagsServiceSubscriber, ICoreFeatureFlagSubscription, IAsyncDisposable {
         public CoreFeatureFlagSubscription(nint instancePointer, ILogger logger) : base(instancePointer) {
             this.logger = logger;
         }

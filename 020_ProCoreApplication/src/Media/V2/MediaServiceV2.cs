@@ -16,11 +16,7 @@ using Pro.Common.Utility;
 using Pro.Common.Background;
 
 using Pro.CoreApplication.Media.CoreInteraction;
-using Pro.CoreApplication.Media.Settings;
-using Pro.CoreApplication.Media.Publishing.Asset;
 using Pro.CoreApplication.Media.V2.CoreInteraction;
-using Pro.CoreApplication.Media.V2.Settings;
-using Pro.CoreApplication.Media.Publishing.Asset.V2;
 using Pro.CoreApplication.CoreInteraction;
 
 using Pro.SerializationInterop.AlraDor.MediaService.v2;
@@ -122,7 +118,7 @@ namespace Pro.CoreApplication.Media.V2
             var updateWorkspaces = new UpdateWorkspaces();
             foreach (var workspaceInfo in workspaceInfos)
             {
-                var proto = new Workspace { Path = workspaceInfo.Path };
+                var proto = new Pro.SerializationInterop.AlraDor.MediaManagement.v2.Workspace { Path = workspaceInfo.Path };
                 if (workspaceInfo.Id.HasValue)
                 {
                     proto.Id = workspaceInfo.Id.Value.ToString();
@@ -168,7 +164,7 @@ namespace Pro.CoreApplication.Media.V2
         }
 
         public async Task<IMediaServiceResponse> AddProContentReference(AddProContentReference request,
-            Workspace workspace)
+            Pro.SerializationInterop.AlraDor.MediaManagement.v2.Workspace workspace)
         {
             UseWorkspaceScopedIdentity(request.Id);
             return await ProcessRequestAsync(new RequestEnvelope()
@@ -250,7 +246,7 @@ namespace Pro.CoreApplication.Media.V2
         }
 
         public async Task<IMediaServiceResponse> RemoveMediaReference(
-            RemoveMediaReferences request, Workspace workspace)
+            RemoveMediaReferences request, Pro.SerializationInterop.AlraDor.MediaManagement.v2.Workspace workspace)
         {
             // RemoveMediaReference allows multiple identifiers
             foreach(var id in request.Id)
@@ -327,7 +323,7 @@ namespace Pro.CoreApplication.Media.V2
                 string.Join(", ", roots.Select(root => root.PlaylistId)),
                 workspacePath).ConfigureAwait(false) as MediaServiceOkResponse<UpdateSmartPlaylistsResponse>
                 ?? throw new MediaApplicationException();
-            var workspace = new Workspace { Path = workspacePath };
+            var workspace = new Pro.SerializationInterop.AlraDor.MediaManagement.v2.Workspace { Path = workspacePath };
             // Snapshots are typed against a workspace that carries only the path; a failed
             // conversion drops that entry without logging.
             return response.Data.Snapshots.Select(snapshot =>
@@ -633,31 +629,36 @@ namespace Pro.CoreApplication.Media.V2
         {
             // Startup runs from the constructor without a caller to await it, so a failure here
             // only shows up in StartupTask, in ProcessRequestAsync, and in the two Switch streams.
-            var initialConnectionResult = await coreApplication.GetInitialConnectionStatusAndWaitForConnectionAsync()
+            var serviceResult = await coreApplication.GetMediaServiceV2Async()
                 .ConfigureAwait(false);
 
-            if(initialConnectionResult.Status == RemoteServiceStatus.Unavailable)
+            if(!serviceResult.IsSuccess)
             {
                 throw new MediaApplicationException();
             }
 
             // The callbacks run on the subscription's threads. The media-state fields are changed
             // here without locking, so state updates must not be delivered concurrently.
-            var subscription = initialConnectionResult.Data.InstallSubscription((x) =>
+            var subscription = serviceResult.Instance.Subscribe(logger);
+            subscription.WhenMediaStateChanged.Subscribe(x =>
             {
                 OnMediaStateReceived(x);
-            }, (x) =>
+            }).DisposeWith(_disposables);
+            subscription.WhenMediaImported.Subscribe(x =>
             {
                 OnMediaImportReceived(x);
-            }, (x) =>
+            }).DisposeWith(_disposables);
+            subscription.WhenConnectionStatusChanged.Subscribe(x =>
             {
                 OnConnectionStatusChanged(x);
-            }, (status) =>
+            }).DisposeWith(_disposables);
+            subscription.WhenSmartPlaylistMembershipChanged.Subscribe(status =>
             {
                 logger.Info($"Registered changed with {status}");
-            }, logger);
+                _whenSmartPlaylistMembershipChanged.OnNext(status);
+            }).DisposeWith(_disposables);
 
-            return new StartUpProperties(initialConnectionResult.Data, subscription);
+            return new StartUpProperties(serviceResult.Instance, subscription);
         }
 
         // Records the connection status in analytics and forwards it to

@@ -24,7 +24,7 @@ public sealed record SmartPlaylistMembershipSnapshot(
     /// </summary>
     public static bool TryCreate(
         ProtoMediaManagement.SmartPlaylistMembershipSnapshot snapshot,
-        Workspace workspace,
+        ProtoMediaManagement.Workspace workspace,
         out SmartPlaylistMembershipSnapshot? result)
     {
         result = null;

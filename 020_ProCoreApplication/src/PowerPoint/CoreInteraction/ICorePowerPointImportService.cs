@@ -11,5 +11,5 @@ public interface ICorePowerPointImportService
     /// <summary>
     /// Import PowerPoint presentation (blocking call that can take a minute).
     /// </summary>
-    PowerPointImport.ImportResult ImportPPT(PPTImportParams importParams);
+    global::CoreApplication.PowerPointImport.ImportResult ImportPPT(PPTImportParams importParams);
 }

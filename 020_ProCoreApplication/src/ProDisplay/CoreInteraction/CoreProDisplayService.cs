@@ -23,7 +23,7 @@ public class CoreProDisplayService : global::CoreApplication.ProDisplay.CoreProD
         var tcs = new TaskCompletionSource<GetExportOptions.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
         // The receiver parses the serialized result bytes with the protobuf parser and completes
         // the task with it.
-        var callbackReceiver = new CallbackReceiver<GetExportOptions.Types.Result>(tcs, GetExportOptions.Types.Result.Parser.ParseFrom);
+        var callbackReceiver = new CallbackReceiver<GetExportOptions.Types.Result>(tcs, Pro.SerializationInterop.AlraDor.Service.ProDisplay.Call.GetExportOptions.Types.Result.Parser.ParseFrom);
         GetExportOptions(_coreInstance, callbackReceiver);
         return tcs.Task;
     }
@@ -31,7 +31,7 @@ public class CoreProDisplayService : global::CoreApplication.ProDisplay.CoreProD
     public Task<Export.Types.Result> ExportAsync(Export request)
     {
         var tcs = new TaskCompletionSource<Export.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
-        var callbackReceiver = new CallbackReceiver<Export.Types.Result>(tcs, Export.Types.Result.Parser.ParseFrom);
+        var callbackReceiver = new CallbackReceiver<Export.Types.Result>(tcs, Pro.SerializationInterop.AlraDor.Service.ProDisplay.Call.Export.Types.Result.Parser.ParseFrom);
         // The request crosses to the core as serialized protobuf bytes; the result arrives later
         // through the callback receiver.
         Export(_coreInstance, request.ToByteArray(), callbackReceiver);

@@ -5,7 +5,7 @@ using Pro.SerializationInterop.AlraDor.Service.ProDisplay;
 
 namespace Pro.CoreApplication.ProDisplay.CoreInteraction;
 
-public class CoreProDisplaySubscription : CoreProDisplayServiceSubscriber, ICoreProDisplaySubscription
+public class CoreProDisplaySubscription : CoreProDisplayServiceSubscriber, ICoreProDisplaySubscription, IAsyncDisposable
 {
     public IObservable<global::Pro.SerializationInterop.AlraDor.Service.ProDisplay.Notification.Types.ExportProgress> WhenExportProgressChanged =>
         _exportProgressChangedSubject;

@@ -1,10 +1,6 @@
 using Google.Protobuf;
 using Pro.Common.Logging;
 using Pro.CoreApplication.CoreInteraction;
-using Pro.CoreApplication.Logging;
-using Pro.CoreApplication.Services.LanteVex;
-using Pro.CoreApplication.Services.LanteVexInterop;
-using Pro.CoreApplication.Workspace.Notifications;
 using System;
 using System.Reactive.Disposables;
 using System.Reactive.Subjects;

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using CoreApplication.Workspace;
 using Pro.Common.Logging;
 using Pro.SerializationInterop.AlraDor.Service.Workspace;
+using Notification = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification;
 using Workspaces = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Workspaces;
 using Registry = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Registry;
 using Catalog = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Catalog;
@@ -20,7 +21,7 @@ namespace Pro.CoreApplication.Workspace.CoreInteraction;
 /// Relays workspace notifications parsed from native proto payloads to per-kind observables, and
 /// completes disposal only after the engine confirms the unsubscribe.
 /// </summary>
-public class CoreCloudWorkspaceSubscription : CoreWorkspaceServiceSubscriber, ICoreCloudWorkspaceSubscription
+public class CoreCloudWorkspaceSubscription : CoreWorkspaceServiceSubscriber, ICoreCloudWorkspaceSubscription, IAsyncDisposable
 {
     /// <summary>
     /// Continuations run asynchronously so that an awaiting DisposeAsync does not resume inline on
@@ -45,7 +46,7 @@ public class CoreCloudWorkspaceSubscription : CoreWorkspaceServiceSubscriber, IC
     /// events raised after it subscribes.
     /// </summary>
     private readonly Subject<OpenRemoteProgress> _openRemoteProgressChangedSubject = new Subject<OpenRemoteProgress>();
-    private readonly ReplaySubject<ForcedLocalConversion> _forcedLocalConversionSubject = new(bufferSize: 1);
+    private readonly ReplaySubject<Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.ForcedLocalConversion> _forcedLocalConversionSubject = new(bufferSize: 1);
 
     private readonly ILogger _logger;
 
@@ -61,7 +62,7 @@ public class CoreCloudWorkspaceSubscription : CoreWorkspaceServiceSubscriber, IC
     public IObservable<ImportProgress> WhenImportProgressChanged => _importProgressChangedSubject;
     public IObservable<OpenRemoteProgress> WhenOpenRemoteProgressChanged => _openRemoteProgressChangedSubject;
     public IObservable<Syncing> WhenSyncingChanged => _syncingChangedSubject;
-    public IObservable<ForcedLocalConversion> WhenForcedLocalConversion => _forcedLocalConversionSubject;
+    public IObservable<Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.ForcedLocalConversion> WhenForcedLocalConversion => _forcedLocalConversionSubject;
 
     public override void NativeErrorCallback()
     {

@@ -7,7 +7,10 @@ namespace Pro.CoreApplication.Media.V2.CoreInteraction;
 public sealed partial record ImportMediaV2(
     Guid                  MediaReferenceId,
     string                TargetUrl,
-    AssetImported.Types.Error? Error);
+    AssetImported.Types.Error? Error)
+{
+    public bool HasError => Error.HasValue;
+}
 
 public abstract record MediaStateUpdateV2
 {
