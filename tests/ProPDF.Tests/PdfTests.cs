@@ -54,4 +54,43 @@ public class PdfTests : IDisposable
         Assert.Equal(0, stripper.PageCount);
         Assert.ThrowsAny<ArgumentOutOfRangeException>(() => new PdfStripper(input).RemovePage(5));
     }
+
+    [Fact]
+    public void RendererReadsPageCountAndSizesByOneBasedNumber()
+    {
+        using PdfRenderer renderer = new(MakePdf());
+
+        Assert.Equal(4, renderer.PageCount);
+        Assert.Equal(200, renderer.GetPageSize(2).X);
+        Assert.Equal(792, renderer.GetPageSize(2).Y);
+        Assert.Throws<ArgumentOutOfRangeException>(() => renderer.GetPageSize(0));
+        Assert.Throws<ArgumentOutOfRangeException>(() => renderer.GetPageSize(5));
+
+        renderer.Dispose();
+        Assert.Throws<ObjectDisposedException>(() => renderer.PageCount);
+    }
+
+    [WindowsFact]
+    public void RendererWritesAPngOfThePageSizeTimesTheZoom()
+    {
+        using PdfRenderer renderer = new(MakePdf());
+        string png = Path.Combine(_folder, "page.png");
+
+        renderer.RenderPageToPNGFile(png, 3, 1.5);
+
+        // Width and height are the big-endian integers of the PNG header's IHDR chunk.
+        byte[] header = File.ReadAllBytes(png)[16..24];
+        Assert.Equal(450, System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(header));
+        Assert.Equal(1188, System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(4)));
+    }
+
+    // GDI+ (System.Drawing), which PdfRenderer renders through, exists only on Windows.
+    private sealed class WindowsFactAttribute : FactAttribute
+    {
+        public WindowsFactAttribute()
+        {
+            if (!OperatingSystem.IsWindows())
+                Skip = "GDI+ runs only on Windows";
+        }
+    }
 }
