@@ -1,14 +1,11 @@
 using Pro.Common.Collections;
 using Pro.Common.Mathematics;
-using Pro.Common.Naming;
-using Pro.Common.Primitives;
 using Pro.Common.Utility;
 using Pro.Editor.Canvas.Handles;
 using Pro.Editor.Canvas.Popovers;
 using Pro.Editor.Canvas.Snapping;
 using Pro.Editor.Canvas.Transforming;
 using Pro.UI.Controls;
-using Pro.UI.Primitives;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -66,7 +66,7 @@ namespace Pro.Editor.Canvas.Controls
                 // The label text comes from the popover's DataContext, not from the popover
                 // itself.
                 label.SetBinding(TextBlock.TextProperty,
-                                 new Binding(nameof(PopoverBase.Label))
+                                 new Binding(nameof(IPopover.Label))
                                      { Source = popover.DataContext });
                 label.VerticalAlignment = VerticalAlignment.Center;
                 label.SetBinding(TextBlock.ForegroundProperty,

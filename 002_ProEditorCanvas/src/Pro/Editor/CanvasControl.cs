@@ -419,6 +419,10 @@ public abstract class CanvasControl : FrameworkElement
         _parent.SetBinding(CanvasParent.DeleteGuidelineLocaleStringProperty, new Binding(nameof(DeleteGuidelineLocaleString)));
         _parent.SetBinding(CanvasParent.DeleteGuidelinesLocaleStringProperty, new Binding(nameof(DeleteGuidelinesLocaleString)));
 
+        // The edit mask's hole follows the masked element, from the private properties below.
+        _parent.ElementMask.SetBinding(Mask.HoleOriginProperty, new Binding { Path = new PropertyPath(ElementMaskOriginProperty), Source = this });
+        _parent.ElementMask.SetBinding(Mask.HoleSizeProperty, new Binding { Path = new PropertyPath("(0).Size", MaskElementProperty), Source = this });
+
         AddVisualChild(_parent);
         AddLogicalChild(_parent);
 
@@ -923,12 +927,14 @@ public abstract class CanvasControl : FrameworkElement
             return null;
 
         var validElement = elementPredicate(element);
-        // Walks up from the clicked element through its ancestors until the candidate is a direct
-        // child of the active selection level. The candidate comes from the first element only, so
-        // the loop moves element while the test stays the same; it returns null when no ancestor
-        // qualifies.
+        // Walks up from the clicked element through its ancestors until the candidate taken from
+        // the current one is a direct child of the active selection level; it returns null when no
+        // ancestor qualifies.
         while (element != null && validElement != null && ActiveSelectionLevel?.CanvasChildren?.Contains(validElement) != true)
+        {
             element = element.CanvasParent;
+            validElement = element != null ? elementPredicate(element) : null;
+        }
 
         return element;
     }

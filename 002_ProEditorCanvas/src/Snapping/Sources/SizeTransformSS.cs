@@ -70,7 +70,7 @@ public class SizeTransformSS : ElementSS
         var estimatedRotation = (int)MathHelper.Mod(globalRotation / 90d, 4d);
         // Each quarter turn moves the handle two steps, mapping it to the screen position it
         // occupies.
-        var location = canSnap ? HandleLocation.GetNextHandle(HandleLocation, estimatedRotation * 2) : HandleLocation;
+        var location = canSnap ? HandleLocation.GetNextHandle(estimatedRotation * 2) : HandleLocation;
         var size = Element.Size;
         // At odd quarter turns width and height swap on screen.
         if (estimatedRotation % 2 != 0) size = size.Reflect();
