@@ -1,12 +1,13 @@
 using Lucene.Net.Analysis;
-using Lucene.Net.Analysis.AR;
+using Lucene.Net.Analysis.Ar;
+using Lucene.Net.Analysis.Core;
 using Lucene.Net.Analysis.Standard;
 
 namespace Pro.Search;
 
-public class AnalyzerFactory(Lucene.Net.Util.Version version) : IAnalyzerFactory
+public class AnalyzerFactory(Lucene.Net.Util.LuceneVersion version) : IAnalyzerFactory
 {
-	private readonly Lucene.Net.Util.Version _version = version;
+	private readonly Lucene.Net.Util.LuceneVersion _version = version;
 
 	public Analyzer Get(AnalyzerType defaultAnalyzerType, AnalyzerType requestedAnalyzerType)
 	{
@@ -14,7 +15,7 @@ public class AnalyzerFactory(Lucene.Net.Util.Version version) : IAnalyzerFactory
 		return analyzerType switch
 		{
 			AnalyzerType.Standard => new StandardAnalyzer(_version),
-			AnalyzerType.Simple => new SimpleAnalyzer(),
+			AnalyzerType.Simple => new SimpleAnalyzer(_version),
 			AnalyzerType.None => new NoneAnalyzer(),
 			_ => throw new NotSupportedException()
 		};
@@ -24,7 +25,7 @@ public class AnalyzerFactory(Lucene.Net.Util.Version version) : IAnalyzerFactory
 	{
 		return fieldContent.DetectPredominantLanguage() switch
 		{
-			Language.CJK => new SimpleAnalyzer(),
+			Language.CJK => new SimpleAnalyzer(_version),
 			Language.Arabic => new ArabicAnalyzer(_version),
 			_ => Get(defaultAnalyzerType, requestedAnalyzerType)
 		};

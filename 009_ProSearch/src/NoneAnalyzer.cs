@@ -4,24 +4,10 @@ namespace Pro.Search;
 
 internal class NoneAnalyzer : Analyzer
 {
-	public override TokenStream TokenStream(string fieldName, TextReader reader)
+	protected override TokenStreamComponents CreateComponents(string fieldName, TextReader reader)
 	{
-		TokenStream result = new NoneTokenizer(reader);
-		return result;
-	}
-
-	public override TokenStream ReusableTokenStream(string fieldName, TextReader reader)
-	{
-		Tokenizer? tokenizer = (Tokenizer?)PreviousTokenStream;
-		if (tokenizer == null)
-		{
-			tokenizer = new NoneTokenizer(reader);
-			PreviousTokenStream = tokenizer;
-		}
-		else
-		{
-			tokenizer.Reset(reader);
-		}
-		return tokenizer;
+		// The base analyzer keeps and resets the tokenizer between uses.
+		Tokenizer tokenizer = new NoneTokenizer(reader);
+		return new TokenStreamComponents(tokenizer);
 	}
 }

@@ -11,8 +11,10 @@ using Pro.Common.Collections;
 using Pro.Common.Logging;
 using Directory = Lucene.Net.Store.Directory;
 using IndexReader = Lucene.Net.Index.IndexReader;
+using PerFieldAnalyzerWrapper = Lucene.Net.Analysis.Miscellaneous.PerFieldAnalyzerWrapper;
+using BytesRef = Lucene.Net.Util.BytesRef;
 using Lock = System.Threading.Lock;
-using Version = Lucene.Net.Util.Version;
+using Version = Lucene.Net.Util.LuceneVersion;
 using Pro.Common.Mathematics;
 
 namespace Pro.Search
@@ -25,7 +27,7 @@ namespace Pro.Search
 	{
 		private const string IDFieldName = "id";
 
-		private const Version LuceneVersion = Version.LUCENE_30;
+		private const Version LuceneVersion = Version.LUCENE_48;
 
 		private const float DefaultBoost = 1.0f;
 
@@ -139,11 +141,10 @@ namespace Pro.Search
 		{
 			var idsToIndex = GetIndexableIdsExcludingIndexed(ids, excludeIndexedIDs);
 			var defaultAnalyzer = _analyzerFactory.Get(_defaultAnalyzerType, AnalyzerType.Default);
-			var writer = new IndexWriter(_directory, defaultAnalyzer, IndexWriter.MaxFieldLength.UNLIMITED);
+			var writer = new IndexWriter(_directory, new IndexWriterConfig(LuceneVersion, defaultAnalyzer) { MergeScheduler = new SerialMergeScheduler() });
 
 			try
 			{
-				writer.SetMergeScheduler(new SerialMergeScheduler());
 				// When every id is filtered out, the writer is still opened, expunged and closed,
 				// committing an unchanged index.
 				foreach(var id in idsToIndex)
@@ -153,7 +154,7 @@ namespace Pro.Search
 					incrementCurrentIndexedCount?.Invoke();
 
 					// Add or store the document
-					var perFieldAnalyzer = new PerFieldAnalyzerWrapper(defaultAnalyzer);
+					var fieldAnalyzers = new Dictionary<string, Analyzer>();
 					var document = new Document();
 					document.Add(new Field(IDFieldName, id, Field.Store.YES, Field.Index.NOT_ANALYZED_NO_NORMS));
 					foreach(var field in _indexFields)
@@ -168,19 +169,19 @@ namespace Pro.Search
 						// The content is passed so the factory can choose an analyzer per value;
 						// null means the field is indexed untokenized.
 						var analyzer = _analyzerFactory.Get(_defaultAnalyzerType, field.AnalyzerType, fieldContent);
-						perFieldAnalyzer.AddAnalyzer(field.Name, analyzer);
+						fieldAnalyzers[field.Name] = analyzer;
 
 						document.Add(new Field(field.Name, fieldContent, Field.Store.YES, analyzer != null ? Field.Index.ANALYZED_NO_NORMS : Field.Index.NOT_ANALYZED_NO_NORMS));
 					}
 
 					// UpdateDocument deletes any document with the same id first, so re-indexing
 					// replaces rather than duplicates.
-					writer.UpdateDocument(new Term(IDFieldName, document.Get(IDFieldName)), document, perFieldAnalyzer);
+					writer.UpdateDocument(new Term(IDFieldName, document.Get(IDFieldName)), document, new PerFieldAnalyzerWrapper(defaultAnalyzer, fieldAnalyzers));
 				}
 
 				// Dispose commits; an exception before it reaches the catch and rolls back the
 				// whole batch.
-				writer.ExpungeDeletes();
+				writer.ForceMergeDeletes();
 				writer.Dispose();
 			}
 			catch
@@ -226,22 +227,24 @@ namespace Pro.Search
 		{
 			using(_directoryGate.EnterScope())
 			{
-				// Opened writable because deletions go through the reader; disposing it commits
-				// them.
-				using var reader = GetIndexReader(false);
+				using var reader = GetIndexReader();
 				if(reader == null)
 					return;
 
-				// MaxDoc includes deleted slots, hence the IsDeleted skip.
+				// Deletions go through a writer; disposing it commits them.
+				using var writer = new IndexWriter(_directory, new IndexWriterConfig(LuceneVersion, _analyzerFactory.Get(_defaultAnalyzerType, AnalyzerType.Default)));
+				var liveDocs = MultiFields.GetLiveDocs(reader);
+
+				// MaxDoc includes deleted slots, hence the live-docs skip.
 				for(var i = 0; i < reader.MaxDoc; i++)
 				{
-					if(reader.IsDeleted(i))
+					if(liveDocs != null && !liveDocs.Get(i))
 						continue;
 
 					var document = reader.Document(i);
 					var id = converter(document.Get(IDFieldName));
 					if(predicate(id))
-						reader.DeleteDocument(i);
+						writer.DeleteDocuments(new Term(IDFieldName, document.Get(IDFieldName)));
 				}
 			}
 		}
@@ -262,9 +265,9 @@ namespace Pro.Search
 			if(reader == null)
 				return false;
 
-			var termDocs = reader.TermDocs(new Term(IDFieldName, id));
+			var termDocs = MultiFields.GetTermDocsEnum(reader, MultiFields.GetLiveDocs(reader), IDFieldName, new BytesRef(id));
 			// True when at least one live document holds this exact id term.
-			return termDocs.Next();
+			return termDocs != null && termDocs.NextDoc() != DocIdSetIterator.NO_MORE_DOCS;
 		}
 
 		protected SearchResult<T>[] Search<T>(string queryText, Func<Guid, T> dataCallback)
@@ -277,11 +280,12 @@ namespace Pro.Search
 		{
 			SearchResult<T>[] searchResults = null;
 
-			using(var searcher = GetIndexSearcher())
-			{
-				if(searcher == null)
-					return Array.Empty<SearchResult<T>>();
+			var searcher = GetIndexSearcher();
+			if(searcher == null)
+				return Array.Empty<SearchResult<T>>();
 
+			using(searcher.IndexReader)
+			{
 				// MaxResults defaults to int.MaxValue, so every hit is returned unless a subclass
 				// lowers it.
 				var luceneScoreDocs = searcher.Search(BuildQuery(queryText), null, MaxResults).ScoreDocs;
@@ -300,18 +304,15 @@ namespace Pro.Search
 			if(reader == null)
 				return null;
 
-			var searcher = new IndexSearcher(reader);
-			// Keeps scores computed when sorting by field so normalisation has real values.
-			searcher.SetDefaultFieldSortScoring(true, true);
-			return searcher;
+			return new IndexSearcher(reader);
 		}
 
-		private IndexReader GetIndexReader(bool readOnly = true)
+		private IndexReader GetIndexReader()
 		{
 			try
 			{
-				if(IndexReader.IndexExists(_directory))
-					return IndexReader.Open(_directory, readOnly);
+				if(DirectoryReader.IndexExists(_directory))
+					return DirectoryReader.Open(_directory);
 			}
 			catch(IOException exception)
 			{
