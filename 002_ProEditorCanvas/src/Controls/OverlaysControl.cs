@@ -1,7 +1,5 @@
 using Pro.Common.Collections;
 using Pro.Common.Mathematics;
-using Pro.Common.Naming;
-using Pro.Common.Primitives;
 using Pro.Common.Utility;
 using Pro.Editor.Canvas.Handles;
 using Pro.Editor.Canvas.Popovers;

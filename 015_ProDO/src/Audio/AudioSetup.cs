@@ -2,7 +2,6 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Dispatcher;
 using Pro.Common.Extensions;
-using Pro.Common.Net;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Time;
 using Pro.Common.Utility;

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Text.Json;
 using System.Threading.Channels;
 using Loro;
-using Pro.Common.Standard;
 using Pro.PlaylistFileManager;
 
 namespace Pro.CoreApplication.Workspace;

@@ -4,7 +4,6 @@ using System.Windows.Media;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Mathematics;
-using Pro.Common.Mathematics.Shapes;
 using Pro.Editor.Canvas;
 using Pro.Editor.Canvas.Handles;
 using Pro.Editor.Canvas.Transforming;

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Pro.Common.Collections;
 using Pro.Common.Collections.Concurrency.Locking;
 using Pro.Common.Logging;
-using Pro.Common.Threading.Extensions;
 using Pro.Common.Utility;
 using Pro.Entity.Collections;
 using Pro.Loro;

@@ -1,5 +1,3 @@
-using Pro.Common.Framework;
-
 namespace Pro.DO.Effects.Extensions
 {
     public static class EffectParametersExtension
