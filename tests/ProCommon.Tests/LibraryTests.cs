@@ -19,6 +19,9 @@ public class LibraryTests
         Assert.True(2.5.LessThan(3.0));
         Assert.Equal(3, 3.9.Cast<int, double>());
         Assert.Throws<NotSupportedException>(() => "a".Multiply("b"));
+        Assert.Equal(256L, AttributeTargets.Field.Cast<long>());
+        Assert.Equal(AttributeTargets.Field, 256L.Cast<AttributeTargets>());
+        Assert.Equal(2.5f, 2.5.Cast<float>());
     }
 
     [Fact]

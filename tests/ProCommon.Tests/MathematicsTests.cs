@@ -45,6 +45,9 @@ public class MathematicsTests
         Assert.True(dragged.Intersects(new Rect<double>(new(140, 0), new(10, 100))));
         Assert.False(dragged.Intersects(new Rect<double>(new(141, 0), new(10, 200))));
         Assert.True(dragged.Contains(new(120, 110)));
+        dragged.Left -= 10;
+        dragged.Width = -60;
+        Assert.Equal((90d, 150d), (dragged.Left, dragged.Right));
 
         Rect<double> turned = new Rect<double>(new(0, 0), new(20, 10)).Rotate(90);
         Near(new Vector2<double>(5, -5), turned.TopLeft);

@@ -46,6 +46,11 @@ public static class CollectionExtensions
     public static void RemoveIf<T>(this ICollection<T> collection, Func<T, bool> predicate) =>
         collection.RemoveRange(collection.Where(predicate));
 
+    /// <summary>
+    /// Whether value equals any of the candidates.
+    /// </summary>
+    public static bool IsAnyOf<T>(this T value, params T[] candidates) => candidates.Contains(value);
+
     public static bool ContainsAll<T>(this IEnumerable<T> items, IEnumerable<T> wanted) => wanted.All(items.Contains);
 
     public static bool Empty<T>(this IEnumerable<T> items) => !items.Any();

@@ -3,7 +3,7 @@ using Pro.Common.Operations;
 namespace Pro.Common.Mathematics;
 
 // The WPF conversions; only code that already works with WPF types reaches them.
-public readonly partial struct Rect<T>
+public partial struct Rect<T>
 {
     public static implicit operator System.Windows.Rect(Rect<T> rect) =>
         new((System.Windows.Point)rect.TopLeft, (System.Windows.Point)rect.BottomRight);

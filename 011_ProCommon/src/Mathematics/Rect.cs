@@ -7,7 +7,7 @@ namespace Pro.Common.Mathematics;
 /// drag towards the top-left gives, is allowed: the edges and corners are then taken from the
 /// smaller and larger coordinates, so they always read as on an upright rectangle.
 /// </summary>
-public readonly partial struct Rect<T> : IEquatable<Rect<T>>
+public partial struct Rect<T> : IEquatable<Rect<T>>
 {
     public Rect(Vector2<T> position, Vector2<T> size)
     {
@@ -17,19 +17,57 @@ public readonly partial struct Rect<T> : IEquatable<Rect<T>>
 
     public static Rect<T> Empty => new(Vector2<T>.Zero, Vector2<T>.Zero);
 
-    public Vector2<T> Position { get; }
+    public Vector2<T> Position { get; set; }
 
-    public Vector2<T> Size { get; }
+    public Vector2<T> Size { get; set; }
 
-    public T Width => Size.X;
+    /// <summary>
+    /// Setting it keeps the left edge where it is.
+    /// </summary>
+    public T Width
+    {
+        readonly get => Size.X;
+        set
+        {
+            T left = Left;
+            Size = new(value, Size.Y);
+            Left = left;
+        }
+    }
 
-    public T Height => Size.Y;
+    /// <summary>
+    /// Setting it keeps the top edge where it is.
+    /// </summary>
+    public T Height
+    {
+        readonly get => Size.Y;
+        set
+        {
+            T top = Top;
+            Size = new(Size.X, value);
+            Top = top;
+        }
+    }
 
-    public T Left => Min(Position.X, Position.X.Add(Size.X));
+    /// <summary>
+    /// Setting it moves the rectangle sideways; the size stays.
+    /// </summary>
+    public T Left
+    {
+        readonly get => Min(Position.X, Position.X.Add(Size.X));
+        set => Position = new(value.Subtract(Min(Constants<T>.Zero, Size.X)), Position.Y);
+    }
 
     public T Right => Max(Position.X, Position.X.Add(Size.X));
 
-    public T Top => Min(Position.Y, Position.Y.Add(Size.Y));
+    /// <summary>
+    /// Setting it moves the rectangle up or down; the size stays.
+    /// </summary>
+    public T Top
+    {
+        readonly get => Min(Position.Y, Position.Y.Add(Size.Y));
+        set => Position = new(Position.X, value.Subtract(Min(Constants<T>.Zero, Size.Y)));
+    }
 
     public T Bottom => Max(Position.Y, Position.Y.Add(Size.Y));
 

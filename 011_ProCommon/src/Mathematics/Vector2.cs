@@ -14,6 +14,13 @@ public partial struct Vector2<T> : IEquatable<Vector2<T>>
         Y = y;
     }
 
+    /// <summary>
+    /// A vector with both components value.
+    /// </summary>
+    public Vector2(T value) : this(value, value)
+    {
+    }
+
     public T X { get; set; }
 
     public T Y { get; set; }

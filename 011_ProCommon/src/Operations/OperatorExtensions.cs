@@ -67,4 +67,23 @@ public static class OperatorExtensions
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough]
     public static T Invert<T>(this T arg) => OperatorInvert<T>.Invoke(arg);
+
+    /// <summary>
+    /// For callers that name only the target type: casts as Cast&lt;T, long&gt; does, so a double
+    /// target gets the value and an enum target the member with that number.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThrough]
+    public static T Cast<T>(this long arg) => OperatorCast<T, long>.Invoke(arg);
+
+    /// <summary>
+    /// Casts as Cast&lt;T, double&gt; does: an integer target drops the fraction.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThrough]
+    public static T Cast<T>(this double arg) => OperatorCast<T, double>.Invoke(arg);
+
+    /// <summary>
+    /// Casts the enum member's number, as Cast&lt;T, long&gt; does.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThrough]
+    public static T Cast<T>(this Enum arg) => OperatorCast<T, long>.Invoke(Convert.ToInt64(arg));
 }

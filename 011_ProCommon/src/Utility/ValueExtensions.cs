@@ -3,9 +3,9 @@ namespace Pro.Common.Utility;
 public static class ValueExtensions
 {
     /// <summary>
-    /// Whether value equals any of the candidates.
+    /// The Guid the text spells, or Guid.Empty when it spells none.
     /// </summary>
-    public static bool IsAnyOf<T>(this T value, params T[] candidates) => candidates.Contains(value);
+    public static Guid ToGuidOrEmpty(this string? text) => Guid.TryParse(text, out Guid guid) ? guid : Guid.Empty;
 
     /// <summary>
     /// Runs action when condition is true; hands condition back.
