@@ -6,7 +6,6 @@ using Pro.Editor.Canvas.Popovers;
 using Pro.Editor.Canvas.Snapping;
 using Pro.Editor.Canvas.Transforming;
 using Pro.UI.Controls;
-using Pro.UI.Primitives;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
