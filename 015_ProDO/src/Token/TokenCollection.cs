@@ -2,9 +2,10 @@ using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.DO.Reversibility;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 
 namespace Pro.DO.Token {
-  public interface ITokenCollection<T> where T : TokenBase {
+  public interface ITokenCollection<T> : IEnumerable<T>, INotifyCollectionChanged where T : TokenBase {
     UndoStack UndoStack { get; set; }
     event Action? CollectionModified;
     bool Add(T token, bool isReversible = true);
