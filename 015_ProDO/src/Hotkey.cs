@@ -8,6 +8,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.AlraDor;
+using Color = System.Windows.Media.Color;
 
 namespace Pro.DO;
 

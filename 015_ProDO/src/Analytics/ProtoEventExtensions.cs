@@ -4,6 +4,7 @@ using Pro.SerializationInterop.AlraDor.Analytics.ProContent;
 using Pro.SerializationInterop.AlraDor.Analytics.Sync;
 using Pro.SerializationInterop.AlraDor.Analytics.Timecode;
 using Pro.SerializationInterop.AlraDor.Analytics.Timeline;
+using Action = Pro.SerializationInterop.AlraDor.Analytics.Timeline.Action;
 
 namespace Pro.DO.Analytics
 {

@@ -2,6 +2,7 @@ using Pro.Common.Versioning;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.AlraDor;
 using System;
+using Version = System.Version;
 
 namespace Pro.DO.Application
 {

@@ -15,9 +15,8 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
-using Pro.Entity.IDigitalAudio.Types.IDevice.Types;
+using static Pro.Entity.IDigitalAudio.Types.IDevice.Types;
 using Pro.Entity.Merged.Entities;
-using Pro.Entity.Merged.Utility;
 using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Device.Types;
 
 namespace Pro.DO.Audio;

@@ -11,6 +11,7 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using EntityChannel = Pro.Entity.IDigitalAudio.Types.IDevice.Types.IChannel;
 using IRouting = Pro.Entity.IDigitalAudio.Types.IDevice.Types.IRouting;
+using RoutingBase = Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Device.Types.Routing;
 
 namespace Pro.DO.Audio;
 

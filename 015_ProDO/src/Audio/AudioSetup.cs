@@ -2,7 +2,6 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Dispatcher;
 using Pro.Common.Extensions;
-using Pro.Common.Net;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Time;
 using Pro.Common.Utility;
@@ -10,10 +9,8 @@ using Pro.Common.Utility;
 using Pro.DO.Analytics.Events;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IAudio.Types;
-using Pro.Entity.IDigitalAudio.Enumerations;
-using Pro.Entity.IDigitalAudio.Types;
-using Pro.Entity.IdAssignment;
+using static Pro.Entity.IAudio.Types;
+using static Pro.Entity.IDigitalAudio.Types;
 using Pro.Entity.Properties;
 
 using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types;
@@ -25,7 +22,6 @@ using System.Collections.Immutable;
 using System.ComponentModel;
 using System.Reactive.Concurrency;
 
-using static Pro.DO.Audio.AudioHelper;
 
 using AudioDeviceType = Pro.ssAPI.Devices.AudioDeviceType;
 using IDevice = Pro.Entity.IDigitalAudio.Types.IDevice;

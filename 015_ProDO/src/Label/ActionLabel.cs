@@ -1,6 +1,5 @@
 using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
-using Pro.Common.Serialization;
 using Pro.Common.Utility;
 using Pro.DO.Reversibility;
 using Pro.DO.Utility;

@@ -1,9 +1,6 @@
 using Pro.Common.Collections;
 using Pro.Common.Components;
-using Pro.DO.Entities;
 using Pro.DO.Token;
-using Pro.Global;
-using Pro.IO.Serialization;
 
 namespace Pro.DO.Storage {
   public class CurrentResourceRootHandle : DisposableBase {

@@ -9,6 +9,7 @@ using Pro.DO.Transitions.Descriptions;
 using Pro.DO.Utility;
 using Pro.Localization;
 using Pro.SerializationInterop.AlraDor;
+using Action = System.Action;
 
 namespace Pro.DO.Transitions
 {

@@ -6,25 +6,19 @@ using DynamicData;
 using DynamicData.Binding;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Converters;
 using Pro.Common.Extensions;
-using Pro.Common.Localization;
 using Pro.Common.ObjectBinding;
-using Pro.Common.Reflection.Extensions;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Time;
-using Pro.Common.Utility.DI;
 using Pro.DO.Label;
-using Pro.DO.Localization;
 using Pro.DO.Reversibility;
-using Pro.DO.Triggering.State;
 using Pro.Entity;
-using Pro.Entity.Connections.Actions;
 using Pro.SerializationInterop.AlraDor;
 using Pro.DO.Application;
 using Pro.DO.Utility;
 using Pro.Common.Utility;
 using Action = Pro.SerializationInterop.AlraDor.Action;
+using IEntity = Pro.Entity.IAction;
 
 namespace Pro.DO.Triggering;
 

@@ -10,7 +10,6 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.AlraDor;
 using System;
 using System.Collections;

@@ -11,7 +11,7 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Localization;
 using Pro.SerializationInterop.AlraDor;
-using Pro.Serialization.Utility;
+using Color = System.Windows.Media.Color;
 using Pro.DO.Reversibility;
 using Pro.DO.Utility;
 using Action = Pro.SerializationInterop.AlraDor.Action;

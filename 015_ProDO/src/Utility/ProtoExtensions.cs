@@ -19,7 +19,6 @@ using Pro.Common.Strings;
 using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.DO.Application;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.AlraDor;
 using Pro.Text;
 using Pro.Text.Fills;

@@ -1,7 +1,7 @@
 using Pro.Entity;
-using Pro.Entity.IEffect.Types;
-using Pro.Entity.IEffect.Types.IEffectVariable.Types;
-using Pro.Entity.IEffect.Types.IEffectVariable.Types.IEffectDirection.Types;
+using static Pro.Entity.IEffect.Types;
+using static Pro.Entity.IEffect.Types.IEffectVariable.Types;
+using static Pro.Entity.IEffect.Types.IEffectVariable.Types.IEffectDirection.Types;
 
 namespace Pro.DO.Effects.Descriptions
 {

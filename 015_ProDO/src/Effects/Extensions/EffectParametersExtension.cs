@@ -1,4 +1,3 @@
-using Pro.Common.Framework;
 
 namespace Pro.DO.Effects.Extensions
 {

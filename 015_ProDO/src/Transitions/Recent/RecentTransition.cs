@@ -1,11 +1,9 @@
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
-using Pro.Entity.ITransition.Types;
+using static Pro.Entity.ITransition.Types;
 using Pro.Localization;
-using Pro.Serialization;
 using Pro.SerializationInterop.AlraDor;
-using Pro.DO.Localization.PropertyDescriptions.TextBased;
 using Pro.DO.Transitions.Descriptions;
 
 namespace Pro.DO.Transitions.Recent;

@@ -1,8 +1,7 @@
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Logging;
-using Pro.Entity.ITransition.Types;
-using Pro.Serialization;
+using static Pro.Entity.ITransition.Types;
 using Pro.SerializationInterop.AlraDor;
 using Pro.DO.Transitions.Descriptions;
 
