@@ -1,4 +1,3 @@
-
 namespace Pro.DO.Effects.Extensions
 {
     public static class EffectParametersExtension
