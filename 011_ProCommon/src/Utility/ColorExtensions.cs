@@ -15,7 +15,7 @@ public static class ColorExtensions
     /// <summary>
     /// A byte component as a value from 0 to 1.
     /// </summary>
-    public static float NormalizeComponent(byte component) => component / 255f;
+    public static float NormalizeComponent(this byte component) => component / 255f;
 
     public static Color FromNormalizedRGBA(float red, float green, float blue, float alpha) =>
         Color.FromArgb(ScaleComponent(alpha), ScaleComponent(red), ScaleComponent(green), ScaleComponent(blue));
