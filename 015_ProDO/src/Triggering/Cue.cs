@@ -11,7 +11,6 @@ using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.DO.Triggering.CompletionTargets;
 using Pro.DO.Application;
-using Pro.DO.ObjectSync;
 using Pro.DO.Reversibility;
 using Pro.DO.Utility;
 using Pro.Entity;
