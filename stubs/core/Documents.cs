@@ -93,16 +93,17 @@ internal sealed class Documents : Service
     private static (byte[] VersionVector, bool Changed) Apply(string path, byte[] bytes)
     {
         using var doc = Read(path);
-        using var before = doc.OplogVv();
+        using var before = doc.StateVv();
         if (bytes.Length > 0)
         {
             doc.Import(bytes);
         }
 
-        using var after = doc.OplogVv();
+        using var after = doc.StateVv();
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
         File.WriteAllBytes(path, doc.ExportSnapshot());
-        return (after.Encode(), !after.Eq(before));
+        var versionVector = after.Encode();
+        return (versionVector, !versionVector.AsSpan().SequenceEqual(before.Encode()));
     }
 
     private DocumentDescriptor Descriptor(CatalogEntry entry)
@@ -263,7 +264,7 @@ internal sealed class Documents : Service
         }
 
         using var doc = Read(FilePath(entry, request.Scope));
-        using var versionVector = doc.OplogVv();
+        using var versionVector = doc.StateVv();
         return new ReadSnapshot.Types.Result
         {
             Ok = new()

@@ -5,22 +5,24 @@
 
 #pragma warning disable CS0649
 
-public struct Application { }
-public struct WorkspaceService { }
-public struct DocumentService { }
-public struct MediaService { }
-public struct FeatureFlagsService { }
-public struct ProDisplayService { }
-public struct ContentProviderService { }
-public struct RegistrationService { }
-public struct Subscription { }
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("CoreApplication")]
+
+internal struct Application { }
+internal struct WorkspaceService { }
+internal struct DocumentService { }
+internal struct MediaService { }
+internal struct FeatureFlagsService { }
+internal struct ProDisplayService { }
+internal struct ContentProviderService { }
+internal struct RegistrationService { }
+internal struct Subscription { }
 
 /// <summary>
 /// A callback the core calls with (context, buffer, size): a null buffer reports an error, a
 /// non-empty buffer carries a protobuf message and an empty one carries a pointer in the buffer
 /// argument.
 /// </summary>
-public unsafe struct Closure
+internal unsafe struct Closure
 {
     public void* Context;
     public delegate* unmanaged[Cdecl]<void*, byte*, ulong, void> Callback;
@@ -30,7 +32,7 @@ public unsafe struct Closure
 /// Options for a registration service: the configuration message and the closure that receives
 /// its callbacks.
 /// </summary>
-public unsafe struct CreateOptions
+internal unsafe struct CreateOptions
 {
     public byte* Config;
     public ulong ConfigLength;

@@ -72,7 +72,7 @@ internal sealed class Workspaces(Runtime runtime) : Service
             RootPath = w.RootPath,
             DisplayName = w.DisplayName,
             SchemaVersion = w.SchemaVersion,
-            Availability = Directory.Exists(w.RootPath) ? "available" : "missing",
+            Availability = Directory.Exists(w.RootPath) ? "local" : "missing",
         }));
         return new Notification { Registry = registry };
     }

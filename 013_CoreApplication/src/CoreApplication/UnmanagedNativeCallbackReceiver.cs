@@ -29,7 +29,7 @@ namespace CoreApplication
             t->_handle = 0;
         }
 
-        public static Closure ToClosure(UnmanagedNativeCallbackReceiver* t)
+        internal static Closure ToClosure(UnmanagedNativeCallbackReceiver* t)
         {
             return new Closure { Context = t, Callback = &ReceiverCallback };
         }
@@ -37,7 +37,7 @@ namespace CoreApplication
         /// <summary>
         /// A closure for a call answered once: its receiver is freed after the answer.
         /// </summary>
-        public static Closure ToOneShotClosure(IManagedNativeCallbackReceiver receiver)
+        internal static Closure ToOneShotClosure(IManagedNativeCallbackReceiver receiver)
         {
             return new Closure { Context = Create(receiver), Callback = &OneShotCallback };
         }
@@ -123,7 +123,7 @@ namespace CoreApplication.Registration
             UnmanagedNativeCallbackReceiver.Destroy((UnmanagedNativeCallbackReceiver*)t);
         }
 
-        public static Closure ToClosure(UnmanagedRegistrationReceiver* t)
+        internal static Closure ToClosure(UnmanagedRegistrationReceiver* t)
         {
             return UnmanagedNativeCallbackReceiver.ToClosure((UnmanagedNativeCallbackReceiver*)t);
         }
