@@ -4,7 +4,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
-using Pro.Entity.Common;
 
 namespace Pro.Editor.Canvas.Snapping.Lines
 {
