@@ -12,7 +12,8 @@ public enum AudioDeviceType
     WaveOut,
     ASIO,
     SDI,
-    NDI
+    NDI,
+    None     = Unknown
 }
 
 public interface IAudioDevice : IDevice

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Pro.Localization;
-using Pro.SerializationInterop.AlraDor;
+using ProClockSource = Pro.SerializationInterop.AlraDor.ProClockSource;
 
 namespace Pro.ssAPI.Devices;
 
