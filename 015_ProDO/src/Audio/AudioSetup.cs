@@ -9,10 +9,8 @@ using Pro.Common.Utility;
 using Pro.DO.Analytics.Events;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IAudio.Types;
-using Pro.Entity.IDigitalAudio.Enumerations;
-using Pro.Entity.IDigitalAudio.Types;
-using Pro.Entity.IdAssignment;
+using static Pro.Entity.IAudio.Types;
+using static Pro.Entity.IDigitalAudio.Types;
 using Pro.Entity.Properties;
 
 using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types;
@@ -24,7 +22,6 @@ using System.Collections.Immutable;
 using System.ComponentModel;
 using System.Reactive.Concurrency;
 
-using static Pro.DO.Audio.AudioHelper;
 
 using AudioDeviceType = Pro.ssAPI.Devices.AudioDeviceType;
 using IDevice = Pro.Entity.IDigitalAudio.Types.IDevice;

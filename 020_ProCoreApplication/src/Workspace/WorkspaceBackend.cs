@@ -5,8 +5,6 @@ using System.Reactive.Subjects;
 using System.Security.Cryptography;
 using System.Text.Json;
 using System.Threading.Channels;
-using Loro;
-using Pro.PlaylistFileManager;
 
 namespace Pro.CoreApplication.Workspace;
 
