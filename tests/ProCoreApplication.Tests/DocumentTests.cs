@@ -77,4 +77,31 @@ public class DocumentTests
         await Assert.ThrowsAsync<DocumentApplicationException>(() =>
             documents.AddAsync(Guid.NewGuid(), doc.ExportSnapshot(), "Song.pro", DocumentType.Presentation));
     }
+
+    [Fact]
+    public async Task DocumentIsRelocatedFoundAndGivenItsContentByTheProgram()
+    {
+        await using var core = new Core();
+        var (documents, _, workspaces) = core.Services();
+        var opened = await workspaces.OpenLocalAsync(Path.Combine(core.Home, "Docs"), "Docs", "", null);
+        using var doc = new LoroDoc();
+        using var presentation = doc.GetMap(new Root("presentation"));
+        presentation.Insert("title", new Text("Amazing Grace"));
+        doc.Commit();
+        using var before = doc.StateVv();
+        var id = Guid.NewGuid();
+        await documents.AddAsync(id, doc.ExportSnapshot(), "Hymns/Grace.pro", DocumentType.Presentation);
+        presentation.Insert("title", new Text("Amazing Grace (my chains are gone)"));
+        doc.Commit();
+
+        await documents.RelocateAsync(id, DocumentType.Presentation, "Archive/Grace.pro");
+        await documents.LoadAsync(id, doc.ExportUpdates(before));
+        var index = await documents.ReadWorkspaceAsync();
+        var found = await documents.SearchPresentationsAsync("grace", index.Generation, 10);
+
+        Assert.Equal("Archive/Grace.pro", Assert.Single(found.Matches).LogicalPath);
+        Assert.False(File.Exists(Path.Combine(opened.RootPath, "Hymns", "Grace.pro")));
+        Assert.Equal("Amazing Grace (my chains are gone)",
+            Title((await documents.ReadSnapshotAsync(id, DocumentScope.Shared, index.Generation)).Snapshot));
+    }
 }

@@ -17,7 +17,7 @@ public class StartupTests
         Assert.True(Directory.Exists(outcome.Completion.RootPath));
         Assert.Equal([CoreInteraction.CoreStartupPhase.Preparing, CoreInteraction.CoreStartupPhase.Loading, CoreInteraction.CoreStartupPhase.Finalizing], core.Phases);
 
-        await core.DisposeAsync();
+        await core.DisposeAsync().AsTask().WaitAsync(TimeSpan.FromSeconds(10));
         // The next start opens the same workspace again.
         await using var again = new Core(core.Home);
         var reopened = await again.Application.GetStartupOutcomeAsync();
