@@ -18,7 +18,7 @@ public sealed class DataKindAttribute : Attribute
 /// <summary>
 /// Names the stored tag of one case of a union and the entities that hold it.
 /// </summary>
-[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct)]
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct, AllowMultiple = true)]
 public sealed class EntityRecordCaseAttribute : Attribute
 {
     public string? Tag { get; set; }

@@ -6,7 +6,7 @@ using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using static Pro.Entity.ICommand.Types;
+using static Pro.Entity.ICommunicationCommand.Types;
 
 namespace Pro.Entity {
     internal sealed partial class CommunicationCommand : IDisposable

@@ -7,7 +7,6 @@ using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using static Pro.Entity.ICommunicationDevice.Types;
-using static Pro.Entity.ICommunicationDeviceCloud.Types;
 
 namespace Pro.Entity {
     internal sealed partial class CommunicationDeviceCloud : IDisposable

@@ -187,7 +187,7 @@ public partial interface IAudio : IDisposable
             Entity.Properties.IObservableProperty<string> RenderId { get; }
             Entity.Properties.IObservableProperty<uint> InputChannelCount { get; }
             Entity.Properties.IObservableProperty<uint> OutputChannelCount { get; }
-            Entity.Collections.IComplexCollection<Types.IDevice.Types.IFormat> Formats { get; }
+            Entity.Collections.IComplexCollection<IAudio.Types.IDevice.Types.IFormat> Formats { get; }
         }
 
         internal sealed partial class LogicalChannel : IDisposable
@@ -355,7 +355,7 @@ public partial interface IAudio : IDisposable
             Entity.Properties.IObservableProperty<string> Name { get; }
             Entity.Properties.IObservableProperty<uint> Index { get; }
             Entity.Properties.IObservableProperty<bool> Muted { get; }
-            Entity.Collections.IComplexCollection<Types.ILogicalChannel.Types.IOutputChannel> PhysicalAudioChannels { get; }
+            Entity.Collections.IComplexCollection<IAudio.Types.ILogicalChannel.Types.IOutputChannel> PhysicalAudioChannels { get; }
             Entity.Properties.IObservableProperty<bool> Solo { get; }
             Entity.Properties.IObservableProperty<bool> TestTone { get; }
         }

@@ -15,7 +15,7 @@ namespace Pro.Entity
     /// </summary>
     public partial interface ICalendar : IDisposable
     {
-        public class Types
+        public partial class Types
         {
             internal sealed partial class Event : IDisposable
             {
@@ -222,7 +222,7 @@ namespace Pro.Entity
                 public StringObservableProperty Name_;
                 public OptionalStringObservableProperty Description_;
                 public AtomicObservableProperty<Timestamp> Date_;
-                public EnumObservableProperty<System.Collections.Immutable.ImmutableArray<IEvent.Types.DayOfWeek>> RecurrenceDays_;
+                public EnumArrayObservableProperty<IEvent.Types.DayOfWeek> RecurrenceDays_;
                 public OptionalAtomicObservableProperty<Timestamp> RecurrenceLimitDate_;
                 public MapCollection<IEvent.Types.IAction> Actions_;
                 public AtomicMapDictionary<long,Timestamp> RecurrenceExcludedDatesV2_;

@@ -10,7 +10,6 @@ using Pro.Entity.Properties;
 using Pro.Loro;
 using static Pro.Entity.Extensions.ValueOrContainerExtensions;
 using static Pro.Entity.Extensions.StringExtensions;
-using static Pro.Entity.Extensions.DiffExtensions;
 namespace Pro.Entity;
 
 public partial interface IEffect

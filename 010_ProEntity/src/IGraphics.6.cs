@@ -125,7 +125,7 @@ namespace Pro.Entity
                     public partial interface IAlternateText : IEntity
                     {
                         IObservableProperty<string> Key { get; }
-                        IComplexObservableProperty<Types.IAlternateText.Types.IContentType> ContentType { get; }
+                        IComplexObservableProperty<IGraphics.Types.IText.Types.IAlternateText.Types.IContentType> ContentType { get; }
                     }
                 }
             }

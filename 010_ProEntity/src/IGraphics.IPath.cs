@@ -74,7 +74,7 @@ namespace Pro.Entity;
                     /// Every derived record overrides this, so Equals treats two instances as equal
                     /// only when they share a concrete type.
                     /// </summary>
-                    protected virtual Type EqualityContract => typeof(AdditionalData);
+                    protected virtual System.Type EqualityContract => typeof(AdditionalData);
                     /// <inheritdoc />
                     public override string ToString()
                     {
@@ -95,8 +95,9 @@ namespace Pro.Entity;
                     /// means nothing was written.
                     /// </summary>
                     protected virtual bool PrintMembers(StringBuilder builder) => false;
+                    internal abstract LoroValue Serialize();
                     /// <inheritdoc />
-                    public override int GetHashCode() => EqualityComparer<Type>.Default.GetHashCode(this.EqualityContract);
+                    public override int GetHashCode() => EqualityComparer<System.Type>.Default.GetHashCode(this.EqualityContract);
                     /// <inheritdoc />
                     public virtual bool Equals(AdditionalData other) => (object)this == (object)other || (object)other != null && this.EqualityContract == other.EqualityContract;
                     /// <inheritdoc cref="AdditionalData.AdditionalData(AdditionalData)" />

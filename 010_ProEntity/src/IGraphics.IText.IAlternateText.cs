@@ -3,7 +3,7 @@ using ValueFactories = Pro.Entity.Factory;
 using Collections = Pro.Entity.Collections;
 using Pro.Loro;
 namespace Pro.Entity;
-using IContentType = IGraphics.Types.IText.Types.IAlternateText.Types.IContentType;
+using IContentType = Pro.Entity.IGraphics.Types.IText.Types.IAlternateText.Types.IContentType;
 
     public partial interface IGraphics
     {

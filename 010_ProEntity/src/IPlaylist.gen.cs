@@ -54,7 +54,7 @@ namespace Pro.Entity
 					_map = values;
 					// The URL is stored under "smart_directory" in its serialized form and is
 					// converted back through UrlExtension on every read.
-					SmartDirectory_ = new global::Pro.Entity.Properties.AtomicObservableProperty<global::Url>(
+					SmartDirectory_ = new global::Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Url>(
 						"smart_directory",
 						LoroMap,
 						static _ => UrlExtension.Deserialize(_),

@@ -772,7 +772,7 @@ public
           : Observable.Empty<IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode>>();
     }
 
-    partial class CueGroupPlacementNode : ICueGroupPlacementNode, Pro.Entity.Properties.IInternalEntity
+    partial class CueGroupPlacementNode : ICueGroupPlacementNode, Pro.Entity.Properties.IInternalEntity, IInternalTreeNode<IPresentation.Types.ICueGroupPlacementNode>
     {
         private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
         private readonly global::Pro.Loro.IEntityScheduler _scheduler;
@@ -783,14 +783,10 @@ public
         public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
     }
 
-    public partial interface ICueGroupPlacementNode : IEntity
+    public partial interface ICueGroupPlacementNode : IEntity, ITreeNode<IPresentation.Types.ICueGroupPlacementNode>
     {
         GlobalRenamespacingPro_.Properties.IObservableProperty<Guid> Uuid { get; }
         GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IKind> Kind { get; }
-        void ConnectToTree( GlobalRenamespacingPro_.ITreeNodeContext<IPresentation.Types.ICueGroupPlacementNode> context, global::Pro.Loro.TreeId id);
-        IPresentation.Types.ICueGroupPlacementNode? TreeParent { get; }
-        IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode> TreeChildren { get; }
-        IObservable<IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode>> WhenTreeChildrenChange { get; }
     }
 
 

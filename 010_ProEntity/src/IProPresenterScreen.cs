@@ -63,7 +63,7 @@ namespace Pro.Entity
 					_scheduler = scheduler;
 					_map = values;
 
-					Screens_ = new MapCollection<Types.IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					Screens_ = new MapCollection<IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 					Rows_ = new UintObservableProperty("rows", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 					Columns_ = new UintObservableProperty("columns", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 
@@ -134,7 +134,7 @@ namespace Pro.Entity
 			    private readonly ValuesFactory _valuesFactory;
 			    private readonly IEntityScheduler _scheduler;
 			    private LoroMap _map;
-			    public MapCollection<Types.IScreen> Screens_;
+			    public MapCollection<IScreen> Screens_;
 			    public UintObservableProperty Rows_;
 			    public UintObservableProperty Columns_;
 			    private CompositeDisposable _linkedDisposables;
@@ -186,8 +186,8 @@ namespace Pro.Entity
 					_map = values;
 
 					ScreenCount_ = new UintObservableProperty("screen_count", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-					Screens_ = new MapCollection<Types.IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
-					EdgeBlends_ = new MapCollection<Types.IEdgeBlend>(LoroMap, "edge_blends", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					Screens_ = new MapCollection<IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					EdgeBlends_ = new MapCollection<IEdgeBlend>(LoroMap, "edge_blends", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 					_linkedDisposables = new CompositeDisposable();
 
@@ -253,8 +253,8 @@ namespace Pro.Entity
 			    private readonly IEntityScheduler _scheduler;
 			    private LoroMap _map;
 			    public UintObservableProperty ScreenCount_;
-			    public MapCollection<Types.IScreen> Screens_;
-			    public MapCollection<Types.IEdgeBlend> EdgeBlends_;
+			    public MapCollection<IScreen> Screens_;
+			    public MapCollection<IEdgeBlend> EdgeBlends_;
 			    private CompositeDisposable _linkedDisposables;
 			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 			}
@@ -296,7 +296,7 @@ namespace Pro.Entity
 					_scheduler = scheduler;
 					_map = values;
 
-					Screens_ = new MapCollection<Types.IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					Screens_ = new MapCollection<IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 					_linkedDisposables = new CompositeDisposable();
 
@@ -343,7 +343,7 @@ namespace Pro.Entity
 			    private readonly ValuesFactory _valuesFactory;
 			    private readonly IEntityScheduler _scheduler;
 			    private LoroMap _map;
-			    public MapCollection<Types.IScreen> Screens_;
+			    public MapCollection<IScreen> Screens_;
 			    private CompositeDisposable _linkedDisposables;
 			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 			}

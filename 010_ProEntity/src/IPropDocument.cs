@@ -62,7 +62,7 @@ namespace Pro.Entity
 					Uuid_ = new GuidObservableProperty("uuid", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 					Name_ = new StringObservableProperty("name", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 					SinglePropEnabled_ = new BoolObservableProperty("single_prop_enabled", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-					Cues_ = new MapCollection<Types.ICue>(LoroMap, "cues", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					Cues_ = new MapCollection<ICue>(LoroMap, "cues", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 					_linkedDisposables = new CompositeDisposable();
 
@@ -134,7 +134,7 @@ namespace Pro.Entity
 			    public GuidObservableProperty Uuid_;
 			    public StringObservableProperty Name_;
 			    public BoolObservableProperty SinglePropEnabled_;
-			    public MapCollection<Types.ICue> Cues_;
+			    public MapCollection<ICue> Cues_;
 			    private CompositeDisposable _linkedDisposables;
 			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 			}

@@ -834,7 +834,7 @@ namespace Pro.Entity
                                     TimerName_ = new OptionalStringObservableProperty(
                                         "timer_name", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent
                                     );
-                                    TimerFormat_ = new ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat>(
+                                    TimerFormat_ = new ComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat>(
                                         "timer_format", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent
                                     );
                                     TimerFormatString_ = new StringObservableProperty(
@@ -911,7 +911,7 @@ namespace Pro.Entity
                                 public IObservableProperty<Guid?> TimerUuid => TimerUuid_;
                                 public IObservableProperty<string?> TimerName => TimerName_;
 
-                                public IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat>
+                                public IComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat>
                                     TimerFormat => TimerFormat_;
 
                                 public IObservableProperty<string> TimerFormatString => TimerFormatString_;
@@ -927,7 +927,7 @@ namespace Pro.Entity
                                 private LoroMap _map;
                                 public OptionalGuidObservableProperty TimerUuid_;
                                 public OptionalStringObservableProperty TimerName_;
-                                public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat_;
+                                public ComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat> TimerFormat_;
                                 public StringObservableProperty TimerFormatString_;
                                 public MapCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers_;
                                 private System.Reactive.Disposables.CompositeDisposable _linkedDisposables = new();
@@ -938,7 +938,7 @@ namespace Pro.Entity
                             {
                                 IObservableProperty<Guid?> TimerUuid { get; }
                                 IObservableProperty<string?> TimerName { get; }
-                                IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat { get; }
+                                IComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat> TimerFormat { get; }
                                 IObservableProperty<string> TimerFormatString { get; }
                                 IComplexCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers { get; }
                             }
@@ -983,7 +983,7 @@ namespace Pro.Entity
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    TimerFormat_ = new ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat>(
+                                    TimerFormat_ = new ComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat>(
                                         "timer_format", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent
                                     );
                                     TimerFormatString_ = new StringObservableProperty(
@@ -1062,7 +1062,7 @@ namespace Pro.Entity
                                     ColorTriggers_.ReleaseLinkedDisposables();
                                 }
 
-                                public IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat>
+                                public IComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat>
                                     TimerFormat => TimerFormat_;
 
                                 public IObservableProperty<string> TimerFormatString => TimerFormatString_;
@@ -1082,7 +1082,7 @@ namespace Pro.Entity
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat_;
+                                public ComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat> TimerFormat_;
                                 public StringObservableProperty TimerFormatString_;
                                 public MapCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers_;
                                 public BoolObservableProperty IgnoreLoopingVideos_;
@@ -1093,7 +1093,7 @@ namespace Pro.Entity
 
                             public partial interface IVideoCountdown : IEntity
                             {
-                                IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimer.Types.IFormat> TimerFormat { get; }
+                                IComplexObservableProperty<global::Pro.Entity.ITimer.Types.IFormat> TimerFormat { get; }
                                 IObservableProperty<string> TimerFormatString { get; }
                                 IComplexCollection<ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger> ColorTriggers { get; }
                                 IObservableProperty<bool> IgnoreLoopingVideos { get; }

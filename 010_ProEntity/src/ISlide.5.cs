@@ -671,7 +671,7 @@ public partial interface ISlide : IDisposable
                                 public partial interface IRssType : IEntity
                                 {
                                     IObservableProperty<Url> Url { get; }
-                                    IObservableProperty<Types.IRssType.Types.ContentType> Content { get; }
+                                    IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IRssType.Types.ContentType> Content { get; }
                                 }
                                 internal sealed partial class TextType : IDisposable
                                 {

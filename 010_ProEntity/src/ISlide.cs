@@ -3,7 +3,7 @@ using System.Collections.Immutable;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using Nito.AsyncEx;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;

@@ -3,7 +3,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 
 namespace Pro.Entity;
 /**
@@ -72,10 +72,10 @@ public Media(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap va
         Metadata_ = new ComplexObservableProperty<IMedia.Types.IMetadata>("metadata", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
         AssetId_ = new OptionalGuidObservableProperty("asset_id", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
         IdentitySchemaVersion_ = new StringObservableProperty("identity_schema_version", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-        Provider_ = new OptionalComplexObservableProperty<IMedia.Types.IProviderInfo>("provider", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Provider_ = new OptionalComplexObservableProperty<IProviderInfo>("provider", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
         // TypeProperties is a union, so it needs its own factory to build whichever concrete type
         // the stored value holds.
-        TypeProperties_ = new OptionalUnionObservableProperty<IMedia.Types.ITypeProperties>("TypeProperties", LoroMap, new global::IMedia.Types.TypePropertiesFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent);
+        TypeProperties_ = new OptionalUnionObservableProperty<IMedia.Types.ITypeProperties>("TypeProperties", LoroMap, new global::Pro.Entity.IMedia.Types.TypePropertiesFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent);
     }
     _linkedDisposables = new();
     // One stream that fires when any of the six properties changes; a property left out here would
@@ -142,7 +142,7 @@ TypeProperties_.ReleaseLinkedDisposables();
 public IComplexObservableProperty<IMedia.Types.IMetadata> Metadata => Metadata_;
 public IObservableProperty<Guid?> AssetId => AssetId_;
 public IObservableProperty<string> IdentitySchemaVersion => IdentitySchemaVersion_;
-public IComplexObservableProperty<IMedia.Types.IProviderInfo> Provider => Provider_;
+public IComplexObservableProperty<IProviderInfo> Provider => Provider_;
 public IComplexObservableProperty<IMedia.Types.ITypeProperties> TypeProperties => TypeProperties_;
 }
 
@@ -155,7 +155,7 @@ partial class Media : IMedia, Pro.Entity.Properties.IInternalEntity
     public ComplexObservableProperty<IMedia.Types.IMetadata> Metadata_;
     public OptionalGuidObservableProperty AssetId_;
     public StringObservableProperty IdentitySchemaVersion_;
-    public OptionalComplexObservableProperty<IMedia.Types.IProviderInfo> Provider_;
+    public OptionalComplexObservableProperty<IProviderInfo> Provider_;
     public OptionalUnionObservableProperty<IMedia.Types.ITypeProperties> TypeProperties_;
     private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
@@ -167,6 +167,6 @@ public partial interface IMedia : IEntity
     IComplexObservableProperty<IMedia.Types.IMetadata> Metadata { get; }
     IObservableProperty<Guid?> AssetId { get; }
     IObservableProperty<string> IdentitySchemaVersion { get; }
-    IComplexObservableProperty<IMedia.Types.IProviderInfo> Provider { get; }
+    IComplexObservableProperty<IProviderInfo> Provider { get; }
     IComplexObservableProperty<IMedia.Types.ITypeProperties> TypeProperties { get; }
 }

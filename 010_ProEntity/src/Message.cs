@@ -4,7 +4,7 @@ using System.Reactive.Linq;
 using Pro.Entity.Properties;
 using Pro.Entity.Collections;
 using Pro.Loro;
-using IMessage.Types;
+using static Pro.Entity.IMessage.Types;
 
 namespace Pro.Entity;
 /**
@@ -81,7 +81,7 @@ public Message(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap 
         // Time to remove is a double under "time_to_remove"; its unit is not set by this class.
         TimeToRemove_ = new DoubleObservableProperty("time_to_remove", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
         VisibleOnNetwork_ = new BoolObservableProperty("visible_on_network", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-        Template_ = new OptionalComplexObservableProperty<IMessage.Types.ITemplateIdentification>("template", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Template_ = new OptionalComplexObservableProperty<ITemplateIdentification>("template", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
         ClearType_ = new EnumObservableProperty<IMessage.Types.ClearType>("clear_type", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
         MessageText_ = new StringObservableProperty("message_text", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
         // Tokens are a keyed map collection under "tokens", not a list, so entries are found by
@@ -155,7 +155,7 @@ Tokens_.ReleaseLinkedDisposables();
 public IObservableProperty<string> Title => Title_;
 public IObservableProperty<double> TimeToRemove => TimeToRemove_;
 public IObservableProperty<bool> VisibleOnNetwork => VisibleOnNetwork_;
-public IComplexObservableProperty<IMessage.Types.ITemplateIdentification> Template => Template_;
+public IComplexObservableProperty<ITemplateIdentification> Template => Template_;
 public IObservableProperty<ClearType> ClearType => ClearType_;
 public IObservableProperty<string> MessageText => MessageText_;
 public IComplexCollection<IMessage.Types.IToken> Tokens => Tokens_;
@@ -170,7 +170,7 @@ partial class Message : IMessage, Pro.Entity.Properties.IInternalEntity
     public StringObservableProperty Title_;
     public DoubleObservableProperty TimeToRemove_;
     public BoolObservableProperty VisibleOnNetwork_;
-    public OptionalComplexObservableProperty<IMessage.Types.ITemplateIdentification> Template_;
+    public OptionalComplexObservableProperty<ITemplateIdentification> Template_;
     public EnumObservableProperty<IMessage.Types.ClearType> ClearType_;
     public StringObservableProperty MessageText_;
     public global::Pro.Entity.Collections.MapCollection<IMessage.Types.IToken> Tokens_;
@@ -184,7 +184,7 @@ public partial interface IMessage : IEntity
     IObservableProperty<string> Title { get; }
     IObservableProperty<double> TimeToRemove { get; }
     IObservableProperty<bool> VisibleOnNetwork { get; }
-    IComplexObservableProperty<IMessage.Types.ITemplateIdentification> Template { get; }
+    IComplexObservableProperty<ITemplateIdentification> Template { get; }
     IObservableProperty<ClearType> ClearType { get; }
     IObservableProperty<string> MessageText { get; }
     IComplexCollection<IMessage.Types.IToken> Tokens { get; }

@@ -45,7 +45,7 @@ public MessageDocument(ValuesFactory valuesFactory, IEntityScheduler scheduler, 
     _map = values;
     {
         // Messages are keyed by entry under "messages", each built as a full message entity.
-        Messages_ = new global::Pro.Entity.Collections.MapCollection<IMessage.IMessage>(LoroMap, "messages", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Messages_ = new global::Pro.Entity.Collections.MapCollection<IMessage>(LoroMap, "messages", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
     }
     _linkedDisposables = new();
     WhenChangeHappens = Observable.Merge(
@@ -76,7 +76,7 @@ public void ReleaseLinkedDisposables()
     Messages_.ReleaseLinkedDisposables();
 }
 
-    public IComplexCollection<IMessage.IMessage> Messages => Messages_;
+    public IComplexCollection<IMessage> Messages => Messages_;
 }
 
 partial class MessageDocument : IMessageDocument, Pro.Entity.Properties.IInternalEntity
@@ -84,14 +84,14 @@ partial class MessageDocument : IMessageDocument, Pro.Entity.Properties.IInterna
     private readonly ValuesFactory _valuesFactory;
     private readonly IEntityScheduler _scheduler;
     private LoroMap _map;
-    public global::Pro.Entity.Collections.MapCollection<IMessage.IMessage> Messages_;
+    public global::Pro.Entity.Collections.MapCollection<IMessage> Messages_;
     private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 }
 
 public partial interface IMessageDocument : IEntity
 {
-    IComplexCollection<IMessage.IMessage> Messages { get; }
+    IComplexCollection<IMessage> Messages { get; }
 }
 internal sealed unsafe partial class MessageDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
     {
@@ -138,7 +138,7 @@ internal sealed unsafe partial class MessageDocumentDoc : EntityDocumentBase, ID
             _entity.RegisterLinkedDisposable(disposable);
         }
         
-        public IComplexCollection<IMessage.IMessage> Messages => _entity.Messages;
+        public IComplexCollection<IMessage> Messages => _entity.Messages;
     }
 
 partial class MessageDocumentDoc : IMessageDocumentDoc
@@ -148,5 +148,5 @@ partial class MessageDocumentDoc : IMessageDocumentDoc
 
 public partial interface IMessageDocumentDoc : IEntityDocument
 {
-    IComplexCollection<IMessage.IMessage> Messages { get; }
+    IComplexCollection<IMessage> Messages { get; }
 }

@@ -46,7 +46,7 @@ public MessageLocalDocument(ValuesFactory valuesFactory, IEntityScheduler schedu
     {
         // Uses the same "messages" key as the shared document, but with local-message entries, so
         // the two documents must stay separate.
-        Messages_ = new global::Pro.Entity.Collections.MapCollection<IMessage.ILocalMessage>(LoroMap, "messages", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Messages_ = new global::Pro.Entity.Collections.MapCollection<ILocalMessage>(LoroMap, "messages", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
     }
     _linkedDisposables = new();
     WhenChangeHappens = Observable.Merge(
@@ -77,7 +77,7 @@ public void ReleaseLinkedDisposables()
     Messages_.ReleaseLinkedDisposables();
 }
 
-    public IComplexCollection<IMessage.ILocalMessage> Messages => Messages_;
+    public IComplexCollection<ILocalMessage> Messages => Messages_;
 }
 
 partial class MessageLocalDocument : IMessageLocalDocument, Pro.Entity.Properties.IInternalEntity
@@ -85,14 +85,14 @@ partial class MessageLocalDocument : IMessageLocalDocument, Pro.Entity.Propertie
     private readonly ValuesFactory _valuesFactory;
     private readonly IEntityScheduler _scheduler;
     private LoroMap _map;
-    public global::Pro.Entity.Collections.MapCollection<IMessage.ILocalMessage> Messages_;
+    public global::Pro.Entity.Collections.MapCollection<ILocalMessage> Messages_;
     private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 }
 
 public partial interface IMessageLocalDocument : IEntity
 {
-    IComplexCollection<IMessage.ILocalMessage> Messages { get; }
+    IComplexCollection<ILocalMessage> Messages { get; }
 }
 internal sealed unsafe partial class MessageLocalDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
     {
@@ -135,7 +135,7 @@ internal sealed unsafe partial class MessageLocalDocumentDoc : EntityDocumentBas
             _entity.RegisterLinkedDisposable(disposable);
         }
         
-        public IComplexCollection<IMessage.ILocalMessage> Messages => _entity.Messages;
+        public IComplexCollection<ILocalMessage> Messages => _entity.Messages;
     }
 
 partial class MessageLocalDocumentDoc : IMessageLocalDocumentDoc
@@ -145,5 +145,5 @@ partial class MessageLocalDocumentDoc : IMessageLocalDocumentDoc
 
 public partial interface IMessageLocalDocumentDoc : IEntityDocument
 {
-    IComplexCollection<IMessage.ILocalMessage> Messages { get; }
+    IComplexCollection<ILocalMessage> Messages { get; }
 }

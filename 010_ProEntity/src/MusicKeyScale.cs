@@ -3,7 +3,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using IMusicKeyScale.Types;
+using static Pro.Entity.IMusicKeyScale.Types;
 
 namespace Pro.Entity;
 /**

@@ -1,6 +1,6 @@
 using Pro.Entity.Factory;
 using Pro.Loro;
-using IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using System;
 using System.Reactive;
 using System.Reactive.Concurrency;

@@ -1,5 +1,5 @@
 using Pro.Common.Mathematics;
-using IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 
 namespace Pro.Entity;
 

@@ -624,7 +624,7 @@ namespace Pro.Entity {
 
 	}
 
-	partial class PlaylistNode : IPlaylistNode, Pro.Entity.Properties.IInternalEntity
+	partial class PlaylistNode : IPlaylistNode, Pro.Entity.Properties.IInternalEntity, IInternalTreeNode<IPlaylistNode>
 	{
 	    private readonly ValuesFactory _valuesFactory;
 	    private readonly IEntityScheduler _scheduler;
@@ -636,15 +636,11 @@ namespace Pro.Entity {
 	    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 	}
 
-	public partial interface IPlaylistNode : IEntity
+	public partial interface IPlaylistNode : IEntity, ITreeNode<IPlaylistNode>
 	{
 	    IObservableProperty<Guid> Uuid { get; }
 	    IObservableProperty<String> Name { get; }
 	    IComplexObservableProperty<IPlaylistNode.Types.IKind> Kind { get; }
-	    void ConnectToTree(ITreeNodeContext<IPlaylistNode> context, TreeId id);
-	    IPlaylistNode? TreeParent { get; }
-	    IReadOnlyList<IPlaylistNode> TreeChildren { get; }
-	    IObservable<IReadOnlyList<IPlaylistNode>> WhenTreeChildrenChange { get; }
 	}
 	/// <summary>
 	///	<para>Local-only playlist node metadata</para>

@@ -8,6 +8,9 @@ public partial interface IKeyMapping
 {
     public partial class Types
     {
-        public abstract partial record TargetIdentifier;
+        public abstract partial record TargetIdentifier
+        {
+            internal abstract LoroValue Serialize();
+        }
     }
 }

@@ -15,6 +15,17 @@ public partial interface IAction
         {
         }
 
+        public partial record ClearType
+        {
+            public partial class Types
+            {
+                public enum ClearTargetLayer
+                {
+                    All
+                }
+            }
+        }
+
         public partial interface ICommunicationType
         {
             public partial class Types
@@ -85,6 +96,22 @@ public partial interface IAudio
                         {
                         }
                     }
+                }
+            }
+        }
+    }
+}
+
+public partial interface ICalendar
+{
+    public partial class Types
+    {
+        public partial interface IEvent
+        {
+            public partial class Types
+            {
+                public enum DayOfWeek
+                {
                 }
             }
         }
@@ -347,6 +374,23 @@ public partial interface IGraphics
             }
         }
 
+        public partial interface IPath
+        {
+            public partial class Types
+            {
+                public partial record Shape
+                {
+                    public partial class Types
+                    {
+                        public enum Type
+                        {
+                            Unknown
+                        }
+                    }
+                }
+            }
+        }
+
         public partial interface IShadow
         {
             public partial class Types
@@ -405,6 +449,10 @@ public partial interface IGraphics
                     public partial class Types
                     {
                         public enum Alignment
+                        {
+                        }
+
+                        public enum Capitalization
                         {
                         }
 
@@ -631,6 +679,14 @@ public partial interface IMedia
                 }
             }
         }
+
+        public enum ScaleBehavior
+        {
+        }
+
+        public enum ScaleAlignment
+        {
+        }
     }
 }
 
@@ -675,6 +731,22 @@ public partial interface IOutputDisplay
             public partial class Types
             {
                 public enum KeyMode
+                {
+                }
+            }
+        }
+    }
+}
+
+public partial interface IPlaylist
+{
+    public partial class Types
+    {
+        public partial interface IFolderDirectory
+        {
+            public partial class Types
+            {
+                public enum ImportBehavior
                 {
                 }
             }
@@ -908,6 +980,22 @@ public partial interface ISlide
                                 }
                             }
                         }
+
+                        public partial interface ITicker
+                        {
+                            public partial class Types
+                            {
+                                public partial interface IRssType
+                                {
+                                    public partial class Types
+                                    {
+                                        public enum ContentType
+                                        {
+                                        }
+                                    }
+                                }
+                            }
+                        }
                     }
                 }
 
@@ -990,6 +1078,169 @@ public partial interface IVideoInput
     {
         public enum AudioDeviceType
         {
+        }
+    }
+}
+
+public partial record Url
+{
+    public partial class Types
+    {
+        public enum Platform
+        {
+            Unknown,
+            Webdav,
+            Youtube,
+            Internal,
+            Internet
+        }
+
+        public partial record LocalRelativePath
+        {
+            public partial class Types
+            {
+                public enum Root
+                {
+                    Unknown,
+                    Empty,
+                    BootVolume,
+                    UserProfile,
+                    Documents,
+                    Downloads,
+                    Pictures,
+                    Music,
+                    Videos,
+                    Desktop,
+                    ApplicationData,
+                    CommonApplicationData,
+                    ShowRoot,
+                    WorkspaceCurrentResourceMiddleware
+                }
+            }
+        }
+    }
+}
+
+public enum KeyCode
+{
+    Capital,
+    Kana,
+    Escape,
+    Space,
+    Prior,
+    Next,
+    End,
+    Home,
+    Left,
+    Up,
+    Right,
+    Down,
+    Select,
+    Delete,
+    Help,
+    Key0,
+    Key1,
+    Key2,
+    Key3,
+    Key4,
+    Key5,
+    Key6,
+    Key7,
+    Key8,
+    Key9,
+    A,
+    B,
+    C,
+    D,
+    E,
+    F,
+    G,
+    H,
+    I,
+    J,
+    K,
+    L,
+    M,
+    N,
+    O,
+    P,
+    Q,
+    R,
+    S,
+    T,
+    U,
+    V,
+    W,
+    X,
+    Y,
+    Z,
+    Numpad0,
+    Numpad1,
+    Numpad2,
+    Numpad3,
+    Numpad4,
+    Numpad5,
+    Numpad6,
+    Numpad7,
+    Numpad8,
+    Numpad9,
+    Add,
+    Subtract,
+    Decimal,
+    Divide,
+    F1,
+    F2,
+    F3,
+    F4,
+    F5,
+    F6,
+    F7,
+    F8,
+    F9,
+    F10,
+    F11,
+    F12,
+    F13,
+    F14,
+    F15,
+    F16,
+    F17,
+    F18,
+    F19,
+    F20,
+    Shift,
+    RightShift,
+    Control,
+    RightControl,
+    Menu,
+    Comma,
+    Minus,
+    Period
+}
+
+public partial interface ICopyrightLayout
+{
+    public partial class Types
+    {
+        public enum TokenType
+        {
+            Text
+        }
+    }
+}
+
+public partial interface ILayer
+{
+    public partial class Types
+    {
+        public partial interface IBlending
+        {
+            public partial class Types
+            {
+                public enum BlendMode
+                {
+                }
+            }
         }
     }
 }

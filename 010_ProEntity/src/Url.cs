@@ -14,6 +14,7 @@ public partial record Url(
 ) {
     public partial class Types {
         public abstract partial record RelativeFilePath {
+            internal abstract LoroValue Serialize();
             /// <summary>
             /// Variant for a path under a known local root. The payload sits under "local" and the
             /// "__tag" value "local" selects this case when the map is read back.
@@ -55,6 +56,7 @@ public partial record Url(
             }
         }
         public abstract partial record Storage {
+            internal abstract LoroValue Serialize();
             /// <summary>
             /// Storage form holding one absolute string, stored under "absolute_string" next to a
             /// matching "__tag".

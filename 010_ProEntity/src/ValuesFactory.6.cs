@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Pro.Loro;
 using Pro.Entity.Factory;
-using Size = IGraphics.Types.Size;
+using Size = Pro.Entity.IGraphics.Types.Size;
 
 namespace Pro.Entity;
 

@@ -11,8 +11,6 @@ public partial class ValuesFactory {
 /// given parent. Every instance shares this factory and _scheduler, so nested values are built and
 /// scheduled the same way.
 /// </summary>
-IMedia.Types.IAudio IValueFactory<IMedia.Types.IAudio>.CreateInstance(LoroMap map)
-=> new IMedia.Types.Audio(this, _scheduler, map, null);
 /// <summary>
 /// Keep each pair in step. A type missing its IInternalValueFactory form cannot be built as a
 /// child, and one missing its IValueFactory form cannot be built as a root.

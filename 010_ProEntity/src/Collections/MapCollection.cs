@@ -15,7 +15,7 @@ using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 
-internal sealed class MapCollection<T> : IDisposable
+internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, IParent
 {
     public IObservable<Unit> WhenChangeHappens => WhenAnyValueChanges;
     public IObservable<IReadOnlyList<T>> WhenCollectionChanges => _valueSubject;
@@ -24,7 +24,7 @@ internal sealed class MapCollection<T> : IDisposable
 
     private IReadOnlyList<T> Current => _stagedReset ?? _values;
 
-    private IObservable<Unit> WhenAnyValueChanges { get; }
+    public IObservable<Unit> WhenAnyValueChanges { get; }
 
     private string _key;
     private LoroMap _containingMap;

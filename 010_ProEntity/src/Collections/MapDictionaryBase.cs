@@ -17,7 +17,7 @@ namespace Pro.Entity.Collections;
 /// inner map and reconciled into the observable snapshot. The current
 /// snapshot is exposed through <see cref="WhenCollectionChanges"/>.
 /// </summary>
-internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDictionary<TKey, TValue>, IDisposable
+internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDictionary<TKey, TValue>, IDisposable, IKeyedCollection<TKey, TValue>, IParent
     where TKey : notnull
 {
     private readonly Subject<Unit> _anyChangeSubject = new();
@@ -141,6 +141,11 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
         OnInternalMapUpdated();
     }
 
+    protected abstract IReadOnlyDictionary<TKey, TValue> Deserialize(LoroMap innerMap);
+    protected abstract void InsertEntry(TKey key, string crdtKey, TValue item);
+    protected abstract void ApplyDiff(ReadOnlySpan<PathItem> remainingPaths, Diff diff);
+    protected abstract void OnMapUpdated();
+    protected abstract bool ValuesEqual(TValue a, TValue b);
     protected virtual void OnInternalMapUpdated() { }
     protected virtual void OnInitialized(IReadOnlyDictionary<TKey, TValue> initial) { }
     protected virtual void OnItemRemoved(TValue item) { }

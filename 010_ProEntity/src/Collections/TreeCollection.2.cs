@@ -12,7 +12,7 @@ using Pro.Entity.Properties;
 namespace Pro.Entity.Collections;
 
 /// <summary>Mounted Loro tree container. The hosting Loro document owns mutation and merge; this collection is its observable projection.</summary>
-internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, TValue>, IDisposable
+internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, TValue>, IDisposable, IKeyedTree<TKey, TValue>, ITreeNodeContext<TValue>, IParent
     where TValue : class
 {
     /// <summary>

@@ -9,7 +9,7 @@ using Pro.Common.ErrorReporting;
 
 namespace Pro.Entity.Collections;
 
-internal abstract partial class ValueCollection<T> : IDisposable
+internal abstract partial class ValueCollection<T> : IDisposable, ICollection<T>, IParent
 {
     public IObservable<Unit> WhenChangeHappens => WhenCollectionChanges.ToUnit();
     public IObservable<IReadOnlyList<T>> WhenCollectionChanges => _valueSubject;

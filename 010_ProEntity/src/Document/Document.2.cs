@@ -12,7 +12,7 @@ namespace Pro.Entity.Document;
 /// Wraps one LoroDoc and funnels every change, import and export through the entity scheduler so
 /// the native document is only touched from that thread.
 /// </summary>
-public class Document : Subscriber, IDisposable, IAsyncDisposable {
+public class Document : Subscriber, IDocument {
     private readonly Subject<(ICanExportSnapshot Document, bool FromLocal)> _changeSubject = new();
     private readonly IErrorReporter _errorReporter;
     private readonly IDisposable _subscription;

@@ -9,7 +9,7 @@ using Pro.Loro;
 
 namespace Pro.Entity.Document;
 
-internal abstract partial class EntityDocumentBase : Document
+internal abstract partial class EntityDocumentBase : Document, IParent
 {
     protected EntityDocumentBase(IEntityScheduler scheduler, LoroDoc doc, ulong peerId, IErrorReporter errorReporter)
         : base(scheduler, doc, peerId, errorReporter)
@@ -45,4 +45,10 @@ internal abstract partial class EntityDocumentBase : Document
         // The root entity is pointed at the live root map only after it holds those entries.
         root.UpdateMapOnInternalMapUpdate(rootDoc);
     }
+
+    public abstract void OnDiff(ReadOnlySpan<PathItem> path, Diff diff);
+
+    public abstract void RegisterLinkedDisposable(IDisposable disposable);
+
+    public abstract void ReleaseLinkedDisposables();
 }

@@ -26,9 +26,9 @@ public interface ICanExportSnapshot
 }
 
 /// <summary>
-/// A CRDT document with one root entity.
+/// A CRDT document: changes, imports and exports.
 /// </summary>
-public interface IEntityDocument : ICanExportSnapshot, IDisposable, IAsyncDisposable
+public interface IDocument : ICanExportSnapshot, IDisposable, IAsyncDisposable
 {
     IObservable<(ICanExportSnapshot Document, bool FromLocal)> WhenChangeHappened { get; }
 
@@ -39,7 +39,13 @@ public interface IEntityDocument : ICanExportSnapshot, IDisposable, IAsyncDispos
     void Commit();
 
     void ScheduleDispose();
+}
 
+/// <summary>
+/// A CRDT document with one root entity.
+/// </summary>
+public interface IEntityDocument : IDocument
+{
     void RegisterLinkedDisposable(IDisposable disposable);
 
     void ReleaseLinkedDisposables();

@@ -51,6 +51,8 @@ public interface IInternalTaggedValueFactory<T> : IUnionValueFactory<T> where T 
 
 public interface IInternalValueMapFactory<T> : IUnionValueFactory<T> where T : class;
 
+public interface IValueFactory;
+
 /// <summary>
 /// Creates a document wrapper, fresh for a peer or restored from saved bytes.
 /// </summary>

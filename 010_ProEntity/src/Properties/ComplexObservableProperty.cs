@@ -16,7 +16,7 @@ namespace Pro.Entity.Properties;
 /// Holds a nested entity stored as a child map under the key. It acts as that child's parent,
 /// forwarding its changes upward and running any staged attach step before the next commit.
 /// </summary>
-internal class ComplexObservableProperty<T> : IDisposable, IParent where T : class
+internal class ComplexObservableProperty<T> : IDisposable, IParent, IComplexObservableProperty<T> where T : class
 {
     private readonly Func<LoroMap, IParent?, T> _deserialize;
     private readonly IEntityScheduler _scheduler;

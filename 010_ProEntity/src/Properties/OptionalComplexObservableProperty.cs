@@ -13,7 +13,7 @@ using Index = Pro.Loro.Index;
 
 namespace Pro.Entity.Properties;
 
-internal partial class OptionalComplexObservableProperty<T> : IInternalEntityProperty where T : class
+internal partial class OptionalComplexObservableProperty<T> : IInternalEntityProperty, IParent, IComplexObservableProperty<T?> where T : class
 {
     /// <summary>
     /// Builds child values through the factory's CreateInstance.

@@ -15,7 +15,7 @@ namespace Pro.Entity.Properties;
 /// Property whose stored form is a nested map holding a selection key plus a child entry for the
 /// chosen case; the value is null when no outer map exists or the factory builds nothing.
 /// </summary>
-internal class OptionalUnionObservableProperty<T> : IDisposable where T : class
+internal class OptionalUnionObservableProperty<T> : IDisposable, IParent, IComplexObservableProperty<T?> where T : class
 {
     public OptionalUnionObservableProperty(
         string key,

@@ -12,7 +12,7 @@ namespace Pro.Entity.Properties;
 /// Holds one value stored under a key of a Loro map and republishes it through a behavior subject,
 /// so subscribers get the current value at once and then only real changes.
 /// </summary>
-internal class ValueObservableProperty<T> : IDisposable
+internal class ValueObservableProperty<T> : IDisposable, IObservableProperty<T>
 {
     private LoroMap _map;
     private readonly Func<LoroValue, T> _deserialize;

@@ -1,8 +1,8 @@
 using System;
 using System.Reactive.Disposables;
-using IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using IProPresenterScreen;
-using IProPresenterScreen.Types;
+using static Pro.Entity.IProPresenterScreen.Types;
 using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.Entity.Extensions;

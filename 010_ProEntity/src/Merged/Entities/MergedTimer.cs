@@ -1,7 +1,7 @@
 using System;
-using IProPresenterScreen.Types;
+using static Pro.Entity.IProPresenterScreen.Types;
 using ITimer;
-using ITimer.Types;
+using static Pro.Entity.ITimer.Types;
 using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.Entity.Merged.Properties;

@@ -1,10 +1,10 @@
 using System;
 using System.Reactive.Disposables;
-using IGraphics.Types;
-using IMedia.Types;
-using IProPresenterScreen.Types;
+using static Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IMedia.Types;
+using static Pro.Entity.IProPresenterScreen.Types;
 using IVideoInput;
-using IVideoInput.Types;
+using static Pro.Entity.IVideoInput.Types;
 using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.Entity.Extensions;

@@ -10,7 +10,7 @@ using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Properties;
 using Pro.Entity.Properties;
-using static IRecording.Types;
+using static Pro.Entity.IRecording.Types;
 
 namespace Pro.Entity.Merged.Factory;
 
