@@ -8,6 +8,7 @@ using Pro.Loro;
 using SWM = System.Windows.Media;
 using STJ = System.Text.Json;
 using Pro.Entity.Document;
+using System.Reactive.Linq;
 
 namespace Pro.Entity;
 

@@ -7,6 +7,7 @@ using Pro.Loro;
 
 using SWM = System.Windows.Media;
 using STJ = System.Text.Json;
+using System.Reactive.Linq;
 
 namespace Pro.Entity;
 

@@ -31,7 +31,7 @@ internal static class ColorExtension
     /// <summary>
     /// These keys must stay identical to those read in Deserialize.
     /// </summary>
-    public static Pro.Loro.LoroValue Serialize(Color instance)
+    public static Pro.Loro.LoroValue Serialize(this Color instance)
     {
         return new Pro.Loro.LoroValue.Map(new()
         {

@@ -844,6 +844,12 @@ public partial interface ITimer:IDisposable{
 						return new ITimer.Types.IConfiguration.Types.ITimerType.Countdown(_valuesFactory, _scheduler, map, parent);
 					}
 				}
+
+				partial class TimerTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ITimer.Types.IConfiguration.Types.ITimerType>
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				}
 				public partial interface ITimerTypeCountdownToTime:IDisposable{
 					public partial class Types{
 					}

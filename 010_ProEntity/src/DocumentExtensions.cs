@@ -21,7 +21,7 @@ public static class DocumentExtensions
             .ObserveOn(scheduler.Scheduler)
             .Subscribe(t =>
             {
-                if (t.applyingRemoteChanges == false)
+                if (t.FromLocal)
                 {
                     undoStack.Clear();
                 }

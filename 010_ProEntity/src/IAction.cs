@@ -438,6 +438,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class CaptureActionFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.ICaptureType.Types.ICaptureAction
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region capture actions
 
                 /// <summary>
@@ -1282,6 +1289,13 @@ public partial interface IAction : IDisposable
                         };
                         return new IAction.Types.ICommunicationType.Types.ICommandTypeData.MidiCommand(_valuesFactory,_scheduler,map,parent);
                     }
+                }
+
+                partial class CommandTypeDataFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.ICommunicationType.Types.ICommandTypeData
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
                 }
 
                 #region command type data
@@ -2585,6 +2599,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class MediaTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.IMediaType.Types.IMediaType
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region media types
 
                 /// <summary>
@@ -3709,6 +3730,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class TriggerTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.IPropType.Types.ITriggerType
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region trigger types
 
                 /// <summary>
@@ -4489,6 +4517,13 @@ public partial interface IAction : IDisposable
                         };
                         return new IAction.Types.ISlideType.Types.ISlide.Presentation(_valuesFactory,_scheduler,map,parent);
                     }
+                }
+
+                partial class SlideFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.ISlideType.Types.ISlide
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
                 }
 
                 #region slides
@@ -5734,6 +5769,12 @@ public partial interface IAction : IDisposable
                 return new IActionTypeData.PlaylistItem(_valuesFactory,_scheduler,map,parent);
             }
             #endregion
+        }
+
+        partial class ActionTypeDataFactory : Pro.Entity.Factory.IUnionValueFactory<IActionTypeData>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
         }
 
         /// <summary>

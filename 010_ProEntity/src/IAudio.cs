@@ -1030,9 +1030,9 @@ public partial interface IAudio : IDisposable
     }
 }
 
-public interface IAlignmentGuide : IDisposable
+public partial interface IAlignmentGuide : IDisposable
 {
-    public class Types
+    public partial class Types
     {
         public Types()
         {

@@ -179,6 +179,12 @@ public partial interface IAudioInput
 
 
         }
+
+        partial class SourceFactory : Pro.Entity.Factory.IUnionValueFactory<IAudioInput.Types.ISource>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+        }
     }
 }
 
@@ -807,6 +813,12 @@ public partial interface IAudioInput
 
 
 
+                }
+
+                partial class ModeFactory : Pro.Entity.Factory.IUnionValueFactory<IAudioInput.Types.IBehaviorMode.Types.IMode>
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Pro.Loro.IEntityScheduler _scheduler;
                 }
 
                 public partial interface IMode : IDisposable

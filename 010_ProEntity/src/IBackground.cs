@@ -12,7 +12,7 @@ namespace Pro.Entity
     /// Root of the background record; its fill is a tagged union stored in a synchronized map and
     /// read back through FillFactory.
     /// </summary>
-    public interface IBackground : IDisposable
+    public partial interface IBackground : IDisposable
     {
         /// <summary>
         /// Nested holder for the fill variants and the factory that picks between them.
@@ -74,6 +74,12 @@ namespace Pro.Entity
                     return new Types.IFill.Color(_valuesFactory, _scheduler, map, parent);
                 }
 
+            }
+
+            partial class FillFactory : Pro.Entity.Factory.IUnionValueFactory<IBackground.Types.IFill>
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
             }
 
             /// <summary>

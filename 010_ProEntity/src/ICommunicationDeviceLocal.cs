@@ -76,6 +76,12 @@ public partial interface ICommunicationDeviceLocal : IDisposable
             }
         }
 
+        partial class HardwareTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IHardwareType>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+        }
+
         public partial interface IHardwareType : IDisposable
         {
             internal partial class Serial : IDisposable

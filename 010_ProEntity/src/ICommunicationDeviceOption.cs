@@ -153,6 +153,12 @@ public partial interface ICommunicationDeviceOption : IDisposable
             }
         }
 
+        partial class OptionTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IOptionType>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+        }
+
         public partial interface IOptionType : IDisposable
         {
             internal partial class OesProMode : IDisposable

@@ -792,6 +792,12 @@ public partial interface IEffect : IDisposable
             return new IEffectVariable.Types.IType.Int(_valuesFactory, _scheduler, map, parent);
           }
         }
+
+        partial class TypeFactory : Pro.Entity.Factory.IUnionValueFactory<IEffectVariable.Types.IType>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+        }
         public partial interface IEffectDirection : IDisposable
         {
           public partial class Types { }

@@ -88,8 +88,8 @@ namespace Pro.Entity
                         public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                         {
                             // Forward the diff down to the observable properties.
-                            Saturation_.OnDiff(path: path, diff: diff);
-                            BlurAmount_.OnDiff(path: path, diff: diff);
+                            Saturation_.OnDiff(path, diff: diff);
+                            BlurAmount_.OnDiff(path, diff: diff);
                         }
 
                         public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);

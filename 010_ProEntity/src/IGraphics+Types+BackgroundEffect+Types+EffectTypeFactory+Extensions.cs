@@ -55,6 +55,12 @@ namespace Pro.Entity
                             return new IEffectType.BackgroundBlur(_valuesFactory, _scheduler, map, parent);
                         }
                     }
+
+                    partial class EffectTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IEffectType>
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                    }
                 }
             }
         }

@@ -137,7 +137,7 @@ public partial interface IGraphics : IDisposable
                                             // assigned above, otherwise the property would be
                                             // built over a null map.
                                             _CutOutFill_ =
-                                                new ComplexObservableProperty<ICutOutFill>(
+                                                new ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill>(
                                                     "cut_out_fill",
                                                     LoroMap,
                                                     _valuesFactory,
@@ -189,11 +189,11 @@ public partial interface IGraphics : IDisposable
 
                                         public IObservable<Unit> WhenChangeHappens => _CutOutFill_.WhenChangeHappens;
 
-                                        public IObservable<ICutOutFill> WhenValueChanges => _CutOutFill_.WhenValueChanges;
+                                        public IObservable<global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill> WhenValueChanges => _CutOutFill_.WhenValueChanges;
 
-                                        public ICutOutFill Value => _CutOutFill_.Value;
+                                        public global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill Value => _CutOutFill_.Value;
 
-                                        public void Set(ICutOutFill value)
+                                        public void Set(global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill value)
                                         {
                                             _CutOutFill_.Set(value);
                                         }
@@ -204,14 +204,14 @@ public partial interface IGraphics : IDisposable
                                         private readonly ValuesFactory _valuesFactory;
                                         private readonly IEntityScheduler _scheduler;
                                         private LoroMap _map;
-                                        public ComplexObservableProperty<ICutOutFill> _CutOutFill_;
+                                        public ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill> _CutOutFill_;
                                     }
 
                                     public partial interface ICutOutFill : IEntity
                                     {
-                                        IObservable<ICutOutFill> WhenValueChanges { get; }
-                                        ICutOutFill Value { get; }
-                                        void Set(ICutOutFill value);
+                                        IObservable<global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill> WhenValueChanges { get; }
+                                        global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill Value { get; }
+                                        void Set(global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill value);
                                     }
 
                                     /// <summary>
@@ -268,7 +268,7 @@ public partial interface IGraphics : IDisposable
                                             // Relies on _map being assigned first, since LoroMap
                                             // reads that field.
                                             _MediaFill_ =
-                                                new ComplexObservableProperty<IMediaFill>(
+                                                new ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill>(
                                                     "media_fill",
                                                     LoroMap,
                                                     _valuesFactory,
@@ -313,11 +313,11 @@ public partial interface IGraphics : IDisposable
 
                                         public IObservable<Unit> WhenChangeHappens => _MediaFill_.WhenChangeHappens;
 
-                                        public IObservable<IMediaFill> WhenValueChanges => _MediaFill_.WhenValueChanges;
+                                        public IObservable<global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill> WhenValueChanges => _MediaFill_.WhenValueChanges;
 
-                                        public IMediaFill Value => _MediaFill_.Value;
+                                        public global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill Value => _MediaFill_.Value;
 
-                                        public void Set(IMediaFill value)
+                                        public void Set(global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill value)
                                         {
                                             _MediaFill_.Set(value);
                                         }
@@ -328,14 +328,14 @@ public partial interface IGraphics : IDisposable
                                         private readonly ValuesFactory _valuesFactory;
                                         private readonly IEntityScheduler _scheduler;
                                         private LoroMap _map;
-                                        public ComplexObservableProperty<IMediaFill> _MediaFill_;
+                                        public ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill> _MediaFill_;
                                     }
 
                                     public partial interface IMediaFill : IEntity
                                     {
-                                        IObservable<IMediaFill> WhenValueChanges { get; }
-                                        IMediaFill Value { get; }
-                                        void Set(IMediaFill value);
+                                        IObservable<global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill> WhenValueChanges { get; }
+                                        global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill Value { get; }
+                                        void Set(global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill value);
                                     }
 
 
@@ -393,7 +393,7 @@ public partial interface IGraphics : IDisposable
                                             // Relies on _map being assigned first, since LoroMap
                                             // reads that field.
                                             _BackgroundEffect_ =
-                                                new ComplexObservableProperty<IBackgroundEffect>(
+                                                new ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IBackgroundEffect>(
                                                     "background_effect",
                                                     LoroMap,
                                                     _valuesFactory,
@@ -438,11 +438,11 @@ public partial interface IGraphics : IDisposable
 
                                         public IObservable<Unit> WhenChangeHappens => _BackgroundEffect_.WhenChangeHappens;
 
-                                        public IObservable<IBackgroundEffect> WhenValueChanges => _BackgroundEffect_.WhenValueChanges;
+                                        public IObservable<global::Pro.Entity.IGraphics.Types.IBackgroundEffect> WhenValueChanges => _BackgroundEffect_.WhenValueChanges;
 
-                                        public IBackgroundEffect Value => _BackgroundEffect_.Value;
+                                        public global::Pro.Entity.IGraphics.Types.IBackgroundEffect Value => _BackgroundEffect_.Value;
 
-                                        public void Set(IBackgroundEffect value)
+                                        public void Set(global::Pro.Entity.IGraphics.Types.IBackgroundEffect value)
                                         {
                                             _BackgroundEffect_.Set(value);
                                         }
@@ -453,14 +453,14 @@ public partial interface IGraphics : IDisposable
                                         private readonly ValuesFactory _valuesFactory;
                                         private readonly IEntityScheduler _scheduler;
                                         private LoroMap _map;
-                                        public ComplexObservableProperty<IBackgroundEffect> _BackgroundEffect_;
+                                        public ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IBackgroundEffect> _BackgroundEffect_;
                                     }
 
                                     public partial interface IBackgroundEffect : IEntity
                                     {
-                                        IObservable<IBackgroundEffect> WhenValueChanges { get; }
-                                        IBackgroundEffect Value { get; }
-                                        void Set(IBackgroundEffect value);
+                                        IObservable<global::Pro.Entity.IGraphics.Types.IBackgroundEffect> WhenValueChanges { get; }
+                                        global::Pro.Entity.IGraphics.Types.IBackgroundEffect Value { get; }
+                                        void Set(global::Pro.Entity.IGraphics.Types.IBackgroundEffect value);
                                     }
 
                                     /// <summary>

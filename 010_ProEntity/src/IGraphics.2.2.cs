@@ -610,6 +610,12 @@ public partial interface IGraphics
                                             parent);
                                     }
                                 }
+
+                                partial class AttributeFactory : Pro.Entity.Factory.IUnionValueFactory<IAttribute>
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                }
                             }
                         }
                     }

@@ -59,6 +59,12 @@ namespace Pro.Entity
                             return new IFillType.Color(_valuesFactory, _scheduler, map, parent);
                         }
                     }
+
+                    partial class FillTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IFillType>
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                    }
                 }
             }
         }

@@ -101,9 +101,9 @@ namespace Pro.Entity
                         public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                         {
                             // Forward the diff down to the observable properties.
-                            Color_.OnDiff(path: path, diff: diff);
-                            Position_.OnDiff(path: path, diff: diff);
-                            BlendPoint_.OnDiff(path: path, diff: diff);
+                            Color_.OnDiff(path, diff: diff);
+                            Position_.OnDiff(path, diff: diff);
+                            BlendPoint_.OnDiff(path, diff: diff);
                         }
 
                         public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);

@@ -107,10 +107,10 @@ namespace Pro.Entity
                         public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                         {
                             // Forward the diff down to the observable properties.
-                            Point_.OnDiff(path: path, diff: diff);
-                            Q0_.OnDiff(path: path, diff: diff);
-                            Q1_.OnDiff(path: path, diff: diff);
-                            Curved_.OnDiff(path: path, diff: diff);
+                            Point_.OnDiff(path, diff: diff);
+                            Q0_.OnDiff(path, diff: diff);
+                            Q1_.OnDiff(path, diff: diff);
+                            Curved_.OnDiff(path, diff: diff);
                         }
 
                         public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);

@@ -88,8 +88,8 @@ namespace Pro.Entity
                         public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                         {
                             // Forward the diff down to the observable properties.
-                            Key_.OnDiff(path: path, diff: diff);
-                            ContentType_.OnDiff(path: path, diff: diff);
+                            Key_.OnDiff(path, diff: diff);
+                            ContentType_.OnDiff(path, diff: diff);
                         }
 
                         public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);

@@ -50,6 +50,12 @@ namespace Pro.Entity
                             return new IMask.TextLineMask(_valuesFactory, _scheduler, map, parent);
                         }
                     }
+
+                    partial class MaskFactory : Pro.Entity.Factory.IUnionValueFactory<IMask>
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                    }
                 }
             }
         }

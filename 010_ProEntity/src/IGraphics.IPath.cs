@@ -1,5 +1,6 @@
 using System.Text;
 using Pro.Loro;
+using Pro.Entity.Extensions;
 namespace Pro.Entity;
     public partial interface IGraphics
     {

@@ -2,6 +2,7 @@ using IProperties = Pro.Entity.Properties;
 using ValueFactories = Pro.Entity.Factory;
 using Collections = Pro.Entity.Collections;
 using Pro.Loro;
+using Pro.Entity.Extensions;
 namespace Pro.Entity;
 using IContentType = Pro.Entity.IGraphics.Types.IText.Types.IAlternateText.Types.IContentType;
 
@@ -63,6 +64,12 @@ using IContentType = Pro.Entity.IGraphics.Types.IText.Types.IAlternateText.Types
                     };
                     return new IContentType.PlainText(_valuesFactory, _scheduler, map, parent);
                 }
+            }
+
+            partial class ContentTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IContentType>
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
             } // class ContentTypeFactory
         } // class Types
         } // interface IText.IAlternateText

@@ -2,6 +2,7 @@ using IProperties = Pro.Entity.Properties;
 using ValueFactories = Pro.Entity.Factory;
 using Collections = Pro.Entity.Collections;
 using Pro.Loro;
+using Pro.Entity.Extensions;
 namespace Pro.Entity;
 
     public partial interface IGraphics
@@ -68,6 +69,12 @@ namespace Pro.Entity;
                     };
                     return new IGraphics.Types.IText.Types.IAttributes.Types.IFill.TextSolidFill(_valuesFactory, _scheduler, map, parent);
                 }
+            }
+
+            partial class FillFactory : Pro.Entity.Factory.IUnionValueFactory<IGraphics.Types.IText.Types.IAttributes.Types.IFill>
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
             } // class FillFactory
         } // class Types
         } // interface IText.IAttributes

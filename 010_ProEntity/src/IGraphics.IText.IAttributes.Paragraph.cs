@@ -4,6 +4,7 @@ using Collections = Pro.Entity.Collections;
 using Pro.Entity.Collections;
 using Pro.Entity.Properties;
 using Pro.Loro;
+using System.Reactive.Linq;
 namespace Pro.Entity;
     public partial interface IGraphics
     {

@@ -3,6 +3,7 @@ using ValueFactories = Pro.Entity.Factory;
 using Collections = Pro.Entity.Collections;
 using Pro.Entity.Properties;
 using Pro.Loro;
+using System.Reactive.Linq;
 namespace Pro.Entity;
     public partial interface IGraphics
     {

@@ -484,6 +484,12 @@ public partial interface ILayer : IDisposable
                             }
                         }
 
+                        partial class MatteTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ILayer.Types.IBlending.Types.IMatte.Types.IMatteType>
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly Loro.IEntityScheduler _scheduler;
+                        }
+
                         public partial interface IMatteType : IDisposable
                         {
                             internal partial class Alpha : IDisposable

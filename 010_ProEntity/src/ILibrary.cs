@@ -300,6 +300,12 @@ public partial interface ILibrary : IDisposable
             }
         }
 
+        partial class ChildTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IChildType>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+        }
+
         public partial interface IChildType : IDisposable
         {
             internal partial class LibraryChildren
@@ -340,8 +346,8 @@ public partial interface ILibrary : IDisposable
                     // nullable because the key may be absent.
                     _LibraryChildren_ = new ComplexObservableProperty<ILibrary.Types.ILibraryArray?>(
                         key: "libraryChildren",
-                        parentMap: LoroMap,
-                        valuesFactory: _valuesFactory,
+                        LoroMap,
+                        _valuesFactory,
                         _scheduler,
                         _valuesFactory.ErrorReporter,
                         parent: parent);
@@ -443,8 +449,8 @@ public partial interface ILibrary : IDisposable
                     // nullable because the key may be absent.
                     _LibraryItems_ = new ComplexObservableProperty<ILibrary.Types.ILibraryItems?>(
                         key: "libraryItems",
-                        parentMap: LoroMap,
-                        valuesFactory: _valuesFactory,
+                        LoroMap,
+                        _valuesFactory,
                         _scheduler,
                         _valuesFactory.ErrorReporter,
                         parent: parent);

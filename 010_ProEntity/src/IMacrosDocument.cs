@@ -58,14 +58,14 @@ public partial interface IMacrosDocument : IDisposable
                 _map = values;
                 Uuid_ = new GuidObservableProperty(
     key: "uuid",
-    parentMap: LoroMap,
+    LoroMap,
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);
 
                 Name_ = new StringObservableProperty(
     key: "name",
-    parentMap: LoroMap,
+    LoroMap,
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);
@@ -74,9 +74,9 @@ public partial interface IMacrosDocument : IDisposable
                 // Serialize and Deserialize pair, and the two must stay inverse to each other.
                 Color_ = new AtomicObservableProperty<Color>(
     key: "color",
-    parentMap: LoroMap,
-    constructor: ColorExtension.Deserialize,
-    serializer: ColorExtension.Serialize, 
+    LoroMap,
+    ColorExtension.Deserialize,
+    ColorExtension.Serialize, 
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);
@@ -91,14 +91,14 @@ public partial interface IMacrosDocument : IDisposable
                 
                 TriggerOnStartup_ = new BoolObservableProperty(
     key: "trigger_on_startup",
-    parentMap: LoroMap,
+    LoroMap,
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);
 
                 ImageType_ = new EnumObservableProperty<IMacrosDocument.Types.IMacro.Types.ImageType>(
     key: "image_type",
-    parentMap: LoroMap,
+    LoroMap,
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);
@@ -107,7 +107,7 @@ public partial interface IMacrosDocument : IDisposable
                 // a nullable byte array.
                 ImageData_ = new OptionalBytesObservableProperty(
     key: "image_data",
-    parentMap: LoroMap,
+    LoroMap,
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);
@@ -256,14 +256,14 @@ public partial interface IMacrosDocument : IDisposable
                 _map = values;
                 Uuid_ = new GuidObservableProperty(
     key: "uuid",
-    parentMap: LoroMap,
+    LoroMap,
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);
 
                 Name_ = new StringObservableProperty(
     key: "name",
-    parentMap: LoroMap,
+    LoroMap,
     scheduler: _scheduler, 
     errorReporter: _valuesFactory.ErrorReporter,
     parent);

@@ -2481,6 +2481,12 @@ public partial interface IMedia : IDisposable
             }
         }
 
+        partial class TypePropertiesFactory : Pro.Entity.Factory.IUnionValueFactory<ITypeProperties>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+        }
+
         public partial interface IAudio : IDisposable
         {
             public partial class Types

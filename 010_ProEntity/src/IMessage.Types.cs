@@ -459,8 +459,8 @@ public partial interface IMessage
                             // The nested text token is built by the shared values factory from the
                             // "text" entry.
                             _Text_ = new ComplexObservableProperty<ITokenTypeText>(
-                                fieldName: "text",
-                                valueContainer: LoroMap,
+                                "text",
+                                LoroMap,
                                 valueFactory: _valuesFactory,
                                 scheduler: _scheduler,
                                 errorReporter: _valuesFactory.ErrorReporter,
@@ -591,8 +591,8 @@ public partial interface IMessage
 
                             // The nested timer token is stored under "timer".
                             _Timer_ = new ComplexObservableProperty<ITokenTypeTimer>(
-                                fieldName: "timer",
-                                valueContainer: LoroMap,
+                                "timer",
+                                LoroMap,
                                 valueFactory: _valuesFactory,
                                 scheduler: _scheduler,
                                 errorReporter: _valuesFactory.ErrorReporter,
@@ -710,8 +710,8 @@ public partial interface IMessage
 
                             // The nested clock token is stored under "clock".
                             _Clock_ = new ComplexObservableProperty<ITokenTypeClock>(
-                                fieldName: "clock",
-                                valueContainer: LoroMap,
+                                "clock",
+                                LoroMap,
                                 valueFactory: _valuesFactory,
                                 scheduler: _scheduler,
                                 errorReporter: _valuesFactory.ErrorReporter,
@@ -870,6 +870,12 @@ public partial interface IMessage
                             parent: parent);    
                     }
                 }
+
+                partial class TokenTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IMessage.Types.IToken.Types.ITokenType>
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
                 #endregion
             }
         }
@@ -931,8 +937,8 @@ public partial interface IMessage
                         // "format" is the stored key. The timer value uses the same key with a
                         // different format type.
                         Format_ = new ComplexObservableProperty<IClock.Types.IFormat>(
-                            fieldName: "format",
-                            valueContainer: LoroMap,
+                            "format",
+                            LoroMap,
                             valueFactory: _valuesFactory,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -1160,15 +1166,15 @@ public partial interface IMessage
 
                         // "configuration" and "format" are the stored keys.
                         Configuration_ = new ComplexObservableProperty<ITimer.Types.IConfiguration>(
-                            fieldName: "configuration",
-                            valueContainer: LoroMap,
+                            "configuration",
+                            LoroMap,
                             valueFactory: _valuesFactory,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
                             parent: parent);
                         Format_ = new ComplexObservableProperty<ITimer.Types.IFormat>(
-                            fieldName: "format",
-                            valueContainer: LoroMap,
+                            "format",
+                            LoroMap,
                             valueFactory: _valuesFactory,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -1306,8 +1312,8 @@ public partial interface IMessage
 
                             // The nested text value is stored under "text".
                             _Text_ = new ComplexObservableProperty<ITokenValueText>(
-                                fieldName: "text",
-                                valueContainer: LoroMap,
+                                "text",
+                                LoroMap,
                                 valueFactory: _valuesFactory,
                                 scheduler: _scheduler,
                                 errorReporter: _valuesFactory.ErrorReporter,
@@ -1423,8 +1429,8 @@ public partial interface IMessage
 
                             // The nested timer value is stored under "timer".
                             _Timer_ = new ComplexObservableProperty<ITokenValueTimer>(
-                                fieldName: "timer",
-                                valueContainer: LoroMap,
+                                "timer",
+                                LoroMap,
                                 valueFactory: _valuesFactory,
                                 scheduler: _scheduler,
                                 errorReporter: _valuesFactory.ErrorReporter,
@@ -1540,8 +1546,8 @@ public partial interface IMessage
 
                             // The nested clock value is stored under "clock".
                             _Clock_ = new ComplexObservableProperty<ITokenValueClock>(
-                                fieldName: "clock",
-                                valueContainer: LoroMap,
+                                "clock",
+                                LoroMap,
                                 valueFactory: _valuesFactory,
                                 scheduler: _scheduler,
                                 errorReporter: _valuesFactory.ErrorReporter,
@@ -1695,6 +1701,12 @@ public partial interface IMessage
                             values: map,
                             parent: parent);    
                     }
+                }
+
+                partial class TokenValueTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IMessage.Types.ITokenValue.Types.ITokenValueType>
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
                 }
                 #endregion
             }

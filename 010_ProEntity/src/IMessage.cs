@@ -91,8 +91,8 @@ public partial interface IMessage : IDisposable
                 // The token kind is a tagged union stored under "TokenType". Which concrete kind
                 // gets built is decided by TokenTypeFactory from the tag in the nested map.
                 TokenType_ = new OptionalUnionObservableProperty<IToken.Types.ITokenType>(
-                    fieldName: "TokenType",
-                    valueContainer: LoroMap,
+                    "TokenType",
+                    LoroMap,
                     valueFactory: new IToken.Types.TokenTypeFactory(_valuesFactory, _scheduler),
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
@@ -264,8 +264,8 @@ public partial interface IMessage : IDisposable
                 // A tagged union. The concrete kind is chosen by TokenValueTypeFactory from the
                 // "__tag" entry.
                 TokenValueType_ = new OptionalUnionObservableProperty<ITokenValue.Types.ITokenValueType>(
-                    fieldName: "TokenValueType",
-                    valueContainer: LoroMap,
+                    "TokenValueType",
+                    LoroMap,
                     valueFactory: new ITokenValue.Types.TokenValueTypeFactory(_valuesFactory, _scheduler),
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,

@@ -51,6 +51,12 @@ public partial interface IOutputDisplay : IDisposable
 				return new IHardwareOptions.Blackmagic(_valuesFactory, _scheduler, map, parent!);
 			}
 		}
+
+		partial class HardwareOptionsFactory : Pro.Entity.Factory.IUnionValueFactory<IHardwareOptions>
+		{
+		    private readonly ValuesFactory _valuesFactory;
+		    private readonly IEntityScheduler _scheduler;
+		}
 		internal sealed partial class Blackmagic : IDisposable
 		{
 			public LoroMap LoroMap => _map;
@@ -204,7 +210,7 @@ public partial interface IOutputDisplay : IDisposable
 					_scheduler = scheduler;
 					_map = values;
 
-					_Blackmagic_ = new ComplexObservableProperty<IBlackmagic>("blackmagic", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					_Blackmagic_ = new ComplexObservableProperty<global::Pro.Entity.IOutputDisplay.Types.IBlackmagic>("blackmagic", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 				}
 
 				public void Connect(IParent parent)
@@ -236,11 +242,11 @@ public partial interface IOutputDisplay : IDisposable
 				}
 
 				public IObservable<System.Reactive.Unit> WhenChangeHappens => _Blackmagic_.WhenChangeHappens;
-				public IObservable<IBlackmagic> WhenValueChanges => _Blackmagic_.WhenValueChanges;
+				public IObservable<global::Pro.Entity.IOutputDisplay.Types.IBlackmagic> WhenValueChanges => _Blackmagic_.WhenValueChanges;
 
-				public IBlackmagic Value => _Blackmagic_.Value;
+				public global::Pro.Entity.IOutputDisplay.Types.IBlackmagic Value => _Blackmagic_.Value;
 
-				public void Set(IBlackmagic value) => _Blackmagic_.Set(value);
+				public void Set(global::Pro.Entity.IOutputDisplay.Types.IBlackmagic value) => _Blackmagic_.Set(value);
 
 			}
 
@@ -249,14 +255,14 @@ public partial interface IOutputDisplay : IDisposable
 			    private readonly ValuesFactory _valuesFactory;
 			    private readonly IEntityScheduler _scheduler;
 			    private LoroMap _map;
-			    public ComplexObservableProperty<IBlackmagic> _Blackmagic_;
+			    public ComplexObservableProperty<global::Pro.Entity.IOutputDisplay.Types.IBlackmagic> _Blackmagic_;
 			}
 
 			public partial interface IBlackmagic : IEntity
 			{
-			    IObservable<IBlackmagic> WhenValueChanges { get; }
-			    IBlackmagic Value { get; }
-			    void Set(IBlackmagic value);
+			    IObservable<global::Pro.Entity.IOutputDisplay.Types.IBlackmagic> WhenValueChanges { get; }
+			    global::Pro.Entity.IOutputDisplay.Types.IBlackmagic Value { get; }
+			    void Set(global::Pro.Entity.IOutputDisplay.Types.IBlackmagic value);
 			}
 		}
 	}

@@ -64,8 +64,8 @@ namespace Pro.Entity
 						parent
 					);
 					ImportBehavior_ = new global::Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory.Types.ImportBehavior>(
-						_propertyName: "import_behavior",
-						values: LoroMap,
+						"import_behavior",
+						LoroMap,
 						scheduler: _scheduler,
 						errorReporter: _valuesFactory.ErrorReporter,
 						parent: parent
@@ -174,9 +174,9 @@ namespace Pro.Entity
 					_scheduler = scheduler;
 					_map = values;
 					Playlists_ = new global::Pro.Entity.Collections.MapCollection<global::Pro.Entity.IPlaylist>(
-						values: LoroMap,
-						propertyName: "playlists",
-						factory: _valuesFactory,
+						LoroMap,
+						"playlists",
+						_valuesFactory,
 						scheduler: _scheduler,
 						errorReporter: _valuesFactory.ErrorReporter,
 						parent: parent
@@ -262,9 +262,9 @@ namespace Pro.Entity
 					_scheduler = scheduler;
 					_map = values;
 					Items_ = new global::Pro.Entity.Collections.MapCollection<global::Pro.Entity.IPlaylistItem>(
-						values: LoroMap,
-						propertyName: "items",
-						factory: _valuesFactory,
+						LoroMap,
+						"items",
+						_valuesFactory,
 						scheduler: _scheduler,
 						errorReporter: _valuesFactory.ErrorReporter,
 						parent: parent
@@ -387,6 +387,12 @@ namespace Pro.Entity
 					);
 				}
 			}
+
+			partial class ChildrenTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IChildrenType>
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+			}
 			internal partial class LinkDataFactory
 			{
 				public LinkDataFactory(ValuesFactory valuesFactory, global::Pro.Loro.IEntityScheduler scheduler)
@@ -470,6 +476,12 @@ namespace Pro.Entity
 					);
 				}
 			}
+
+			partial class LinkDataFactory : Pro.Entity.Factory.IUnionValueFactory<ILinkData>
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+			}
 			public partial interface IFolderDirectory : IDisposable
 			{
 				public partial class Types
@@ -515,9 +527,9 @@ namespace Pro.Entity
 						_scheduler = scheduler;
 						_map = values;
 						_Playlists_ = new global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistArray>(
-							_propertyName: "playlists",
-							values: LoroMap,
-							factory: _valuesFactory,
+							"playlists",
+							LoroMap,
+							_valuesFactory,
 							scheduler: _scheduler,
 							errorReporter: _valuesFactory.ErrorReporter,
 							parent: parent
@@ -608,9 +620,9 @@ namespace Pro.Entity
 						_scheduler = scheduler;
 						_map = values;
 						_Items_ = new global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistItems>(
-							_propertyName: "items",
-							values: LoroMap,
-							factory: _valuesFactory,
+							"items",
+							LoroMap,
+							_valuesFactory,
 							scheduler: _scheduler,
 							errorReporter: _valuesFactory.ErrorReporter,
 							parent: parent
@@ -698,9 +710,9 @@ namespace Pro.Entity
 						_scheduler = scheduler;
 						_map = values;
 						_SmartDirectory_ = new global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory>(
-							_propertyName: "smart_directory",
-							values: LoroMap,
-							factory: _valuesFactory,
+							"smart_directory",
+							LoroMap,
+							_valuesFactory,
 							scheduler: _scheduler,
 							errorReporter: _valuesFactory.ErrorReporter,
 							parent: parent
@@ -786,9 +798,9 @@ namespace Pro.Entity
 						_scheduler = scheduler;
 						_map = values;
 						_PcoPlan_ = new global::Pro.Entity.Properties.ComplexObservableProperty<IPlanningCenterPlan>(
-							_propertyName: "pco_plan",
-							values: LoroMap,
-							factory: _valuesFactory,
+							"pco_plan",
+							LoroMap,
+							_valuesFactory,
 							scheduler: _scheduler,
 							errorReporter: _valuesFactory.ErrorReporter,
 							parent: parent
@@ -873,9 +885,9 @@ namespace Pro.Entity
 						_scheduler = scheduler;
 						_map = values;
 						_ProviderInfo_ = new global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IProviderInfo>(
-							_propertyName: "provider_info",
-							values: LoroMap,
-							factory: _valuesFactory,
+							"provider_info",
+							LoroMap,
+							_valuesFactory,
 							scheduler: _scheduler,
 							errorReporter: _valuesFactory.ErrorReporter,
 							parent: parent

@@ -77,6 +77,12 @@ public partial interface IPlaylistItem : System.IDisposable
                 return new IItemType.Header(_valuesFactory, _scheduler, map, parent);
             }
         }
+
+        partial class ItemTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IItemType>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+        }
         public interface IItemType : System.IDisposable
         {
             internal partial class Header : System.IDisposable

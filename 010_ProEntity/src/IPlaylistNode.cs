@@ -438,6 +438,12 @@ public partial interface IPlaylistNode : IDisposable
                 return new IPlaylistNode.Types.IKind.Group(_valuesFactory, _scheduler, map, parent);
             }
         }
+
+        partial class KindFactory : Pro.Entity.Factory.IUnionValueFactory<IPlaylistNode.Types.IKind>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+        }
         #pragma warning restore CS0108 // Member hides inherited member; missing new keyword
         public partial interface IItem: IDisposable{
             public partial class Types {
@@ -496,6 +502,12 @@ public partial interface IPlaylistNode : IDisposable
                         return new IPlaylistNode.Types.IItem.Types.IItemType.Header(_valuesFactory, _scheduler, map, parent);
                     }
                 }
+
+                partial class ItemTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IPlaylistNode.Types.IItem.Types.IItemType>
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Pro.Loro.IEntityScheduler _scheduler;
+                }
             }
         }
 
@@ -550,6 +562,12 @@ public partial interface IPlaylistNode : IDisposable
                         };
                         return new IPlaylistNode.Types.IPlaylist.Types.ILinkData.SmartDirectory(_valuesFactory, _scheduler, map, parent);
                     }
+                }
+
+                partial class LinkDataFactory : Pro.Entity.Factory.IUnionValueFactory<IPlaylistNode.Types.IPlaylist.Types.ILinkData>
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly Pro.Loro.IEntityScheduler _scheduler;
                 }
             }
         }

@@ -774,6 +774,7 @@ public
 
     partial class CueGroupPlacementNode : ICueGroupPlacementNode, Pro.Entity.Properties.IInternalEntity, IInternalTreeNode<IPresentation.Types.ICueGroupPlacementNode>
     {
+        private (GlobalRenamespacingPro_.ITreeNodeContext<IPresentation.Types.ICueGroupPlacementNode> Context, global::Pro.Loro.TreeId Id)? _treeLink;
         private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
         private readonly global::Pro.Loro.IEntityScheduler _scheduler;
         private global::Pro.Loro.LoroMap _map;
@@ -1321,6 +1322,12 @@ public
       }
     }
 
+    partial class SlideShowFactory : Pro.Entity.Factory.IUnionValueFactory<IPresentation.Types.ISlideShow>
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+    }
+
 
     public partial interface ICueGroupPlacementNode : IDisposable
     {
@@ -1644,6 +1651,12 @@ public
               new IPresentation.Types.ICueGroupPlacementNode.Types.IKind.Group(this._valuesFactory,
                 this._scheduler, map, parent);
           }
+        }
+
+        partial class KindFactory : Pro.Entity.Factory.IUnionValueFactory<IPresentation.Types.ICueGroupPlacementNode.Types.IKind>
+        {
+            private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+            private readonly global::Pro.Loro.IEntityScheduler _scheduler;
         }
 
 
@@ -2160,6 +2173,12 @@ public
                   new IPresentation.Types.ITimeline.Types.ICue.Types.ITriggerInfo.CueId(this._valuesFactory,
                     this._scheduler, map, parent);
               }
+            }
+
+            partial class TriggerInfoFactory : Pro.Entity.Factory.IUnionValueFactory<IPresentation.Types.ITimeline.Types.ICue.Types.ITriggerInfo>
+            {
+                private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+                private readonly global::Pro.Loro.IEntityScheduler _scheduler;
             }
 
 

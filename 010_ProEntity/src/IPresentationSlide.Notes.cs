@@ -66,17 +66,17 @@ public partial interface IPresentationSlide : IDisposable
                     _map = values;
 
                     RtfData_ = new OptionalBytesObservableProperty(
-                        serializationKey: "rtf_data",
+                        "rtf_data",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
                     Attributes_ = new OptionalComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes>(
-                        serializationKey: "attributes",
+                        "attributes",
                         map: LoroMap,
-                        valuesFactory: _valuesFactory,
+                        _valuesFactory,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
                     // WhenChangeHappens merges the per-field streams, so one subscription hears an
                     // edit to either the notes text or its formatting.

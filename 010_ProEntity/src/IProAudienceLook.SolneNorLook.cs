@@ -84,75 +84,75 @@ public partial interface IProAudienceLook : IDisposable
                     // Each serialization key is the field's name in the synced map. Renaming a key
                     // would stop it from matching data already written under the old name.
                     SolneNorUuid_ = new GuidObservableProperty(
-                        serializationKey: "solnenor_uuid",
+                        "solnenor_uuid",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
 
                     LiveVideoEnabled_ = new BoolObservableProperty(
-                        serializationKey: "live_video_enabled",
+                        "live_video_enabled",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
 
                     PresentationBackgroundEnabled_ = new BoolObservableProperty(
-                        serializationKey: "presentation_background_enabled",
+                        "presentation_background_enabled",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
 
                     // The template path is stored through UrlExtension's serializer and
                     // deserializer, not as a plain value.
                     TemplateDocumentFilePath_ = new OptionalAtomicObservableProperty<Url>(
-                        serializationKey: "template_document_file_path",
+                        "template_document_file_path",
                         map: LoroMap,
-                        deserialization: UrlExtension.Deserialize,
-                        serialization: UrlExtension.Serialize,
+                        UrlExtension.Deserialize,
+                        UrlExtension.Serialize,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
                     // The template slide and the mask are optional GUIDs and may be null.
                     // SolneNorUuid is a plain Guid, so it has no null value.
                     TemplateSlideUuid_ = new OptionalGuidObservableProperty(
-                        serializationKey: "template_slide_uuid",
+                        "template_slide_uuid",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
 
                     PresentationForegroundEnabled_ = new BoolObservableProperty(
-                        serializationKey: "presentation_foreground_enabled",
+                        "presentation_foreground_enabled",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
                     MaskUuid_ = new OptionalGuidObservableProperty(
-                        serializationKey: "mask_uuid",
+                        "mask_uuid",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
 
                     AnnouncementsEnabled_ = new BoolObservableProperty(
-                        serializationKey: "announcements_enabled",
+                        "announcements_enabled",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
                     PropsLayerEnabled_ = new BoolObservableProperty(
-                        serializationKey: "props_layer_enabled",
+                        "props_layer_enabled",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
                     MessagesLayerEnabled_ = new BoolObservableProperty(
-                        serializationKey: "messages_layer_enabled",
+                        "messages_layer_enabled",
                         map: LoroMap,
                         scheduler: _scheduler,
-                        error_reporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent: parent);
                     _linkedDisposables = [];
                     // All ten change streams are merged, so a subscriber is notified when any

@@ -398,6 +398,12 @@ namespace Pro.Entity
 				}
 			}
 
+			partial class ArrangementFactory : Pro.Entity.Factory.IUnionValueFactory<IArrangement>
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			}
+
 			internal partial class RenderingEnabledOptionalFactory
 			{
 				public RenderingEnabledOptionalFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
@@ -435,6 +441,12 @@ namespace Pro.Entity
 
 					return new IRenderingEnabledOptional.RenderingEnabled(_valuesFactory, _scheduler, map, parent);
 				}
+			}
+
+			partial class RenderingEnabledOptionalFactory : Pro.Entity.Factory.IUnionValueFactory<IRenderingEnabledOptional>
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
 			}
 
 			public partial interface IArrangement : IDisposable

@@ -268,6 +268,12 @@ namespace Pro.Entity
                     return new IAltAudioSource.AudioDevice(_valuesFactory, _scheduler, map, parent);
                 }
             }
+
+            partial class AltAudioSourceFactory : Pro.Entity.Factory.IUnionValueFactory<IAltAudioSource>
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
+            }
         }
     }
 }

@@ -111,11 +111,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _CcliText_.WhenChangeHappens;
 
-                                public IObservable<ICcliText> WhenValueChanges => _CcliText_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICcliText> WhenValueChanges => _CcliText_.WhenValueChanges;
 
-                                public ICcliText Value => _CcliText_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICcliText Value => _CcliText_.Value;
 
-                                public void Set(ICcliText value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICcliText value)
                                 {
                                     _CcliText_.Set(value);
                                 }
@@ -126,14 +126,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<ICcliText> _CcliText_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICcliText> _CcliText_;
                             }
 
                             public partial interface ICcliText : IEntity
                             {
-                                IObservable<ICcliText> WhenValueChanges { get; }
-                                ICcliText Value { get; }
-                                void Set(ICcliText value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICcliText> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICcliText Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICcliText value);
                             }
                         }
                     }

@@ -109,11 +109,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _GroupName_.WhenChangeHappens;
 
-                                public IObservable<IGroupName> WhenValueChanges => _GroupName_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName> WhenValueChanges => _GroupName_.WhenValueChanges;
 
-                                public IGroupName Value => _GroupName_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName Value => _GroupName_.Value;
 
-                                public void Set(IGroupName value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName value)
                                 {
                                     _GroupName_.Set(value);
                                 }
@@ -124,14 +124,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IGroupName> _GroupName_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName> _GroupName_;
                             }
 
                             public partial interface IGroupName : IEntity
                             {
-                                IObservable<IGroupName> WhenValueChanges { get; }
-                                IGroupName Value { get; }
-                                void Set(IGroupName value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName value);
                             }
                         }
                     }

@@ -78,11 +78,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _OutputScreen_.WhenChangeHappens;
 
-                                public IObservable<IOutputScreen> WhenValueChanges => _OutputScreen_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen> WhenValueChanges => _OutputScreen_.WhenValueChanges;
 
-                                public IOutputScreen Value => _OutputScreen_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen Value => _OutputScreen_.Value;
 
-                                public void Set(IOutputScreen value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen value)
                                 {
                                     _OutputScreen_.Set(value);
                                 }
@@ -93,14 +93,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IOutputScreen> _OutputScreen_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen> _OutputScreen_;
                             }
 
                             public partial interface IOutputScreen : IEntity
                             {
-                                IObservable<IOutputScreen> WhenValueChanges { get; }
-                                IOutputScreen Value { get; }
-                                void Set(IOutputScreen value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen value);
                             }
                         }
                     }

@@ -108,11 +108,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _PcoLive_.WhenChangeHappens;
 
-                                public IObservable<IPcoLive> WhenValueChanges => _PcoLive_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive> WhenValueChanges => _PcoLive_.WhenValueChanges;
 
-                                public IPcoLive Value => _PcoLive_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive Value => _PcoLive_.Value;
 
-                                public void Set(IPcoLive value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive value)
                                 {
                                     _PcoLive_.Set(value);
                                 }
@@ -123,14 +123,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IPcoLive> _PcoLive_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive> _PcoLive_;
                             }
 
                             public partial interface IPcoLive : IEntity
                             {
-                                IObservable<IPcoLive> WhenValueChanges { get; }
-                                IPcoLive Value { get; }
-                                void Set(IPcoLive value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive value);
                             }
                         }
                     }

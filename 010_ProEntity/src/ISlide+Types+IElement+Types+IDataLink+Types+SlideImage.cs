@@ -110,11 +110,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _SlideImage_.WhenChangeHappens;
 
-                                public IObservable<ISlideImage> WhenValueChanges => _SlideImage_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage> WhenValueChanges => _SlideImage_.WhenValueChanges;
 
-                                public ISlideImage Value => _SlideImage_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage Value => _SlideImage_.Value;
 
-                                public void Set(ISlideImage value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage value)
                                 {
                                     _SlideImage_.Set(value);
                                 }
@@ -125,14 +125,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<ISlideImage> _SlideImage_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage> _SlideImage_;
                             }
 
                             public partial interface ISlideImage : IEntity
                             {
-                                IObservable<ISlideImage> WhenValueChanges { get; }
-                                ISlideImage Value { get; }
-                                void Set(ISlideImage value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage value);
                             }
                         }
                     }

@@ -110,11 +110,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _StageMessage_.WhenChangeHappens;
 
-                                public IObservable<IStageMessage> WhenValueChanges => _StageMessage_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage> WhenValueChanges => _StageMessage_.WhenValueChanges;
 
-                                public IStageMessage Value => _StageMessage_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage Value => _StageMessage_.Value;
 
-                                public void Set(IStageMessage value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage value)
                                 {
                                     _StageMessage_.Set(value);
                                 }
@@ -125,14 +125,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IStageMessage> _StageMessage_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage> _StageMessage_;
                             }
 
                             public partial interface IStageMessage : IEntity
                             {
-                                IObservable<IStageMessage> WhenValueChanges { get; }
-                                IStageMessage Value { get; }
-                                void Set(IStageMessage value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage value);
                             }
                         }
                     }

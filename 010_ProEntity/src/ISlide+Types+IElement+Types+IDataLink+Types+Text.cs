@@ -111,11 +111,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _SlideText_.WhenChangeHappens;
 
-                                public IObservable<ISlideText> WhenValueChanges => _SlideText_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText> WhenValueChanges => _SlideText_.WhenValueChanges;
 
-                                public ISlideText Value => _SlideText_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText Value => _SlideText_.Value;
 
-                                public void Set(ISlideText value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText value)
                                 {
                                     _SlideText_.Set(value);
                                 }
@@ -126,14 +126,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<ISlideText> _SlideText_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText> _SlideText_;
                             }
 
                             public partial interface ISlideText : IEntity
                             {
-                                IObservable<ISlideText> WhenValueChanges { get; }
-                                ISlideText Value { get; }
-                                void Set(ISlideText value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText value);
                             }
                         }
                     }

@@ -110,11 +110,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _VideoCountdown_.WhenChangeHappens;
 
-                                public IObservable<IVideoCountdown> WhenValueChanges => _VideoCountdown_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown> WhenValueChanges => _VideoCountdown_.WhenValueChanges;
 
-                                public IVideoCountdown Value => _VideoCountdown_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown Value => _VideoCountdown_.Value;
 
-                                public void Set(IVideoCountdown value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown value)
                                 {
                                     _VideoCountdown_.Set(value);
                                 }
@@ -125,14 +125,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IVideoCountdown> _VideoCountdown_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown> _VideoCountdown_;
                             }
 
                             public partial interface IVideoCountdown : IEntity
                             {
-                                IObservable<IVideoCountdown> WhenValueChanges { get; }
-                                IVideoCountdown Value { get; }
-                                void Set(IVideoCountdown value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown value);
                             }
                         }
                     }

@@ -112,11 +112,11 @@ public partial interface ISlide
 
                                 public IObservable<Unit> WhenChangeHappens => _VisibilityLink_.WhenChangeHappens;
 
-                                public IObservable<IVisibilityLink> WhenValueChanges => _VisibilityLink_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink> WhenValueChanges => _VisibilityLink_.WhenValueChanges;
 
-                                public IVisibilityLink Value => _VisibilityLink_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink Value => _VisibilityLink_.Value;
 
-                                public void Set(IVisibilityLink value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink value)
                                 {
                                     _VisibilityLink_.Set(value);
                                 }
@@ -127,14 +127,14 @@ public partial interface ISlide
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IVisibilityLink> _VisibilityLink_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink> _VisibilityLink_;
                             }
 
                             public partial interface IVisibilityLink : IEntity
                             {
-                                IObservable<IVisibilityLink> WhenValueChanges { get; }
-                                IVisibilityLink Value { get; }
-                                void Set(IVisibilityLink value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink value);
                             }
                         }
                     }

@@ -31,7 +31,7 @@ public partial interface ISlide : IDisposable
                                 // above the assignment would hand the properties a null container.
                                 GroupSource_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.GroupSourceType>(
                                     key: "groupSource",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -176,13 +176,13 @@ public partial interface ISlide : IDisposable
                                 // Optional: a missing screen id reads as null.
                                 ScreenId_ = new OptionalGuidObservableProperty(
                                     key: "screen_id",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
                                 ScreenName_ = new OptionalStringObservableProperty(
                                     key: "screen_name",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -292,13 +292,13 @@ public partial interface ISlide : IDisposable
                                 _map = values;
                                 Theme_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive.Types.Theme>(
                                     key: "theme",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
                                 CountdownType_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive.Types.CountdownType>(
                                     key: "countdown_type",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -410,13 +410,13 @@ public partial interface ISlide : IDisposable
                                 _map = values;
                                 Destination_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier.Types.Destination>(
                                     key: "destination",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
                                 Type_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier.Types.Type>(
                                     key: "type",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -424,7 +424,7 @@ public partial interface ISlide : IDisposable
                                 // these types.
                                 Name_ = new StringObservableProperty(
                                     key: "name",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -552,14 +552,14 @@ public partial interface ISlide : IDisposable
                                 // built through the values factory, not read as a plain scalar.
                                 Identifier_ = new ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier>(
                                     key: "identifier",
-                                    loroContainer: LoroMap,
-                                    factory: _valuesFactory,
+                                    LoroMap,
+                                    _valuesFactory,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
                                 ShouldUseMarkerColor_ = new BoolObservableProperty(
                                     key: "should_use_marker_color",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -568,8 +568,8 @@ public partial interface ISlide : IDisposable
                                 // stops existing documents from being read under it.
                                 TextType_ = new OptionalUnionObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType>(
                                     key: "TextType",
-                                    loroContainer: LoroMap,
-                                    factory: new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.TextTypeFactory(
+                                    LoroMap,
+                                    new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.TextTypeFactory(
                                         _valuesFactory, _scheduler),
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
@@ -701,13 +701,13 @@ public partial interface ISlide : IDisposable
                                 _map = values;
                                 PlaylistItemSource_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem.Types.PlaylistItemSourceType>(
                                     key: "playlistItemSource",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
                                 ShowArrangement_ = new BoolObservableProperty(
                                     key: "showArrangement",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -815,7 +815,7 @@ public partial interface ISlide : IDisposable
                                 _map = values;
                                 PresentationSource_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation.Types.PresentationSource>(
                                     key: "presentation_source",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -1004,7 +1004,7 @@ public partial interface ISlide : IDisposable
                                 // change together.
                                 Url_ = new OptionalAtomicObservableProperty<Url>(
                                     key: "url",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     deserialize: UrlExtension.Deserialize,
                                     serialize: UrlExtension.Serialize,
                                     scheduler: _scheduler,
@@ -1012,7 +1012,7 @@ public partial interface ISlide : IDisposable
                                     parent: parent);
                                 Content_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed.Types.ContentType>(
                                     key: "content",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -1020,7 +1020,7 @@ public partial interface ISlide : IDisposable
                                 // string.
                                 TextDelimiter_ = new OptionalStringObservableProperty(
                                     key: "text_delimiter",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -1142,7 +1142,7 @@ public partial interface ISlide : IDisposable
                                 _map = values;
                                 SlideCountSourceType_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount.Types.SlideCountSourceType>(
                                     key: "slideCountSourceType",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);
@@ -1238,7 +1238,7 @@ public partial interface ISlide : IDisposable
                                 // under a SlideImage-specific scope.
                                 SourceSlide_ = new EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.SlideSourceType>(
                                     key: "source_slide",
-                                    loroContainer: LoroMap,
+                                    LoroMap,
                                     scheduler: _scheduler,
                                     errorReporter: _valuesFactory.ErrorReporter,
                                     parent: parent);

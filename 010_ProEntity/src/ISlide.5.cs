@@ -457,6 +457,12 @@ public partial interface ISlide : IDisposable
                                         return new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType.Name(_valuesFactory, _scheduler, map, parent);
                                     }
                                 }
+
+                                partial class TextTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType>
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
+                                }
                             }
                         }
 

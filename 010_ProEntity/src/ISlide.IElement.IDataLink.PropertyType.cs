@@ -1048,6 +1048,12 @@ namespace Pro.Entity {
                                             return new ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.StatusText(_valuesFactory, _scheduler, map, parent);
                                         }
                                     }
+
+                                    partial class TextTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType>
+                                    {
+                                        private readonly ValuesFactory _valuesFactory;
+                                        private readonly IEntityScheduler _scheduler;
+                                    }
                                 }
                             }
                             // Reference: ISlide.IElement.IDataLink.IPlaybackMarkerText

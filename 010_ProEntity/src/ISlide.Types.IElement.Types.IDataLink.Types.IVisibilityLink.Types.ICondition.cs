@@ -3,7 +3,6 @@ using System.Collections.Immutable;
 using System.Reactive;
 using System.Runtime.CompilerServices;
 using Pro.Common;
-using Pro.Common.Data.Meta;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
@@ -1154,6 +1153,12 @@ public partial interface ISlide : IDisposable
                                             }
                                         }
 
+                                        partial class ConditionTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IConditionType>
+                                        {
+                                            private readonly ValuesFactory _valuesFactory;
+                                            private readonly IEntityScheduler _scheduler;
+                                        }
+
                                         public partial interface IAudioCountdownVisibility
                                             : IDisposable
                                         {
@@ -1364,17 +1369,17 @@ public partial interface ISlide : IDisposable
                                                     get { return _ElementVisibility_.WhenChangeHappens; }
                                                 }
 
-                                                public IObservable<IElementVisibility> WhenValueChanges
+                                                public IObservable<ICondition.Types.IElementVisibility> WhenValueChanges
                                                 {
                                                     get { return _ElementVisibility_.WhenValueChanges; }
                                                 }
 
-                                                public IElementVisibility Value
+                                                public ICondition.Types.IElementVisibility Value
                                                 {
                                                     get { return _ElementVisibility_.Value; }
                                                 }
 
-                                                public void Set(IElementVisibility value)
+                                                public void Set(ICondition.Types.IElementVisibility value)
                                                 {
                                                     _ElementVisibility_.Set(value);
                                                 }
@@ -1385,14 +1390,14 @@ public partial interface ISlide : IDisposable
                                                 private readonly ValuesFactory _valuesFactory;
                                                 private readonly IEntityScheduler _scheduler;
                                                 private LoroMap _map;
-                                                public ComplexObservableProperty<IElementVisibility> _ElementVisibility_;
+                                                public ComplexObservableProperty<ICondition.Types.IElementVisibility> _ElementVisibility_;
                                             }
 
                                             public partial interface IElementVisibility : IEntity
                                             {
-                                                IObservable<IElementVisibility> WhenValueChanges { get; }
-                                                IElementVisibility Value { get; }
-                                                void Set(IElementVisibility value);
+                                                IObservable<ICondition.Types.IElementVisibility> WhenValueChanges { get; }
+                                                ICondition.Types.IElementVisibility Value { get; }
+                                                void Set(ICondition.Types.IElementVisibility value);
                                             }
                                             internal partial class TimerVisibility
                                                 : IDisposable
@@ -1480,10 +1485,90 @@ public partial interface ISlide : IDisposable
                                                 private readonly ValuesFactory _valuesFactory;
                                                 private readonly IEntityScheduler _scheduler;
                                                 private LoroMap _map;
+                                                public ComplexObservableProperty<ICondition.Types.ITimerVisibility> _TimerVisibility_;
+
+                                                public void Connect(IParent parent) => _TimerVisibility_.Connect(parent);
+
+                                                public void Dispose()
+                                                {
+                                                    _TimerVisibility_.Dispose();
+                                                    LoroMap.Dispose();
+                                                }
+
+                                                public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff) => _TimerVisibility_.OnDiff(path, diff);
+                                                public void ReleaseLinkedDisposables() => _TimerVisibility_.ReleaseLinkedDisposables();
+                                                public void RegisterLinkedDisposable(IDisposable disposable) => _TimerVisibility_.Value.RegisterLinkedDisposable(disposable);
+                                                public IObservable<Unit> WhenChangeHappens => _TimerVisibility_.WhenChangeHappens;
+                                                public IObservable<ICondition.Types.ITimerVisibility> WhenValueChanges => _TimerVisibility_.WhenValueChanges;
+                                                public ICondition.Types.ITimerVisibility Value => _TimerVisibility_.Value;
+                                                public void Set(ICondition.Types.ITimerVisibility value) => _TimerVisibility_.Set(value);
                                             }
 
                                             public partial interface ITimerVisibility : IEntity
                                             {
+                                                IObservable<ICondition.Types.ITimerVisibility> WhenValueChanges { get; }
+                                                ICondition.Types.ITimerVisibility Value { get; }
+                                                void Set(ICondition.Types.ITimerVisibility value);
+                                            }
+
+                                            internal sealed class VideoCountdownVisibility : TaggedCase<ICondition.Types.IVideoCountdownVisibility>, IVideoCountdownVisibility, IConditionType
+                                            {
+                                                public VideoCountdownVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler) : this(valuesFactory, scheduler, InitializeMap("video_countdown_visibility")) { }
+
+                                                public VideoCountdownVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
+                                                    : base("video_countdown_visibility", valuesFactory, scheduler, values, parent) { }
+                                            }
+
+                                            public partial interface IVideoCountdownVisibility : IEntity
+                                            {
+                                                IObservable<ICondition.Types.IVideoCountdownVisibility> WhenValueChanges { get; }
+                                                ICondition.Types.IVideoCountdownVisibility Value { get; }
+                                                void Set(ICondition.Types.IVideoCountdownVisibility value);
+                                            }
+
+                                            internal sealed class CaptureSessionVisibility : TaggedCase<ICondition.Types.ICaptureSessionVisibility>, ICaptureSessionVisibility, IConditionType
+                                            {
+                                                public CaptureSessionVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler) : this(valuesFactory, scheduler, InitializeMap("capture_session_visibility")) { }
+
+                                                public CaptureSessionVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
+                                                    : base("capture_session_visibility", valuesFactory, scheduler, values, parent) { }
+                                            }
+
+                                            public partial interface ICaptureSessionVisibility : IEntity
+                                            {
+                                                IObservable<ICondition.Types.ICaptureSessionVisibility> WhenValueChanges { get; }
+                                                ICondition.Types.ICaptureSessionVisibility Value { get; }
+                                                void Set(ICondition.Types.ICaptureSessionVisibility value);
+                                            }
+
+                                            internal sealed class VideoInputVisibility : TaggedCase<ICondition.Types.IVideoInputVisibility>, IVideoInputVisibility, IConditionType
+                                            {
+                                                public VideoInputVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler) : this(valuesFactory, scheduler, InitializeMap("video_input_visibility")) { }
+
+                                                public VideoInputVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
+                                                    : base("video_input_visibility", valuesFactory, scheduler, values, parent) { }
+                                            }
+
+                                            public partial interface IVideoInputVisibility : IEntity
+                                            {
+                                                IObservable<ICondition.Types.IVideoInputVisibility> WhenValueChanges { get; }
+                                                ICondition.Types.IVideoInputVisibility Value { get; }
+                                                void Set(ICondition.Types.IVideoInputVisibility value);
+                                            }
+
+                                            internal sealed class AudioCountdownVisibility : TaggedCase<ICondition.Types.IAudioCountdownVisibility>, IAudioCountdownVisibility, IConditionType
+                                            {
+                                                public AudioCountdownVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler) : this(valuesFactory, scheduler, InitializeMap("audio_countdown_visibility")) { }
+
+                                                public AudioCountdownVisibility(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
+                                                    : base("audio_countdown_visibility", valuesFactory, scheduler, values, parent) { }
+                                            }
+
+                                            public partial interface IAudioCountdownVisibility : IEntity
+                                            {
+                                                IObservable<ICondition.Types.IAudioCountdownVisibility> WhenValueChanges { get; }
+                                                ICondition.Types.IAudioCountdownVisibility Value { get; }
+                                                void Set(ICondition.Types.IAudioCountdownVisibility value);
                                             }
                                         }
                                     }

@@ -1,6 +1,3 @@
-using System.Reactive;
-using System.Reactive.Disposables;
-using System.Reactive.Linq;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
@@ -32,7 +29,7 @@ public partial interface ISourceInfo
                 void Set(ISourceInfo.Types.IHlsProperties value);
             }
 
-            internal sealed class File : SourceCase<ISourceInfo.Types.IFileProperties>, IFile
+            internal sealed class File : TaggedCase<ISourceInfo.Types.IFileProperties>, IFile
             {
                 public File(ValuesFactory valuesFactory, IEntityScheduler scheduler) : this(valuesFactory, scheduler, InitializeMap("file")) { }
 
@@ -40,70 +37,12 @@ public partial interface ISourceInfo
                     : base("file", valuesFactory, scheduler, values, parent) { }
             }
 
-            internal sealed class Hls : SourceCase<ISourceInfo.Types.IHlsProperties>, IHls
+            internal sealed class Hls : TaggedCase<ISourceInfo.Types.IHlsProperties>, IHls
             {
                 public Hls(ValuesFactory valuesFactory, IEntityScheduler scheduler) : this(valuesFactory, scheduler, InitializeMap("hls")) { }
 
                 public Hls(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
                     : base("hls", valuesFactory, scheduler, values, parent) { }
-            }
-
-            /// <summary>
-            /// One case of the union: a tagged map holding one entity under the tag's name.
-            /// </summary>
-            internal abstract class SourceCase<T> : IInternalEntity where T : class
-            {
-                private readonly CompositeDisposable _linkedDisposables = new();
-                private readonly ComplexObservableProperty<T> _value;
-                private LoroMap _map;
-
-                protected static LoroMap InitializeMap(string tag)
-                {
-                    var map = new LoroMap();
-                    map.Insert("__tag", tag.ToLoroValueLike());
-                    return map;
-                }
-
-                protected SourceCase(string tag, ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent)
-                {
-                    _map = values;
-                    _value = new ComplexObservableProperty<T>(tag, _map, (IInternalValueFactory<T>)valuesFactory, scheduler, valuesFactory.ErrorReporter, parent);
-                }
-
-                public LoroMap LoroMap => _map;
-                public IObservable<Unit> WhenChangeHappens => _value.WhenChangeHappens;
-                public IObservable<T> WhenValueChanges => _value.WhenValueChanges;
-                public T Value => _value.Value;
-                public void Set(T value) => _value.Set(value);
-
-                public void UpdateMap(LoroMap value)
-                {
-                    _map = value;
-                    _value.UpdateMap(_map);
-                }
-
-                public void UpdateMapOnInternalMapUpdate(LoroMap value)
-                {
-                    _map = value;
-                    _value.UpdateMapOnInternalMapUpdate(_map);
-                }
-
-                public void Connect(IParent parent) => _value.Connect(parent);
-                public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff) => _value.OnDiff(path, diff);
-                public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);
-
-                public void ReleaseLinkedDisposables()
-                {
-                    _linkedDisposables.Dispose();
-                    _value.ReleaseLinkedDisposables();
-                }
-
-                public void Dispose()
-                {
-                    _linkedDisposables.Dispose();
-                    _value.Dispose();
-                    _map.Dispose();
-                }
             }
         }
 

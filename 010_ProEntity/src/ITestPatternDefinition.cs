@@ -70,7 +70,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_map = values;
 		// "value" is the stored key; renaming it breaks reading maps that were already saved.
 		Value_ = new BoolObservableProperty(
-		    TagName: "value",
+		    "value",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -79,9 +79,9 @@ public partial interface ITestPatternDefinition : IDisposable {
 		// Child properties are kept as a keyed collection under "dependent_properties" in this
 		// same map, and each entry is built through the values factory.
 		DependentProperties_ = new MapCollection<ITestPatternDefinition.Types.IProperty> (
-		    map: LoroMap,
-		    keyName: "dependent_properties",
-		    valuesFactory:  _valuesFactory,
+		    LoroMap,
+		    "dependent_properties",
+		    _valuesFactory,
 		    scheduler: _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent: parent
@@ -220,7 +220,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_scheduler = scheduler;
 		_map = values;
 		Value_ = new AtomicObservableProperty<Color>(
-		    TagName: "value",
+		    "value",
 		    map: LoroMap,
 		    ColorExtension.Deserialize,
 		    ColorExtension.Serialize,
@@ -229,7 +229,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		    parent
 		);
 		AllowAlpha_ = new BoolObservableProperty(
-		    TagName: "allow_alpha",
+		    "allow_alpha",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -238,7 +238,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		// The default colours are saved as one array value, so changing a single colour replaces
 		// the whole array.
 		DefaultColors_ = new AtomicArrayObservableProperty<Color>(
-		    TagName: "default_colors",
+		    "default_colors",
 		    map: LoroMap,
 		    ColorExtension.Deserialize,
 		    ColorExtension.Serialize,
@@ -380,35 +380,35 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_scheduler = scheduler;
 		_map = values;
 		Value_ = new DoubleObservableProperty(
-		    TagName: "value",
+		    "value",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		Min_ = new DoubleObservableProperty(
-		    TagName: "min",
+		    "min",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		Max_ = new DoubleObservableProperty(
-		    TagName: "max",
+		    "max",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		Step_ = new DoubleObservableProperty(
-		    TagName: "step",
+		    "step",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		Units_ = new StringObservableProperty(
-		    TagName: "units",
+		    "units",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -417,7 +417,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		// The view type key is "viewType", camel case unlike the other keys, and it must stay
 		// spelled that way to read maps already saved.
 		ViewType_ = new EnumObservableProperty<ITestPatternDefinition.Types.IDoubleProperty.Types.ViewType> (
-		    tagName: "viewType",
+		    "viewType",
 		    LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -566,7 +566,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_scheduler = scheduler;
 		_map = values;
 		Font_ = new AtomicObservableProperty<Font>(
-		    TagName: "font",
+		    "font",
 		    map: LoroMap,
 		    FontExtension.Deserialize,
 		    FontExtension.Serialize,
@@ -683,28 +683,28 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_scheduler = scheduler;
 		_map = values;
 		Value_ = new IntObservableProperty(
-		    TagName: "value",
+		    "value",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		Min_ = new IntObservableProperty(
-		    TagName: "min",
+		    "min",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		Max_ = new IntObservableProperty(
-		    TagName: "max",
+		    "max",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		Units_ = new StringObservableProperty(
-		    TagName: "units",
+		    "units",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -840,7 +840,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_scheduler = scheduler;
 		_map = values;
 		NameLocalizationKey_ = new StringObservableProperty(
-		    TagName: "name_localization_key",
+		    "name_localization_key",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -849,9 +849,9 @@ public partial interface ITestPatternDefinition : IDisposable {
 		// The union is optional, so a property may have no type. Its factory picks a subtype from
 		// the stored tag, and an unknown tag reads as no value.
 		PropertyType_ = new OptionalUnionObservableProperty<ITestPatternDefinition.Types.IProperty.Types.IPropertyType> (
-		    tagName: "PropertyType",
+		    "PropertyType",
 		    LoroMap,
-		    subtypeFactory: new ITestPatternDefinition.Types.IProperty.Types.PropertyTypeFactory(_valuesFactory, _scheduler),
+		    new ITestPatternDefinition.Types.IProperty.Types.PropertyTypeFactory(_valuesFactory, _scheduler),
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
@@ -970,7 +970,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_scheduler = scheduler;
 		_map = values;
 		SelectedIndex_ = new IntObservableProperty(
-		    TagName: "selected_index",
+		    "selected_index",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -978,7 +978,7 @@ public partial interface ITestPatternDefinition : IDisposable {
 		);
 		// The key list is saved as one array value, so changing one key replaces the whole list.
 		ValueLocalizationKeys_ = new StringArrayObservableProperty(
-		    TagName: "value_localization_keys",
+		    "value_localization_keys",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -1095,21 +1095,21 @@ public partial interface ITestPatternDefinition : IDisposable {
 		_scheduler = scheduler;
 		_map = values;
 		Value_ = new StringObservableProperty(
-		    TagName: "value",
+		    "value",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		MinChars_ = new IntObservableProperty(
-		    TagName: "min_chars",
+		    "min_chars",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
 		    parent
 		);
 		MaxChars_ = new IntObservableProperty(
-		    TagName: "max_chars",
+		    "max_chars",
 		    map: LoroMap,
 		    _scheduler,
 		    _valuesFactory.ErrorReporter,
@@ -1286,6 +1286,12 @@ public partial interface ITestPatternDefinition : IDisposable {
                         }
                 
                     }
+
+                    partial class PropertyTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ITestPatternDefinition.Types.IProperty.Types.IPropertyType>
+                    {
+                        private readonly ValuesFactory _valuesFactory;
+                        private readonly IEntityScheduler _scheduler;
+                    }
             public partial interface IPropertyType: IDisposable {
                     internal partial class ColorProperty: IDisposable {
                         public LoroMap LoroMap {
@@ -1333,7 +1339,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                     			// "color_property__3" tag is still read from the "color_property"
                     			// key.
                     			_ColorProperty_ = new ComplexObservableProperty<ITestPatternDefinition.Types.IColorProperty>(
-                    			TagName: "color_property",
+                    			"color_property",
                     			map: LoroMap,
                     			valueFactory:  _valuesFactory,
                     			scheduler: _scheduler,
@@ -1445,7 +1451,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		_scheduler = scheduler;
                     		_map = values;
                     			_DoubleProperty_ = new ComplexObservableProperty<ITestPatternDefinition.Types.IDoubleProperty>(
-                    			TagName: "double_property",
+                    			"double_property",
                     			map: LoroMap,
                     			valueFactory:  _valuesFactory,
                     			scheduler: _scheduler,
@@ -1543,7 +1549,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		_scheduler = scheduler;
                     		_map = values;
                     			_IntProperty_ = new ComplexObservableProperty<ITestPatternDefinition.Types.IIntProperty>(
-                    			TagName: "int_property",
+                    			"int_property",
                     			map: LoroMap,
                     			valueFactory:  _valuesFactory,
                     			scheduler: _scheduler,
@@ -1641,7 +1647,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		_scheduler = scheduler;
                     		_map = values;
                     			_BoolProperty_ = new ComplexObservableProperty<ITestPatternDefinition.Types.IBoolProperty>(
-                    			TagName: "bool_property",
+                    			"bool_property",
                     			map: LoroMap,
                     			valueFactory:  _valuesFactory,
                     			scheduler: _scheduler,
@@ -1739,7 +1745,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		_scheduler = scheduler;
                     		_map = values;
                     			_StringProperty_ = new ComplexObservableProperty<ITestPatternDefinition.Types.IStringProperty>(
-                    			TagName: "string_property",
+                    			"string_property",
                     			map: LoroMap,
                     			valueFactory:  _valuesFactory,
                     			scheduler: _scheduler,
@@ -1837,7 +1843,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		_scheduler = scheduler;
                     		_map = values;
                     			_FontProperty_ = new ComplexObservableProperty<ITestPatternDefinition.Types.IFontProperty>(
-                    			TagName: "font_property",
+                    			"font_property",
                     			map: LoroMap,
                     			valueFactory:  _valuesFactory,
                     			scheduler: _scheduler,
@@ -1935,7 +1941,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                     		_scheduler = scheduler;
                     		_map = values;
                     			_SelectorProperty_ = new ComplexObservableProperty<ITestPatternDefinition.Types.ISelectorProperty>(
-                    			TagName: "selector_property",
+                    			"selector_property",
                     			map: LoroMap,
                     			valueFactory:  _valuesFactory,
                     			scheduler: _scheduler,

@@ -59,13 +59,13 @@ public partial interface ITestPatternDocument : IDisposable
                 _scheduler = scheduler;
                 _map = values;
                 Uuid_ = new(
-                    path: "uuid",
+                    "uuid",
                     LoroMap,
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
                     parent);
                 NameLocalizationKey_ = new(
-                    path: "name_localization_key",
+                    "name_localization_key",
                     LoroMap,
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
@@ -198,31 +198,31 @@ public partial interface ITestPatternDocument : IDisposable
                 _scheduler = scheduler;
                 _map = values;
                 TestPatternId_ = new(
-                    path: "test_pattern_id",
+                    "test_pattern_id",
                     LoroMap,
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
                     parent);
                 DisplayLocation_ = new(
-                    path: "display_location",
+                    "display_location",
                     LoroMap,
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
                     parent);
                 SpecificScreen_ = new(
-                    path: "specific_screen",
+                    "specific_screen",
                     LoroMap,
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
                     parent);
                 IdentifyScreens_ = new(
-                    path: "identify_screens",
+                    "identify_screens",
                     LoroMap,
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
                     parent);
                 LogoType_ = new(
-                    path: "logo_type",
+                    "logo_type",
                     LoroMap,
                     scheduler: _scheduler,
                     errorReporter: _valuesFactory.ErrorReporter,
@@ -230,7 +230,7 @@ public partial interface ITestPatternDocument : IDisposable
                 // The logo location goes through the Url serializers rather than being stored as a
                 // raw value. Any change to how a Url is encoded has to stay readable by peers.
                 UserLogoLocation_ = new(
-                    path: "user_logo_location",
+                    "user_logo_location",
                     LoroMap,
                     deserialize: UrlExtension.Deserialize,
                     serialize: UrlExtension.Serialize,
@@ -367,7 +367,7 @@ public partial interface ITestPatternDocument : IDisposable
                         _scheduler = scheduler;
                         _map = values;
                         Value_ = new(
-                            path: "value",
+                            "value",
                             LoroMap,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -470,7 +470,7 @@ public partial interface ITestPatternDocument : IDisposable
                         // The color is stored through the Color serializers, and peers have to use
                         // the same encoding.
                         Value_ = new(
-                            path: "value",
+                            "value",
                             LoroMap,
                             deserialize: ColorExtension.Deserialize,
                             serialize: ColorExtension.Serialize,
@@ -554,7 +554,7 @@ public partial interface ITestPatternDocument : IDisposable
                         _scheduler = scheduler;
                         _map = values;
                         Value_ = new(
-                            path: "value",
+                            "value",
                             LoroMap,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -638,7 +638,7 @@ public partial interface ITestPatternDocument : IDisposable
                         // The font is stored through the Font serializers, and peers have to use
                         // the same encoding.
                         Value_ = new(
-                            path: "value",
+                            "value",
                             LoroMap,
                             deserialize: FontExtension.Deserialize,
                             serialize: FontExtension.Serialize,
@@ -722,7 +722,7 @@ public partial interface ITestPatternDocument : IDisposable
                         _scheduler = scheduler;
                         _map = values;
                         Value_ = new(
-                            path: "value",
+                            "value",
                             LoroMap,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -804,7 +804,7 @@ public partial interface ITestPatternDocument : IDisposable
                         _scheduler = scheduler;
                         _map = values;
                         Value_ = new(
-                            path: "value",
+                            "value",
                             LoroMap,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -888,7 +888,7 @@ public partial interface ITestPatternDocument : IDisposable
                         // The choice is stored as an int under "value". The shown code does not
                         // check its range against any list of options.
                         Value_ = new(
-                            path: "value",
+                            "value",
                             LoroMap,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -972,7 +972,7 @@ public partial interface ITestPatternDocument : IDisposable
                         _scheduler = scheduler;
                         _map = values;
                         NameLocalizationKey_ = new(
-                            path: "name_localization_key",
+                            "name_localization_key",
                             LoroMap,
                             scheduler: _scheduler,
                             errorReporter: _valuesFactory.ErrorReporter,
@@ -981,7 +981,7 @@ public partial interface ITestPatternDocument : IDisposable
                         // sibling keys are snake_case. Peers locate this field by that exact key,
                         // so renaming it would disconnect existing documents.
                         PropertyType_ = new(
-                            path: "PropertyType",
+                            "PropertyType",
                             LoroMap,
                             new ITestPatternDocument.Types.ITestPatternData.Types.IProperty.Types.PropertyTypeFactory(_valuesFactory, _scheduler),
                             scheduler: _scheduler,
@@ -1106,7 +1106,7 @@ public partial interface ITestPatternDocument : IDisposable
                                     // factory does not implement that interface. The nested value
                                     // lives under the "color_property" key, which is the same
                                     // string as its tag.
-                                    _ColorProperty_ = new(path: "color_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                                    _ColorProperty_ = new("color_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
                                 }
 
                                 public void Connect(IParent parent)
@@ -1210,7 +1210,7 @@ public partial interface ITestPatternDocument : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _DoubleProperty_ = new(path: "double_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                                    _DoubleProperty_ = new("double_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
                                 }
 
                                 public void Connect(IParent parent)
@@ -1308,7 +1308,7 @@ public partial interface ITestPatternDocument : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _IntProperty_ = new(path: "int_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                                    _IntProperty_ = new("int_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
                                 }
 
                                 public void Connect(IParent parent)
@@ -1406,7 +1406,7 @@ public partial interface ITestPatternDocument : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _BoolProperty_ = new(path: "bool_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                                    _BoolProperty_ = new("bool_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
                                 }
 
                                 public void Connect(IParent parent)
@@ -1504,7 +1504,7 @@ public partial interface ITestPatternDocument : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _StringProperty_ = new(path: "string_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                                    _StringProperty_ = new("string_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
                                 }
 
                                 public void Connect(IParent parent)
@@ -1602,7 +1602,7 @@ public partial interface ITestPatternDocument : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _FontProperty_ = new(path: "font_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                                    _FontProperty_ = new("font_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
                                 }
 
                                 public void Connect(IParent parent)
@@ -1700,7 +1700,7 @@ public partial interface ITestPatternDocument : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _SelectorProperty_ = new(path: "selector_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                                    _SelectorProperty_ = new("selector_property", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty>)_valuesFactory, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
                                 }
 
                                 public void Connect(IParent parent)
@@ -1817,6 +1817,12 @@ public partial interface ITestPatternDocument : IDisposable
                                 updatedPreCommitHook = () => { preCommitHook?.Invoke(); map.Insert("__tag", "color_property".ToLoroValueLike()); };
                                 return new Types.IPropertyType.ColorProperty(_valuesFactory, _scheduler, map, parent);
                             }
+                        }
+
+                        partial class PropertyTypeFactory
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
                         }
                     }
                 }

@@ -12,7 +12,7 @@ internal static class LateRead
     /// A read after dispose is only reported, never thrown, so the caller still gets the last
     /// value.
     /// </summary>
-    public static T Report<T>(T value, bool isDisposed, IErrorReporter errorReporter, Type owner, string member)
+    public static T Report<T>(this T value, bool isDisposed, IErrorReporter errorReporter, Type owner, string member)
     {
         if (isDisposed)
         {

@@ -7,6 +7,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Concurrency;
+using Pro.Entity.CrdtKeySerializers;
 
 namespace Pro.Entity
 {

@@ -626,6 +626,7 @@ namespace Pro.Entity {
 
 	partial class PlaylistNode : IPlaylistNode, Pro.Entity.Properties.IInternalEntity, IInternalTreeNode<IPlaylistNode>
 	{
+	    private (ITreeNodeContext<IPlaylistNode> Context, TreeId Id)? _treeLink;
 	    private readonly ValuesFactory _valuesFactory;
 	    private readonly IEntityScheduler _scheduler;
 	    private LoroMap _map;

@@ -1322,6 +1322,12 @@ public partial interface IRecording : IDisposable
 						return new IRecording.Types.IStream.Types.ISource.OutputScreen(_valuesFactory, _scheduler, map, parent);
 					}
 				}
+
+				partial class SourceFactory : Pro.Entity.Factory.IUnionValueFactory<IRecording.Types.IStream.Types.ISource>
+				{
+				    private readonly ValuesFactory _valuesFactory;
+				    private readonly IEntityScheduler _scheduler;
+				}
 				public partial interface ISource : IDisposable
 				{
 					internal partial class OutputScreen : IDisposable
@@ -1472,6 +1478,12 @@ public partial interface IRecording : IDisposable
 								return new IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.Disk(_valuesFactory, _scheduler, map, parent);
 							}
 						}
+
+						partial class DestinationFactory : Pro.Entity.Factory.IUnionValueFactory<IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination>
+						{
+						    private readonly ValuesFactory _valuesFactory;
+						    private readonly IEntityScheduler _scheduler;
+						}
 						public partial interface IDestination : IDisposable
 						{
 							internal partial class Disk : IDisposable
@@ -1617,6 +1629,12 @@ public partial interface IRecording : IDisposable
 
 								return new IRecording.Types.IStream.Types.IDestination.Types.IDestination.Disk(_valuesFactory, _scheduler, map, parent);
 							}
+						}
+
+						partial class DestinationFactory : Pro.Entity.Factory.IUnionValueFactory<IRecording.Types.IStream.Types.IDestination.Types.IDestination>
+						{
+						    private readonly ValuesFactory _valuesFactory;
+						    private readonly IEntityScheduler _scheduler;
 						}
 						internal sealed partial class Almeria : IDisposable
 						{

@@ -291,6 +291,12 @@ public partial interface ISlide : IDisposable
 
                         }
 
+                        partial class PropertyTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IPropertyType>
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly IEntityScheduler _scheduler;
+                        }
+
                         public partial interface IAlternateElementText : IDisposable
                         {
                             public class Types
@@ -563,7 +569,7 @@ public partial interface ISlide : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _TimerText_ = new ComplexObservableProperty<ITimerText>(
+                                    _TimerText_ = new ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText>(
                                         "timer_text", LoroMap, _valuesFactory, _scheduler,
                                         _valuesFactory.ErrorReporter, parent);
                                 }
@@ -603,9 +609,9 @@ public partial interface ISlide : IDisposable
                                 }
 
                                 public IObservable<Unit> WhenChangeHappens => _TimerText_.WhenChangeHappens;
-                                public IObservable<ITimerText> WhenValueChanges => _TimerText_.WhenValueChanges;
-                                public ITimerText Value => _TimerText_.Value;
-                                public void Set(ITimerText value) => _TimerText_.Set(value);
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText> WhenValueChanges => _TimerText_.WhenValueChanges;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText Value => _TimerText_.Value;
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText value) => _TimerText_.Set(value);
                             }
 
                             partial class TimerText : ITimerText, IPropertyType, Pro.Entity.Properties.IInternalEntity
@@ -613,14 +619,14 @@ public partial interface ISlide : IDisposable
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<ITimerText> _TimerText_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText> _TimerText_;
                             }
 
                             public partial interface ITimerText : IEntity
                             {
-                                IObservable<ITimerText> WhenValueChanges { get; }
-                                ITimerText Value { get; }
-                                void Set(ITimerText value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText value);
                             }
 
                             internal partial class ClockText : IDisposable
@@ -668,7 +674,7 @@ public partial interface ISlide : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _ClockText_ = new ComplexObservableProperty<IClockText>(
+                                    _ClockText_ = new ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText>(
                                         "clock_text", LoroMap, _valuesFactory, _scheduler,
                                         _valuesFactory.ErrorReporter, parent);
                                 }
@@ -708,9 +714,9 @@ public partial interface ISlide : IDisposable
                                 }
 
                                 public IObservable<Unit> WhenChangeHappens => _ClockText_.WhenChangeHappens;
-                                public IObservable<IClockText> WhenValueChanges => _ClockText_.WhenValueChanges;
-                                public IClockText Value => _ClockText_.Value;
-                                public void Set(IClockText value) => _ClockText_.Set(value);
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText> WhenValueChanges => _ClockText_.WhenValueChanges;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText Value => _ClockText_.Value;
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText value) => _ClockText_.Set(value);
                             }
 
                             partial class ClockText : IClockText, IPropertyType, Pro.Entity.Properties.IInternalEntity
@@ -718,14 +724,14 @@ public partial interface ISlide : IDisposable
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IClockText> _ClockText_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText> _ClockText_;
                             }
 
                             public partial interface IClockText : IEntity
                             {
-                                IObservable<IClockText> WhenValueChanges { get; }
-                                IClockText Value { get; }
-                                void Set(IClockText value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText value);
                             }
 
                             internal partial class ChordChart : IDisposable
@@ -773,7 +779,7 @@ public partial interface ISlide : IDisposable
                                     _valuesFactory = valuesFactory;
                                     _scheduler = scheduler;
                                     _map = values;
-                                    _ChordChart_ = new ComplexObservableProperty<IChordChart>(
+                                    _ChordChart_ = new ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>(
                                         "chord_chart", LoroMap, _valuesFactory, _scheduler,
                                         _valuesFactory.ErrorReporter, parent);
                                 }
@@ -812,9 +818,9 @@ public partial interface ISlide : IDisposable
                                 }
 
                                 public IObservable<Unit> WhenChangeHappens => _ChordChart_.WhenChangeHappens;
-                                public IObservable<IChordChart> WhenValueChanges => _ChordChart_.WhenValueChanges;
-                                public IChordChart Value => _ChordChart_.Value;
-                                public void Set(IChordChart value) => _ChordChart_.Set(value);
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart> WhenValueChanges => _ChordChart_.WhenValueChanges;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart Value => _ChordChart_.Value;
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart value) => _ChordChart_.Set(value);
                             }
 
                             partial class ChordChart : IChordChart, IPropertyType, Pro.Entity.Properties.IInternalEntity
@@ -822,14 +828,14 @@ public partial interface ISlide : IDisposable
                                 private readonly ValuesFactory _valuesFactory;
                                 private readonly IEntityScheduler _scheduler;
                                 private LoroMap _map;
-                                public ComplexObservableProperty<IChordChart> _ChordChart_;
+                                public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart> _ChordChart_;
                             }
 
                             public partial interface IChordChart : IEntity
                             {
-                                IObservable<IChordChart> WhenValueChanges { get; }
-                                IChordChart Value { get; }
-                                void Set(IChordChart value);
+                                IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart> WhenValueChanges { get; }
+                                global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart Value { get; }
+                                void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart value);
                             }
 
                             internal partial class OutputScreen : IDisposable

@@ -26,7 +26,7 @@ internal static class TimestampExtension
             Seconds: 0L,
             Nanos: 0);
     }
-    public static Pro.Loro.LoroValue Serialize(Timestamp instance)
+    public static Pro.Loro.LoroValue Serialize(this Timestamp instance)
     {
         return new Pro.Loro.LoroValue.Map(new()
         {

@@ -15,6 +15,17 @@ public partial interface IAction
         {
         }
 
+        public enum ActionType
+        {
+            Unknown,
+            Mask,
+            Multiscreen,
+            SocialMedia,
+            ForegroundMedia,
+            BackgroundMedia,
+            ExternalPresentation
+        }
+
         public partial record ClearType
         {
             public partial class Types
@@ -978,6 +989,72 @@ public partial interface ISlide
                                 public enum VisibilityCriterion
                                 {
                                 }
+
+                                public partial interface ICondition
+                                {
+                                    public partial class Types
+                                    {
+                                        public partial interface IAudioCountdownVisibility
+                                        {
+                                            public partial class Types
+                                            {
+                                                public enum AudioCountdownVisibilityCriterion
+                                                {
+                                                }
+                                            }
+                                        }
+
+                                        public partial interface ICaptureSessionVisibility
+                                        {
+                                            public partial class Types
+                                            {
+                                                public enum CaptureSessionVisibilityCriterion
+                                                {
+                                                }
+                                            }
+                                        }
+
+                                        public partial interface IElementVisibility
+                                        {
+                                            public partial class Types
+                                            {
+                                                public enum ElementVisibilityCriterion
+                                                {
+                                                }
+                                            }
+                                        }
+
+                                        public partial interface ITimerVisibility
+                                        {
+                                            public partial class Types
+                                            {
+                                                public enum TimerVisibilityCriterion
+                                                {
+                                                }
+                                            }
+                                        }
+
+                                        public partial interface IVideoCountdownVisibility
+                                        {
+                                            public partial class Types
+                                            {
+                                                public enum VideoCountdownVisibilityCriterion
+                                                {
+                                                }
+                                            }
+                                        }
+
+                                        public partial interface IVideoInputVisibility
+                                        {
+                                            public partial class Types
+                                            {
+                                                public enum VideoInputVisibilityCriterion
+                                                {
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
                             }
                         }
 
@@ -1241,6 +1318,18 @@ public partial interface ILayer
                 {
                 }
             }
+        }
+    }
+}
+
+public partial interface IAlignmentGuide
+{
+    public partial class Types
+    {
+        public enum GuidelineOrientation
+        {
+            Horizontal,
+            Vertical
         }
     }
 }

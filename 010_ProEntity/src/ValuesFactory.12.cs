@@ -99,11 +99,11 @@ namespace Pro.Entity
 
         #region VisibilityLink
 
-        IVisibilityLink IInternalValueFactory<IVisibilityLink>.CreateInstance(LoroMap map, IParent parent)
-            => new VisibilityLink(this, _scheduler, map, parent);
+        IDataLink.Types.IVisibilityLink IInternalValueFactory<IDataLink.Types.IVisibilityLink>.CreateInstance(LoroMap map, IParent parent)
+            => new IDataLink.Types.VisibilityLink(this, _scheduler, map, parent);
 
-        IVisibilityLink IValueFactory<IVisibilityLink>.CreateInstance(LoroMap map)
-            => new VisibilityLink(this, _scheduler, map);
+        IDataLink.Types.IVisibilityLink IValueFactory<IDataLink.Types.IVisibilityLink>.CreateInstance(LoroMap map)
+            => new IDataLink.Types.VisibilityLink(this, _scheduler, map);
 
         #endregion
 

@@ -381,7 +381,7 @@ public partial class ValuesFactory :
     IInternalValueFactory<ITestPatternDocument.Types.ITestPatternData>,
     IInternalValueFactory<ITestPatternDocument.Types.ITestPatternStateData>,
     IInternalValueFactory<ITestPatternDocument>,
-    IInternalValueFactory<IVisibilityLink>,
+    IInternalValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink>,
     IValueFactory<IAction.Types.IAudienceLookType>,
     IValueFactory<IAction.Types.IAudioInputType>,
     IValueFactory<IAction.Types.ICaptureType.Types.ICaptureStart>,
@@ -582,6 +582,6 @@ public partial class ValuesFactory :
     IValueFactory<ITestPatternDocument.Types.ITestPatternData>,
     IValueFactory<ITestPatternDocument.Types.ITestPatternStateData>,
     IValueFactory<ITestPatternDocument>,
-    IValueFactory<IVisibilityLink>
+    IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink>
 {
 }

@@ -831,3 +831,10 @@ public partial class ValuesFactory
         return new IGraphics.Types.IText.Types.CutOutFill(this, _scheduler);
     }
 }
+
+partial class ValuesFactory
+{
+    private readonly IEntityScheduler _scheduler;
+
+    public IErrorReporter ErrorReporter { get; }
+}

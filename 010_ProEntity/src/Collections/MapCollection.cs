@@ -20,7 +20,7 @@ internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, IPa
     public IObservable<Unit> WhenChangeHappens => WhenAnyValueChanges;
     public IObservable<IReadOnlyList<T>> WhenCollectionChanges => _valueSubject;
 
-    public IReadOnlyList<T> Items => Current.Report( _isDisposed, _errorReporter, GetType() );
+    public IReadOnlyList<T> Items => Current.Report( _isDisposed, _errorReporter, GetType(), nameof(Items) );
 
     private IReadOnlyList<T> Current => _stagedReset ?? _values;
 

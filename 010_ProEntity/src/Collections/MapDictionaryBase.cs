@@ -6,6 +6,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Entity.CrdtKeySerializers;
 using Pro.Entity.Extensions;
 using Pro.Loro;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 

@@ -431,3 +431,19 @@ internal abstract partial class ValueCollection<T> : IDisposable, ICollection<T>
         GC.SuppressFinalize(this);
     }
 }
+
+partial class ValueCollection<T>
+{
+    private LoroMap _containingMap;
+    private Func<T, LoroValue> _serialize;
+    private Func<ValueOrContainer, T> _deserialize;
+    private readonly IEntityScheduler _scheduler;
+    private IErrorReporter _errorReporter;
+    private IParent? _parent;
+    private BehaviorSubject<IReadOnlyList<T>> _valueSubject;
+    private LoroMovableList _list;
+    private string _key;
+    private Action? _preCommit;
+    private bool _refused;
+    private bool _isDisposed;
+}

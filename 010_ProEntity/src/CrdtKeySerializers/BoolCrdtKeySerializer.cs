@@ -3,7 +3,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// <summary>
 /// Writes lowercase; parsing with bool.TryParse ignores case, so "True" is also read back as true.
 /// </summary>
-internal sealed class BoolCrdtKeySerializer
+internal sealed class BoolCrdtKeySerializer : Pro.Entity.Collections.ICrdtKeySerializer<bool>
 {
     public string Serialize(bool key) => key ? "true" : "false";
 

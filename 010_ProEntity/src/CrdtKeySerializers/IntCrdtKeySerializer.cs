@@ -2,7 +2,7 @@ using System.Globalization;
 
 namespace Pro.Entity.CrdtKeySerializers;
 
-internal sealed class IntCrdtKeySerializer
+internal sealed class IntCrdtKeySerializer : Pro.Entity.Collections.ICrdtKeySerializer<int>
 {
     /// <summary>
     /// Invariant culture keeps keys identical on every machine, so peers with different locales

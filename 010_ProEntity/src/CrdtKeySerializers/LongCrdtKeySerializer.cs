@@ -2,7 +2,7 @@ using System.Globalization;
 
 namespace Pro.Entity.CrdtKeySerializers;
 
-internal sealed class LongCrdtKeySerializer
+internal sealed class LongCrdtKeySerializer : Pro.Entity.Collections.ICrdtKeySerializer<long>
 {
     /// <summary>
     /// Invariant culture keeps keys identical across peers, whatever the local culture settings.

@@ -1,6 +1,6 @@
 namespace Pro.Entity.CrdtKeySerializers;
 
-internal sealed class StringCrdtKeySerializer
+internal sealed class StringCrdtKeySerializer : Pro.Entity.Collections.ICrdtKeySerializer<string>
 {
     /// <summary>
     /// The key is stored as it is, so every string, including the empty string, can be used as a

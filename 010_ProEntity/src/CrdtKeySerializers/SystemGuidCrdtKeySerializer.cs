@@ -3,7 +3,7 @@ using Pro.Entity.Extensions;
 
 namespace Pro.Entity.CrdtKeySerializers;
 
-internal sealed class SystemGuidCrdtKeySerializer
+internal sealed class SystemGuidCrdtKeySerializer : Pro.Entity.Collections.ICrdtKeySerializer<Guid>
 {
     /// <summary>
     /// Parsing with Guid.TryParse also accepts formats other than the one this serializer writes.

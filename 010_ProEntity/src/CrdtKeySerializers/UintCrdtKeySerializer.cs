@@ -2,7 +2,7 @@ using System.Globalization;
 
 namespace Pro.Entity.CrdtKeySerializers;
 
-internal sealed class UintCrdtKeySerializer
+internal sealed class UintCrdtKeySerializer : Pro.Entity.Collections.ICrdtKeySerializer<uint>
 {
     /// <summary>
     /// Invariant culture keeps keys stable across locales; a negative or overflowing stored key

@@ -2,7 +2,7 @@ using System.Globalization;
 
 namespace Pro.Entity.CrdtKeySerializers;
 
-internal sealed class UlongCrdtKeySerializer
+internal sealed class UlongCrdtKeySerializer : Pro.Entity.Collections.ICrdtKeySerializer<ulong>
 {
     /// <summary>
     /// Invariant culture keeps keys stable across locales; keys above ulong.MaxValue fail to parse.

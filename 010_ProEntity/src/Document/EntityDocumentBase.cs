@@ -25,7 +25,7 @@ internal abstract partial class EntityDocumentBase : Document, IParent
         foreach (var diffEvent in diff.Events)
         {
             var path = diffEvent.Path.AsSpan();
-            if (path.Length > 0 && path[0].Index is Index.Key("root")) // There is a container inside the root container
+            if (path.Length > 0 && path[0].Index is Pro.Loro.Index.Key("root")) // There is a container inside the root container
             {
                 OnDiff(path[1..], diffEvent.Diff);
             }

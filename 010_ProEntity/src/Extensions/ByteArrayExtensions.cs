@@ -4,6 +4,11 @@ namespace Pro.Entity.Extensions;
 
 internal static partial class ByteArrayExtensions
 {
+    /// <summary>
+    /// Nearby local changes within this many seconds are merged into one change.
+    /// </summary>
+    private const long ChangeMergeIntervalSeconds = 1000;
+
     public static LoroValue ToLoroValue(this byte[]? value) =>
         value is null ? new LoroValue.Null() : new LoroValue.Binary(value);
 

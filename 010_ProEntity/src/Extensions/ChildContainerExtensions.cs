@@ -11,6 +11,11 @@ namespace Pro.Entity.Extensions;
 /// </summary>
 internal static partial class ChildContainerExtensions
 {
+    /// <summary>
+    /// The root name prefix Loro gives the containers made by its <c>EnsureMergeable*</c> calls.
+    /// </summary>
+    private const string MergeablePrefix = "\U0001F91D:";
+
     public static void ReportRefusedChild(this IErrorReporter errorReporter, string key)
         => errorReporter.Error(
             "CRDT key '{0}' holds a value of another kind, so the local change was not written.", key);

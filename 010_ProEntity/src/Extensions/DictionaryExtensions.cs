@@ -72,7 +72,7 @@ internal static class DictionaryExtensions
     /// Strips a trailing "__union", or a trailing "__" followed by one or more digits. "name__12"
     /// gives "name", "name__x" and "name__" stay unchanged.
     /// </summary>
-    internal static string LogicalKey(string key)
+    internal static string LogicalKey(this string key)
     {
         // Keep this equivalent to Rust FormData::logical_key.
         if (key.EndsWith("__union", StringComparison.Ordinal))

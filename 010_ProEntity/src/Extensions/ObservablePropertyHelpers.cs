@@ -8,6 +8,16 @@ namespace Pro.Entity.Extensions;
 internal static partial class ObservablePropertyHelpers
 {
     /// <summary>
+    /// Which side of a two-way binding is copying its value to the other.
+    /// </summary>
+    private static class ActiveSide
+    {
+        public const int Idle = 0;
+        public const int First = 1;
+        public const int Second = 2;
+    }
+
+    /// <summary>
     /// Each subscription is tied to its entity's lifetime, so either entity going away ends its
     /// direction of the sync.
     /// </summary>

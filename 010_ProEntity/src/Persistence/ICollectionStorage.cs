@@ -25,6 +25,8 @@ namespace Pro.Entity.Persistence
             {
                 _folder = string.Empty;
             }
+
+            private string _folder;
         }
     }
 }

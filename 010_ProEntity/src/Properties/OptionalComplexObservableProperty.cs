@@ -306,3 +306,18 @@ internal partial class OptionalComplexObservableProperty<T> : IInternalEntityPro
         }
     }
 }
+
+partial class OptionalComplexObservableProperty<T>
+{
+    private LoroMap _map;
+    private Func<LoroMap, IParent, T> _valueFactory;
+    private readonly IEntityScheduler _scheduler;
+    private IErrorReporter _errorReporter;
+    private IParent? _parent;
+    private string _key;
+    private BehaviorSubject<T?> _valueSubject;
+    private BehaviorSubject<Unit> _valueChildSubject;
+    private IDisposable _valueChildSubscription;
+    private Action? _preCommit;
+    private bool _isDisposed;
+}

@@ -8,6 +8,7 @@ using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using Pro.Entity.Collections;
 
 namespace Pro.Entity.Properties;
 
