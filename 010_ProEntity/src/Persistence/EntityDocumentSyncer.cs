@@ -1,6 +1,4 @@
-using Pro.Common.Finalization;
 using Pro.Common.Logging;
-using Pro.Common.Threading;
 using Pro.Entity.Factory;
 
 namespace Pro.Entity.Persistence;
