@@ -24,4 +24,18 @@ public sealed class EntityRecordCaseAttribute : Attribute
     public string? Tag { get; set; }
 
     public string? EntityContainers { get; set; }
+
+    public IEntityRecord.GeneratedRecordMetadataType TextSelectionOptions { get; set; }
+}
+
+/// <summary>
+/// A record kept inside an entity; names how a generated record's metadata is written.
+/// </summary>
+public interface IEntityRecord
+{
+    public enum GeneratedRecordMetadataType
+    {
+        None,
+        Json
+    }
 }

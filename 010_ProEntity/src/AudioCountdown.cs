@@ -162,7 +162,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown> _AudioCountdown_;
                                 }
 
-                                public partial interface IAudioCountdown : IEntity
+                                public partial interface IAudioCountdown : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown Value { get; }

@@ -164,7 +164,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining> _AutoAdvanceTimeRemaining_;
                                 }
 
-                                public partial interface IAutoAdvanceTimeRemaining : IEntity
+                                public partial interface IAutoAdvanceTimeRemaining : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining Value { get; }

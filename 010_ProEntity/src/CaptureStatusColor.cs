@@ -163,7 +163,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor> _CaptureStatusColor_;
                                 }
 
-                                public partial interface ICaptureStatusColor : IEntity
+                                public partial interface ICaptureStatusColor : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor Value { get; }

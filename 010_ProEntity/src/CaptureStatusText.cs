@@ -161,7 +161,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText> _CaptureStatusText_;
                                 }
 
-                                public partial interface ICaptureStatusText : IEntity
+                                public partial interface ICaptureStatusText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText Value { get; }

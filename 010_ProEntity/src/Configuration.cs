@@ -1007,7 +1007,7 @@ public partial interface ITimer:IDisposable{
 					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdown> _Countdown_;
 					}
 
-					public partial interface ICountdown : IEntity
+					public partial interface ICountdown : IEntity, ITimerType, Pro.Entity.Properties.IObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdown>
 					{
 					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeCountdown> WhenValueChanges { get; }
 					    ITimer.Types.IConfiguration.Types.ITimerTypeCountdown Value { get; }
@@ -1159,7 +1159,7 @@ public partial interface ITimer:IDisposable{
 					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime> _CountdownToTime_;
 					}
 
-					public partial interface ICountdownToTime : IEntity
+					public partial interface ICountdownToTime : IEntity, ITimerType, Pro.Entity.Properties.IObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime>
 					{
 					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime> WhenValueChanges { get; }
 					    ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime Value { get; }
@@ -1310,7 +1310,7 @@ public partial interface ITimer:IDisposable{
 					    public ComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime> _ElapsedTime_;
 					}
 
-					public partial interface IElapsedTime : IEntity
+					public partial interface IElapsedTime : IEntity, ITimerType, Pro.Entity.Properties.IObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime>
 					{
 					    IObservable<ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime> WhenValueChanges { get; }
 					    ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime Value { get; }

@@ -120,7 +120,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor> _GroupColor_;
                                 }
 
-                                public partial interface IGroupColor : IEntity
+                                public partial interface IGroupColor : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor Value { get; }

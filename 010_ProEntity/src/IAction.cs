@@ -580,7 +580,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStart> _Start_;
                     }
 
-                    public partial interface IStart : IEntity
+                    public partial interface IStart : IEntity, ICaptureAction, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStart>
                     {
                         IObservable<IAction.Types.ICaptureType.Types.ICaptureStart> WhenValueChanges { get; }
                         IAction.Types.ICaptureType.Types.ICaptureStart Value { get; }
@@ -697,7 +697,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStop> _Stop_;
                     }
 
-                    public partial interface IStop : IEntity
+                    public partial interface IStop : IEntity, ICaptureAction, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStop>
                     {
                         IObservable<IAction.Types.ICaptureType.Types.ICaptureStop> WhenValueChanges { get; }
                         IAction.Types.ICaptureType.Types.ICaptureStop Value { get; }
@@ -1412,7 +1412,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.ICommunicationType.Types.IMidiCommand> _MidiCommand_;
                     }
 
-                    public partial interface IMidiCommand : IEntity
+                    public partial interface IMidiCommand : IEntity, ICommandTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICommunicationType.Types.IMidiCommand>
                     {
                         IObservable<IAction.Types.ICommunicationType.Types.IMidiCommand> WhenValueChanges { get; }
                         IAction.Types.ICommunicationType.Types.IMidiCommand Value { get; }
@@ -2719,7 +2719,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.IMediaType.Types.IAudio> _Audio_;
                     }
 
-                    public partial interface IAudio : IEntity
+                    public partial interface IAudio : IEntity, IMediaType, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMediaType.Types.IAudio>
                     {
                         IObservable<IAction.Types.IMediaType.Types.IAudio> WhenValueChanges { get; }
                         IAction.Types.IMediaType.Types.IAudio Value { get; }
@@ -3850,7 +3850,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.IPropType.Types.IPropTrigger> _Trigger_;
                     }
 
-                    public partial interface ITrigger : IEntity
+                    public partial interface ITrigger : IEntity, ITriggerType, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPropType.Types.IPropTrigger>
                     {
                         IObservable<IAction.Types.IPropType.Types.IPropTrigger> WhenValueChanges { get; }
                         IAction.Types.IPropType.Types.IPropTrigger Value { get; }
@@ -3963,7 +3963,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.IPropType.Types.IPropClear> _Clear_;
                     }
 
-                    public partial interface IClear : IEntity
+                    public partial interface IClear : IEntity, ITriggerType, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPropType.Types.IPropClear>
                     {
                         IObservable<IAction.Types.IPropType.Types.IPropClear> WhenValueChanges { get; }
                         IAction.Types.IPropType.Types.IPropClear Value { get; }
@@ -4638,7 +4638,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IPresentationSlide> _Presentation_;
                     }
 
-                    public partial interface IPresentation : IEntity
+                    public partial interface IPresentation : IEntity, ISlide, Pro.Entity.Properties.IObservableProperty<IPresentationSlide>
                     {
                         IObservable<IPresentationSlide> WhenValueChanges { get; }
                         IPresentationSlide Value { get; }
@@ -4747,7 +4747,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IPropSlide> _Prop_;
                     }
 
-                    public partial interface IProp : IEntity
+                    public partial interface IProp : IEntity, ISlide, Pro.Entity.Properties.IObservableProperty<IPropSlide>
                     {
                         IObservable<IPropSlide> WhenValueChanges { get; }
                         IPropSlide Value { get; }
@@ -5890,7 +5890,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IPlaylistItemType> _PlaylistItem_;
             }
 
-            public partial interface IPlaylistItem : IEntity
+            public partial interface IPlaylistItem : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPlaylistItemType>
             {
                 IObservable<IAction.Types.IPlaylistItemType> WhenValueChanges { get; }
                 IAction.Types.IPlaylistItemType Value { get; }
@@ -6003,7 +6003,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IMediaType> _Media_;
             }
 
-            public partial interface IMedia : IEntity
+            public partial interface IMedia : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMediaType>
             {
                 IObservable<IAction.Types.IMediaType> WhenValueChanges { get; }
                 IAction.Types.IMediaType Value { get; }
@@ -6116,7 +6116,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ISlideType> _Slide_;
             }
 
-            public partial interface ISlide : IEntity
+            public partial interface ISlide : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ISlideType>
             {
                 IObservable<IAction.Types.ISlideType> WhenValueChanges { get; }
                 IAction.Types.ISlideType Value { get; }
@@ -6229,7 +6229,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ITimerType> _Timer_;
             }
 
-            public partial interface ITimer : IEntity
+            public partial interface ITimer : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ITimerType>
             {
                 IObservable<IAction.Types.ITimerType> WhenValueChanges { get; }
                 IAction.Types.ITimerType Value { get; }
@@ -6355,7 +6355,7 @@ public partial interface IAction : IDisposable
                 public AtomicObservableProperty<IAction.Types.ClearType> _Clear_;
             }
 
-            public partial interface IClear : IEntity
+            public partial interface IClear : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ClearType>
             {
                 IObservable<IAction.Types.ClearType> WhenValueChanges { get; }
                 IAction.Types.ClearType Value { get; }
@@ -6468,7 +6468,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IStageLayoutType> _Stage_;
             }
 
-            public partial interface IStage : IEntity
+            public partial interface IStage : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IStageLayoutType>
             {
                 IObservable<IAction.Types.IStageLayoutType> WhenValueChanges { get; }
                 IAction.Types.IStageLayoutType Value { get; }
@@ -6581,7 +6581,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IPropType> _Prop_;
             }
 
-            public partial interface IProp : IEntity
+            public partial interface IProp : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPropType>
             {
                 IObservable<IAction.Types.IPropType> WhenValueChanges { get; }
                 IAction.Types.IPropType Value { get; }
@@ -6694,7 +6694,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IMessageType> _Message_;
             }
 
-            public partial interface IMessage : IEntity
+            public partial interface IMessage : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMessageType>
             {
                 IObservable<IAction.Types.IMessageType> WhenValueChanges { get; }
                 IAction.Types.IMessageType Value { get; }
@@ -6808,7 +6808,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ICommunicationType> _Communication_;
             }
 
-            public partial interface ICommunication : IEntity
+            public partial interface ICommunication : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICommunicationType>
             {
                 IObservable<IAction.Types.ICommunicationType> WhenValueChanges { get; }
                 IAction.Types.ICommunicationType Value { get; }
@@ -6922,7 +6922,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IDocumentType> _PresentationDocument_;
             }
 
-            public partial interface IPresentationDocument : IEntity
+            public partial interface IPresentationDocument : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IDocumentType>
             {
                 IObservable<IAction.Types.IDocumentType> WhenValueChanges { get; }
                 IAction.Types.IDocumentType Value { get; }
@@ -7037,7 +7037,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IExternalPresentationType> _ExternalPresentation_;
             }
 
-            public partial interface IExternalPresentation : IEntity
+            public partial interface IExternalPresentation : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IExternalPresentationType>
             {
                 IObservable<IAction.Types.IExternalPresentationType> WhenValueChanges { get; }
                 IAction.Types.IExternalPresentationType Value { get; }
@@ -7152,7 +7152,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IAudienceLookType> _AudienceLook_;
             }
 
-            public partial interface IAudienceLook : IEntity
+            public partial interface IAudienceLook : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IAudienceLookType>
             {
                 IObservable<IAction.Types.IAudienceLookType> WhenValueChanges { get; }
                 IAction.Types.IAudienceLookType Value { get; }
@@ -7265,7 +7265,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IAudioInputType> _AudioInput_;
             }
 
-            public partial interface IAudioInput : IEntity
+            public partial interface IAudioInput : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IAudioInputType>
             {
                 IObservable<IAction.Types.IAudioInputType> WhenValueChanges { get; }
                 IAction.Types.IAudioInputType Value { get; }
@@ -7380,7 +7380,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ISlideDestinationType> _SlideDestination_;
             }
 
-            public partial interface ISlideDestination : IEntity
+            public partial interface ISlideDestination : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ISlideDestinationType>
             {
                 IObservable<IAction.Types.ISlideDestinationType> WhenValueChanges { get; }
                 IAction.Types.ISlideDestinationType Value { get; }
@@ -7493,7 +7493,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IMacroType> _Macro_;
             }
 
-            public partial interface IMacro : IEntity
+            public partial interface IMacro : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMacroType>
             {
                 IObservable<IAction.Types.IMacroType> WhenValueChanges { get; }
                 IAction.Types.IMacroType Value { get; }
@@ -7606,7 +7606,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IClearGroupType> _ClearGroup_;
             }
 
-            public partial interface IClearGroup : IEntity
+            public partial interface IClearGroup : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IClearGroupType>
             {
                 IObservable<IAction.Types.IClearGroupType> WhenValueChanges { get; }
                 IAction.Types.IClearGroupType Value { get; }
@@ -7722,7 +7722,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ICaptureType> _Capture_;
             }
 
-            public partial interface ICapture : IEntity
+            public partial interface ICapture : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICaptureType>
             {
                 IObservable<IAction.Types.ICaptureType> WhenValueChanges { get; }
                 IAction.Types.ICaptureType Value { get; }

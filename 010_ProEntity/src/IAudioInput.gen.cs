@@ -296,7 +296,7 @@ public partial interface IAudioInput
                 public Pro.Entity.Properties.ComplexObservableProperty<IDigitalAudio.Types.IDevice> _AudioDevice_;
             }
 
-            public partial interface IAudioDevice : IEntity
+            public partial interface IAudioDevice : IEntity, ISource, Pro.Entity.Properties.IObservableProperty<IDigitalAudio.Types.IDevice>
             {
                 IObservable<IDigitalAudio.Types.IDevice> WhenValueChanges { get; }
                 IDigitalAudio.Types.IDevice Value { get; }
@@ -403,7 +403,7 @@ public partial interface IAudioInput
                 public Pro.Entity.Properties.ComplexObservableProperty<IMedia.Types.IVideoDevice> _VideoDevice_;
             }
 
-            public partial interface IVideoDevice : IEntity
+            public partial interface IVideoDevice : IEntity, ISource, Pro.Entity.Properties.IObservableProperty<IMedia.Types.IVideoDevice>
             {
                 IObservable<IMedia.Types.IVideoDevice> WhenValueChanges { get; }
                 IMedia.Types.IVideoDevice Value { get; }
@@ -919,7 +919,7 @@ public partial interface IAudioInput
                         public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOn> _On_;
                     }
 
-                    public partial interface IOn : IEntity
+                    public partial interface IOn : IEntity, IMode, Pro.Entity.Properties.IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOn>
                     {
                         IObservable<IAudioInput.Types.IBehaviorMode.Types.IOn> WhenValueChanges { get; }
                         IAudioInput.Types.IBehaviorMode.Types.IOn Value { get; }
@@ -1020,7 +1020,7 @@ public partial interface IAudioInput
                         public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOff> _Off_;
                     }
 
-                    public partial interface IOff : IEntity
+                    public partial interface IOff : IEntity, IMode, Pro.Entity.Properties.IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOff>
                     {
                         IObservable<IAudioInput.Types.IBehaviorMode.Types.IOff> WhenValueChanges { get; }
                         IAudioInput.Types.IBehaviorMode.Types.IOff Value { get; }
@@ -1121,7 +1121,7 @@ public partial interface IAudioInput
                         public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOn> _AutoOn_;
                     }
 
-                    public partial interface IAutoOn : IEntity
+                    public partial interface IAutoOn : IEntity, IMode, Pro.Entity.Properties.IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOn>
                     {
                         IObservable<IAudioInput.Types.IBehaviorMode.Types.IAutoOn> WhenValueChanges { get; }
                         IAudioInput.Types.IBehaviorMode.Types.IAutoOn Value { get; }
@@ -1222,7 +1222,7 @@ public partial interface IAudioInput
                         public Pro.Entity.Properties.ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOff> _AutoOff_;
                     }
 
-                    public partial interface IAutoOff : IEntity
+                    public partial interface IAutoOff : IEntity, IMode, Pro.Entity.Properties.IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOff>
                     {
                         IObservable<IAudioInput.Types.IBehaviorMode.Types.IAutoOff> WhenValueChanges { get; }
                         IAudioInput.Types.IBehaviorMode.Types.IAutoOff Value { get; }

@@ -202,7 +202,7 @@ namespace Pro.Entity
                     public AtomicObservableProperty<Pro.Entity.Color> _Color_;
                 }
 
-                public partial interface IColor : IEntity
+                public partial interface IColor : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<Pro.Entity.Color>
                 {
                     IObservable<Pro.Entity.Color> WhenValueChanges { get; }
                     Pro.Entity.Color Value { get; }
@@ -316,7 +316,7 @@ namespace Pro.Entity
                     public ComplexObservableProperty<IGraphics.Types.IGradient> _Gradient_;
                 }
 
-                public partial interface IGradient : IEntity
+                public partial interface IGradient : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IGradient>
                 {
                     IObservable<IGraphics.Types.IGradient> WhenValueChanges { get; }
                     IGraphics.Types.IGradient Value { get; }

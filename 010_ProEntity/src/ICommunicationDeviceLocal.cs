@@ -184,7 +184,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.ISerialHardware> _Serial_;
             }
 
-            public partial interface ISerial : IEntity
+            public partial interface ISerial : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware>
             {
                 IObservable<ICommunicationDevice.Types.ISerialHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.ISerialHardware Value { get; }
@@ -281,7 +281,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.ITcpHardware> _TcpNetwork_;
             }
 
-            public partial interface ITcpNetwork : IEntity
+            public partial interface ITcpNetwork : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.ITcpHardware>
             {
                 IObservable<ICommunicationDevice.Types.ITcpHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.ITcpHardware Value { get; }
@@ -375,7 +375,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.IUdpHardware> _UdpNetwork_;
             }
 
-            public partial interface IUdpNetwork : IEntity
+            public partial interface IUdpNetwork : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.IUdpHardware>
             {
                 IObservable<ICommunicationDevice.Types.IUdpHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.IUdpHardware Value { get; }
@@ -469,7 +469,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.IArtnetHardware> _Artnet_;
             }
 
-            public partial interface IArtnet : IEntity
+            public partial interface IArtnet : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.IArtnetHardware>
             {
                 IObservable<ICommunicationDevice.Types.IArtnetHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.IArtnetHardware Value { get; }
@@ -563,7 +563,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.IMidiHardware> _Midi_;
             }
 
-            public partial interface IMidi : IEntity
+            public partial interface IMidi : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.IMidiHardware>
             {
                 IObservable<ICommunicationDevice.Types.IMidiHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.IMidiHardware Value { get; }

@@ -251,7 +251,7 @@ public partial interface ICommunicationDeviceOption : IDisposable
                 public ComplexObservableProperty<ICommunicationDeviceOption.Types.IOesProMode> _OesProMode_;
             }
 
-            public partial interface IOesProMode : IEntity
+            public partial interface IOesProMode : IEntity, IOptionType, Pro.Entity.Properties.IObservableProperty<ICommunicationDeviceOption.Types.IOesProMode>
             {
                 IObservable<ICommunicationDeviceOption.Types.IOesProMode> WhenValueChanges { get; }
                 ICommunicationDeviceOption.Types.IOesProMode Value { get; }

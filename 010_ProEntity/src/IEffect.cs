@@ -868,7 +868,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectInt> _Int_;
           }
 
-          public partial interface IInt : IEntity
+          public partial interface IInt : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectInt>
           {
               System.IObservable<IEffectVariable.Types.IEffectInt> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectInt Value { get; }
@@ -926,7 +926,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectFloat> _Float_;
           }
 
-          public partial interface IFloat : IEntity
+          public partial interface IFloat : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectFloat>
           {
               System.IObservable<IEffectVariable.Types.IEffectFloat> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectFloat Value { get; }
@@ -984,7 +984,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectColor> _Color_;
           }
 
-          public partial interface IColor : IEntity
+          public partial interface IColor : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectColor>
           {
               System.IObservable<IEffectVariable.Types.IEffectColor> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectColor Value { get; }
@@ -1042,7 +1042,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectDirection> _Direction_;
           }
 
-          public partial interface IDirection : IEntity
+          public partial interface IDirection : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectDirection>
           {
               System.IObservable<IEffectVariable.Types.IEffectDirection> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectDirection Value { get; }
@@ -1100,7 +1100,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectDouble> _Double_;
           }
 
-          public partial interface IDouble : IEntity
+          public partial interface IDouble : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectDouble>
           {
               System.IObservable<IEffectVariable.Types.IEffectDouble> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectDouble Value { get; }
@@ -1158,7 +1158,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectGrouping> _Grouping_;
           }
 
-          public partial interface IGrouping : IEntity
+          public partial interface IGrouping : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectGrouping>
           {
               System.IObservable<IEffectVariable.Types.IEffectGrouping> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectGrouping Value { get; }
@@ -1216,7 +1216,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectMotion> _Motion_;
           }
 
-          public partial interface IMotion : IEntity
+          public partial interface IMotion : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectMotion>
           {
               System.IObservable<IEffectVariable.Types.IEffectMotion> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectMotion Value { get; }
@@ -1274,7 +1274,7 @@ public partial interface IEffect : IDisposable
               public Properties.ComplexObservableProperty<IEffectVariable.Types.IEffectMotionStyle> _MotionStyle_;
           }
 
-          public partial interface IMotionStyle : IEntity
+          public partial interface IMotionStyle : IEntity, IType, Pro.Entity.Properties.IObservableProperty<IEffectVariable.Types.IEffectMotionStyle>
           {
               System.IObservable<IEffectVariable.Types.IEffectMotionStyle> WhenValueChanges { get; }
               IEffectVariable.Types.IEffectMotionStyle Value { get; }

@@ -207,7 +207,7 @@ public partial interface IGraphics : IDisposable
                                         public ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill> _CutOutFill_;
                                     }
 
-                                    public partial interface ICutOutFill : IEntity
+                                    public partial interface ICutOutFill : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill>
                                     {
                                         IObservable<global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill> WhenValueChanges { get; }
                                         global::Pro.Entity.IGraphics.Types.IText.Types.ICutOutFill Value { get; }
@@ -331,7 +331,7 @@ public partial interface IGraphics : IDisposable
                                         public ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill> _MediaFill_;
                                     }
 
-                                    public partial interface IMediaFill : IEntity
+                                    public partial interface IMediaFill : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill>
                                     {
                                         IObservable<global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill> WhenValueChanges { get; }
                                         global::Pro.Entity.IGraphics.Types.IText.Types.IMediaFill Value { get; }
@@ -456,7 +456,7 @@ public partial interface IGraphics : IDisposable
                                         public ComplexObservableProperty<global::Pro.Entity.IGraphics.Types.IBackgroundEffect> _BackgroundEffect_;
                                     }
 
-                                    public partial interface IBackgroundEffect : IEntity
+                                    public partial interface IBackgroundEffect : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IGraphics.Types.IBackgroundEffect>
                                     {
                                         IObservable<global::Pro.Entity.IGraphics.Types.IBackgroundEffect> WhenValueChanges { get; }
                                         global::Pro.Entity.IGraphics.Types.IBackgroundEffect Value { get; }
@@ -590,7 +590,7 @@ public partial interface IGraphics : IDisposable
                                         public AtomicObservableProperty<Font> _OriginalFont_;
                                     }
 
-                                    public partial interface IOriginalFont : IEntity
+                                    public partial interface IOriginalFont : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<Font>
                                     {
                                         IObservable<Font> WhenValueChanges { get; }
                                         Font Value { get; }

@@ -106,7 +106,7 @@ public partial interface IGraphics
                                         public EnumObservableProperty<IText.Types.IAttributes.Types.Capitalization> _Capitalization_;
                                     }
 
-                                    public partial interface ICapitalization : IEntity
+                                    public partial interface ICapitalization : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<IText.Types.IAttributes.Types.Capitalization>
                                     {
                                         IObservable<IText.Types.IAttributes.Types.Capitalization> WhenValueChanges { get; }
                                         IText.Types.IAttributes.Types.Capitalization Value { get; }
@@ -193,7 +193,7 @@ public partial interface IGraphics
                                         public DoubleObservableProperty _OriginalFontSize_;
                                     }
 
-                                    public partial interface IOriginalFontSize : IEntity
+                                    public partial interface IOriginalFontSize : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<double>
                                     {
                                         IObservable<double> WhenValueChanges { get; }
                                         double Value { get; }
@@ -280,7 +280,7 @@ public partial interface IGraphics
                                         public DoubleObservableProperty _FontScaleFactor_;
                                     }
 
-                                    public partial interface IFontScaleFactor : IEntity
+                                    public partial interface IFontScaleFactor : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<double>
                                     {
                                         IObservable<double> WhenValueChanges { get; }
                                         double Value { get; }
@@ -366,7 +366,7 @@ public partial interface IGraphics
                                         public ComplexObservableProperty<IText.Types.IGradientFill> _TextGradientFill_;
                                     }
 
-                                    public partial interface ITextGradientFill : IEntity
+                                    public partial interface ITextGradientFill : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<IText.Types.IGradientFill>
                                     {
                                         IObservable<IText.Types.IGradientFill> WhenValueChanges { get; }
                                         IText.Types.IGradientFill Value { get; }
@@ -456,7 +456,7 @@ public partial interface IGraphics
                                         public BoolObservableProperty _ShouldPreserveForegroundColor_;
                                     }
 
-                                    public partial interface IShouldPreserveForegroundColor : IEntity
+                                    public partial interface IShouldPreserveForegroundColor : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<bool>
                                     {
                                         IObservable<bool> WhenValueChanges { get; }
                                         bool Value { get; }
@@ -525,7 +525,7 @@ public partial interface IGraphics
                                         public StringObservableProperty _Chord_;
                                     }
 
-                                    public partial interface IChord : IEntity
+                                    public partial interface IChord : IEntity, IAttribute, Pro.Entity.Properties.IObservableProperty<string>
                                     {
                                         IObservable<string> WhenValueChanges { get; }
                                         string Value { get; }

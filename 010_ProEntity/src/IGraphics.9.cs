@@ -160,7 +160,7 @@ namespace Pro.Entity
                                     public Pro.Entity.Properties.StringObservableProperty _PlainText_;
                                 }
 
-                                public partial interface IPlainText : IEntity
+                                public partial interface IPlainText : IEntity, IContentType, Pro.Entity.Properties.IObservableProperty<System.String>
                                 {
                                     System.IObservable<System.String> WhenValueChanges { get; }
                                     System.String Value { get; }
@@ -242,7 +242,7 @@ namespace Pro.Entity
                                     public Pro.Entity.Properties.AtomicObservableProperty<Color> _TextSolidFill_;
                                 }
 
-                                public partial interface ITextSolidFill : IEntity
+                                public partial interface ITextSolidFill : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<Color>
                                 {
                                     System.IObservable<Color> WhenValueChanges { get; }
                                     Color Value { get; }
@@ -298,7 +298,7 @@ namespace Pro.Entity
                                     public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IText.Types.IGradientFill> _TextGradientFill_;
                                 }
 
-                                public partial interface ITextGradientFill : IEntity
+                                public partial interface ITextGradientFill : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IText.Types.IGradientFill>
                                 {
                                     System.IObservable< IGraphics.Types.IText.Types.IGradientFill> WhenValueChanges { get; }
                                     IGraphics.Types.IText.Types.IGradientFill Value { get; }
@@ -340,7 +340,7 @@ namespace Pro.Entity
                                     public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IText.Types.ICutOutFill> _CutOutFill_;
                                 }
 
-                                public partial interface ICutOutFill : IEntity
+                                public partial interface ICutOutFill : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IText.Types.ICutOutFill>
                                 {
                                     System.IObservable< IGraphics.Types.IText.Types.ICutOutFill> WhenValueChanges { get; }
                                     IGraphics.Types.IText.Types.ICutOutFill Value { get; }
@@ -382,7 +382,7 @@ namespace Pro.Entity
                                     public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IText.Types.IMediaFill> _MediaFill_;
                                 }
 
-                                public partial interface IMediaFill : IEntity
+                                public partial interface IMediaFill : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IText.Types.IMediaFill>
                                 {
                                     System.IObservable< IGraphics.Types.IText.Types.IMediaFill> WhenValueChanges { get; }
                                     IGraphics.Types.IText.Types.IMediaFill Value { get; }
@@ -424,7 +424,7 @@ namespace Pro.Entity
                                     public Pro.Entity.Properties.ComplexObservableProperty< IGraphics.Types.IBackgroundEffect> _BackgroundEffect_;
                                 }
 
-                                public partial interface IBackgroundEffect : IEntity
+                                public partial interface IBackgroundEffect : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IBackgroundEffect>
                                 {
                                     System.IObservable< IGraphics.Types.IBackgroundEffect> WhenValueChanges { get; }
                                     IGraphics.Types.IBackgroundEffect Value { get; }

@@ -106,7 +106,7 @@ public partial interface IGraphics : IDisposable {
                         public ComplexObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert> _BackgroundInvert_;
                     }
 
-                    public partial interface IBackgroundInvert : IEntity
+                    public partial interface IBackgroundInvert : IEntity, IEffectType, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert>
                     {
                         IObservable<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert> WhenValueChanges { get; }
                         IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert Value { get; }

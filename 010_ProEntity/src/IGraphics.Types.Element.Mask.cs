@@ -120,7 +120,7 @@ public partial interface IGraphics : IDisposable {
                         public ComplexObservableProperty<IGraphics.Types.IText.Types.ILineFillMask> _TextLineMask_;
                     }
 
-                    public partial interface ITextLineMask : IEntity
+                    public partial interface ITextLineMask : IEntity, IMask, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IText.Types.ILineFillMask>
                     {
                         IObservable<IGraphics.Types.IText.Types.ILineFillMask> WhenValueChanges { get; }
                         IGraphics.Types.IText.Types.ILineFillMask Value { get; }

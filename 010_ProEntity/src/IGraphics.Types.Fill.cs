@@ -121,7 +121,7 @@ public partial interface IGraphics : IDisposable {
                         public AtomicObservableProperty<Pro.Entity.Color> _Color_;
                     }
 
-                    public partial interface IColor : IEntity
+                    public partial interface IColor : IEntity, IFillType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.Color>
                     {
                         IObservable<Pro.Entity.Color> WhenValueChanges { get; }
                         Pro.Entity.Color Value { get; }
@@ -219,7 +219,7 @@ public partial interface IGraphics : IDisposable {
                         public ComplexObservableProperty<IGraphics.Types.IGradient> _Gradient_;
                     }
 
-                    public partial interface IGradient : IEntity
+                    public partial interface IGradient : IEntity, IFillType, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IGradient>
                     {
                         IObservable<IGraphics.Types.IGradient> WhenValueChanges { get; }
                         IGraphics.Types.IGradient Value { get; }
@@ -318,7 +318,7 @@ public partial interface IGraphics : IDisposable {
                         public ComplexObservableProperty<Pro.Entity.IMedia> _Media_;
                     }
 
-                    public partial interface IMedia : IEntity
+                    public partial interface IMedia : IEntity, IFillType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.IMedia>
                     {
                         IObservable<Pro.Entity.IMedia> WhenValueChanges { get; }
                         Pro.Entity.IMedia Value { get; }
@@ -418,7 +418,7 @@ public partial interface IGraphics : IDisposable {
                         public ComplexObservableProperty<IGraphics.Types.IBackgroundEffect> _BackgroundEffect_;
                     }
 
-                    public partial interface IBackgroundEffect : IEntity
+                    public partial interface IBackgroundEffect : IEntity, IFillType, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IBackgroundEffect>
                     {
                         IObservable<IGraphics.Types.IBackgroundEffect> WhenValueChanges { get; }
                         IGraphics.Types.IBackgroundEffect Value { get; }

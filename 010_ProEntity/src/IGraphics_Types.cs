@@ -1018,7 +1018,7 @@ public partial interface IGraphics : IDisposable
                         public ComplexObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur> _BackgroundBlur_;
                     }
 
-                    public partial interface IBackgroundBlur : IEntity
+                    public partial interface IBackgroundBlur : IEntity, IEffectType, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur>
                     {
                         System.IObservable<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur> WhenValueChanges { get; }
                         IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur Value { get; }

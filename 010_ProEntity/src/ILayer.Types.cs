@@ -566,7 +566,7 @@ public partial interface ILayer : IDisposable
                                 public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha> _Alpha_;
                             }
 
-                            public partial interface IAlpha : IEntity
+                            public partial interface IAlpha : IEntity, IMatteType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha>
                             {
                                 IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha> WhenValueChanges { get; }
                                 Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha Value { get; }
@@ -638,7 +638,7 @@ public partial interface ILayer : IDisposable
                                 public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma> _Luma_;
                             }
 
-                            public partial interface ILuma : IEntity
+                            public partial interface ILuma : IEntity, IMatteType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma>
                             {
                                 IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma> WhenValueChanges { get; }
                                 Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma Value { get; }
@@ -710,7 +710,7 @@ public partial interface ILayer : IDisposable
                                 public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite> _White_;
                             }
 
-                            public partial interface IWhite : IEntity
+                            public partial interface IWhite : IEntity, IMatteType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite>
                             {
                                 IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite> WhenValueChanges { get; }
                                 Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite Value { get; }

@@ -404,7 +404,7 @@ public partial interface ILibrary : IDisposable
                 public ComplexObservableProperty<ILibrary.Types.ILibraryArray?> _LibraryChildren_;
             }
 
-            public partial interface ILibraryChildren : IEntity
+            public partial interface ILibraryChildren : IEntity, IChildType, Pro.Entity.Properties.IObservableProperty<ILibrary.Types.ILibraryArray?>
             {
                 IObservable<ILibrary.Types.ILibraryArray?> WhenValueChanges { get; }
                 ILibrary.Types.ILibraryArray? Value { get; }
@@ -504,7 +504,7 @@ public partial interface ILibrary : IDisposable
                 public ComplexObservableProperty<ILibrary.Types.ILibraryItems?> _LibraryItems_;
             }
 
-            public partial interface ILibraryItems : IEntity
+            public partial interface ILibraryItems : IEntity, IChildType, Pro.Entity.Properties.IObservableProperty<ILibrary.Types.ILibraryItems?>
             {
                 IObservable<ILibrary.Types.ILibraryItems?> WhenValueChanges { get; }
                 ILibrary.Types.ILibraryItems? Value { get; }

@@ -3063,7 +3063,7 @@ public partial interface IMedia : IDisposable
                 public ComplexObservableProperty<IMedia.Types.IAudioTypeProperties> _Audio_;
             }
 
-            public partial interface IAudio : IEntity
+            public partial interface IAudio : IEntity, ITypeProperties, Pro.Entity.Properties.IObservableProperty<IMedia.Types.IAudioTypeProperties>
             {
                 IObservable<IMedia.Types.IAudioTypeProperties> WhenValueChanges { get; }
                 IMedia.Types.IAudioTypeProperties Value { get; }
@@ -3177,7 +3177,7 @@ public partial interface IMedia : IDisposable
                 public ComplexObservableProperty<IMedia.Types.IImageTypeProperties> _Image_;
             }
 
-            public partial interface IImage : IEntity
+            public partial interface IImage : IEntity, ITypeProperties, Pro.Entity.Properties.IObservableProperty<IMedia.Types.IImageTypeProperties>
             {
                 IObservable<IMedia.Types.IImageTypeProperties> WhenValueChanges { get; }
                 IMedia.Types.IImageTypeProperties Value { get; }
@@ -3291,7 +3291,7 @@ public partial interface IMedia : IDisposable
                 public ComplexObservableProperty<IMedia.Types.IVideoTypeProperties> _Video_;
             }
 
-            public partial interface IVideo : IEntity
+            public partial interface IVideo : IEntity, ITypeProperties, Pro.Entity.Properties.IObservableProperty<IMedia.Types.IVideoTypeProperties>
             {
                 IObservable<IMedia.Types.IVideoTypeProperties> WhenValueChanges { get; }
                 IMedia.Types.IVideoTypeProperties Value { get; }
@@ -3405,7 +3405,7 @@ public partial interface IMedia : IDisposable
                 public ComplexObservableProperty<IMedia.Types.ILiveVideoTypeProperties> _LiveVideo_;
             }
 
-            public partial interface ILiveVideo : IEntity
+            public partial interface ILiveVideo : IEntity, ITypeProperties, Pro.Entity.Properties.IObservableProperty<IMedia.Types.ILiveVideoTypeProperties>
             {
                 IObservable<IMedia.Types.ILiveVideoTypeProperties> WhenValueChanges { get; }
                 IMedia.Types.ILiveVideoTypeProperties Value { get; }
@@ -3519,7 +3519,7 @@ public partial interface IMedia : IDisposable
                 public ComplexObservableProperty<IMedia.Types.IWebContentTypeProperties> _WebContent_;
             }
 
-            public partial interface IWebContent : IEntity
+            public partial interface IWebContent : IEntity, ITypeProperties, Pro.Entity.Properties.IObservableProperty<IMedia.Types.IWebContentTypeProperties>
             {
                 IObservable<IMedia.Types.IWebContentTypeProperties> WhenValueChanges { get; }
                 IMedia.Types.IWebContentTypeProperties Value { get; }
@@ -3633,7 +3633,7 @@ public partial interface IMedia : IDisposable
                 public ComplexObservableProperty<IMedia.Types.IHlsStreamTypeProperties> _HlsStream_;
             }
 
-            public partial interface IHlsStream : IEntity
+            public partial interface IHlsStream : IEntity, ITypeProperties, Pro.Entity.Properties.IObservableProperty<IMedia.Types.IHlsStreamTypeProperties>
             {
                 IObservable<IMedia.Types.IHlsStreamTypeProperties> WhenValueChanges { get; }
                 IMedia.Types.IHlsStreamTypeProperties Value { get; }

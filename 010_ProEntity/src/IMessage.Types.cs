@@ -524,7 +524,7 @@ public partial interface IMessage
                         public ComplexObservableProperty<ITokenTypeText> _Text_;
                     }
 
-                    public partial interface IText : IEntity
+                    public partial interface IText : IEntity, ITokenType, Pro.Entity.Properties.IObservableProperty<IMessage.Types.IToken.Types.ITokenTypeText>
                     {
                         IObservable<IMessage.Types.IToken.Types.ITokenTypeText> WhenValueChanges { get; }
                         IMessage.Types.IToken.Types.ITokenTypeText Value { get; }
@@ -644,7 +644,7 @@ public partial interface IMessage
                         public ComplexObservableProperty<ITokenTypeTimer> _Timer_;
                     }
 
-                    public partial interface ITimer : IEntity
+                    public partial interface ITimer : IEntity, ITokenType, Pro.Entity.Properties.IObservableProperty<IMessage.Types.IToken.Types.ITokenTypeTimer>
                     {
                         IObservable<IMessage.Types.IToken.Types.ITokenTypeTimer> WhenValueChanges { get; }
                         IMessage.Types.IToken.Types.ITokenTypeTimer Value { get; }
@@ -763,7 +763,7 @@ public partial interface IMessage
                         public ComplexObservableProperty<ITokenTypeClock> _Clock_;
                     }
 
-                    public partial interface IClock : IEntity
+                    public partial interface IClock : IEntity, ITokenType, Pro.Entity.Properties.IObservableProperty<IMessage.Types.IToken.Types.ITokenTypeClock>
                     {
                         IObservable<IMessage.Types.IToken.Types.ITokenTypeClock> WhenValueChanges { get; }
                         IMessage.Types.IToken.Types.ITokenTypeClock Value { get; }
@@ -1365,7 +1365,7 @@ public partial interface IMessage
                         public ComplexObservableProperty<ITokenValueText> _Text_;
                     }
 
-                    public partial interface IText : IEntity
+                    public partial interface IText : IEntity, ITokenValueType, Pro.Entity.Properties.IObservableProperty<IMessage.Types.ITokenValue.Types.ITokenValueText>
                     {
                         IObservable<IMessage.Types.ITokenValue.Types.ITokenValueText> WhenValueChanges { get; }
                         IMessage.Types.ITokenValue.Types.ITokenValueText Value { get; }
@@ -1482,7 +1482,7 @@ public partial interface IMessage
                         public ComplexObservableProperty<ITokenValueTimer> _Timer_;
                     }
 
-                    public partial interface ITimer : IEntity
+                    public partial interface ITimer : IEntity, ITokenValueType, Pro.Entity.Properties.IObservableProperty<IMessage.Types.ITokenValue.Types.ITokenValueTimer>
                     {
                         IObservable<IMessage.Types.ITokenValue.Types.ITokenValueTimer> WhenValueChanges { get; }
                         IMessage.Types.ITokenValue.Types.ITokenValueTimer Value { get; }
@@ -1599,7 +1599,7 @@ public partial interface IMessage
                         public ComplexObservableProperty<ITokenValueClock> _Clock_;
                     }
 
-                    public partial interface IClock : IEntity
+                    public partial interface IClock : IEntity, ITokenValueType, Pro.Entity.Properties.IObservableProperty<IMessage.Types.ITokenValue.Types.ITokenValueClock>
                     {
                         IObservable<IMessage.Types.ITokenValue.Types.ITokenValueClock> WhenValueChanges { get; }
                         IMessage.Types.ITokenValue.Types.ITokenValueClock Value { get; }

@@ -258,7 +258,7 @@ public partial interface IOutputDisplay : IDisposable
 			    public ComplexObservableProperty<global::Pro.Entity.IOutputDisplay.Types.IBlackmagic> _Blackmagic_;
 			}
 
-			public partial interface IBlackmagic : IEntity
+			public partial interface IBlackmagic : IEntity, IHardwareOptions, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IOutputDisplay.Types.IBlackmagic>
 			{
 			    IObservable<global::Pro.Entity.IOutputDisplay.Types.IBlackmagic> WhenValueChanges { get; }
 			    global::Pro.Entity.IOutputDisplay.Types.IBlackmagic Value { get; }

@@ -25,9 +25,9 @@ public interface IWithChangeHappened
 }
 
 /// <summary>
-/// Every entity: it reports its changes and keeps subscriptions that live as long as it does.
+/// Every entity: it keeps subscriptions that live as long as it does.
 /// </summary>
-public interface IEntity : IWithChangeHappened, IDisposable
+public interface IEntity : IDisposable
 {
     void RegisterLinkedDisposable(IDisposable disposable);
 }

@@ -581,7 +581,7 @@ namespace Pro.Entity
 				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistArray> _Playlists_;
 				}
 
-				public partial interface IPlaylists : IEntity
+				public partial interface IPlaylists : IEntity, IChildrenType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistArray>
 				{
 				    IObservable<global::Pro.Entity.IPlaylist.Types.IPlaylistArray> WhenValueChanges { get; }
 				    global::Pro.Entity.IPlaylist.Types.IPlaylistArray Value { get; }
@@ -669,7 +669,7 @@ namespace Pro.Entity
 				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistItems> _Items_;
 				}
 
-				public partial interface IItems : IEntity
+				public partial interface IItems : IEntity, IChildrenType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylist.Types.IPlaylistItems>
 				{
 				    IObservable<global::Pro.Entity.IPlaylist.Types.IPlaylistItems> WhenValueChanges { get; }
 				    global::Pro.Entity.IPlaylist.Types.IPlaylistItems Value { get; }
@@ -760,7 +760,7 @@ namespace Pro.Entity
 				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory> _SmartDirectory_;
 				}
 
-				public partial interface ISmartDirectory : IEntity
+				public partial interface ISmartDirectory : IEntity, ILinkData, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory>
 				{
 				    IObservable<global::Pro.Entity.IPlaylist.Types.IFolderDirectory> WhenValueChanges { get; }
 				    global::Pro.Entity.IPlaylist.Types.IFolderDirectory Value { get; }
@@ -847,7 +847,7 @@ namespace Pro.Entity
 				    public global::Pro.Entity.Properties.ComplexObservableProperty<IPlanningCenterPlan> _PcoPlan_;
 				}
 
-				public partial interface IPcoPlan : IEntity
+				public partial interface IPcoPlan : IEntity, ILinkData, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlanningCenterPlan>
 				{
 				    IObservable<global::Pro.Entity.IPlanningCenterPlan> WhenValueChanges { get; }
 				    global::Pro.Entity.IPlanningCenterPlan Value { get; }
@@ -934,7 +934,7 @@ namespace Pro.Entity
 				    public global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IProviderInfo> _ProviderInfo_;
 				}
 
-				public partial interface IProviderInfo : IEntity
+				public partial interface IProviderInfo : IEntity, ILinkData, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IProviderInfo>
 				{
 				    IObservable<global::Pro.Entity.IProviderInfo> WhenValueChanges { get; }
 				    global::Pro.Entity.IProviderInfo Value { get; }

@@ -207,7 +207,7 @@ public partial interface IPlaylistItem : System.IDisposable
                 public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IHeader> _Header_;
             }
 
-            public partial interface IHeader : IEntity
+            public partial interface IHeader : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IHeader>
             {
                 IObservable<global::Pro.Entity.IPlaylistItem.Types.IHeader> WhenValueChanges { get; }
                 global::Pro.Entity.IPlaylistItem.Types.IHeader Value { get; }
@@ -294,7 +294,7 @@ public partial interface IPlaylistItem : System.IDisposable
                 public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPresentation> _Presentation_;
             }
 
-            public partial interface IPresentation : IEntity
+            public partial interface IPresentation : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPresentation>
             {
                 IObservable<global::Pro.Entity.IPlaylistItem.Types.IPresentation> WhenValueChanges { get; }
                 global::Pro.Entity.IPlaylistItem.Types.IPresentation Value { get; }
@@ -380,7 +380,7 @@ public partial interface IPlaylistItem : System.IDisposable
                 public ComplexObservableProperty<global::Pro.Entity.ICue> _Cue_;
             }
 
-            public partial interface ICue : IEntity
+            public partial interface ICue : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ICue>
             {
                 IObservable<global::Pro.Entity.ICue> WhenValueChanges { get; }
                 global::Pro.Entity.ICue Value { get; }
@@ -465,7 +465,7 @@ public partial interface IPlaylistItem : System.IDisposable
                 public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter> _PlanningCenter_;
             }
 
-            public partial interface IPlanningCenter : IEntity
+            public partial interface IPlanningCenter : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter>
             {
                 IObservable<global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter> WhenValueChanges { get; }
                 global::Pro.Entity.IPlaylistItem.Types.IPlanningCenter Value { get; }
@@ -550,7 +550,7 @@ public partial interface IPlaylistItem : System.IDisposable
                 public ComplexObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPlaceholder> _Placeholder_;
             }
 
-            public partial interface IPlaceholder : IEntity
+            public partial interface IPlaceholder : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IPlaylistItem.Types.IPlaceholder>
             {
                 IObservable<global::Pro.Entity.IPlaylistItem.Types.IPlaceholder> WhenValueChanges { get; }
                 global::Pro.Entity.IPlaylistItem.Types.IPlaceholder Value { get; }

@@ -703,7 +703,7 @@ public void Set( IPlaylistNode.Types.IGroup value )
                 public ComplexObservableProperty<IPlaylistNode.Types.IGroup> _Group_;
             }
 
-            public partial interface IGroup : IEntity
+            public partial interface IGroup : IEntity, IKind, Pro.Entity.Properties.IObservableProperty<IPlaylistNode.Types.IGroup>
             {
                 IObservable<IPlaylistNode.Types.IGroup> WhenValueChanges { get; }
                 IPlaylistNode.Types.IGroup Value { get; }
@@ -822,7 +822,7 @@ public void Set( IPlaylistNode.Types.IPlaylist value )
                 public ComplexObservableProperty<IPlaylistNode.Types.IPlaylist> _Playlist_;
             }
 
-            public partial interface IPlaylist : IEntity
+            public partial interface IPlaylist : IEntity, IKind, Pro.Entity.Properties.IObservableProperty<IPlaylistNode.Types.IPlaylist>
             {
                 IObservable<IPlaylistNode.Types.IPlaylist> WhenValueChanges { get; }
                 IPlaylistNode.Types.IPlaylist Value { get; }
@@ -936,7 +936,7 @@ public void Set( IPlaylistNode.Types.IItem value )
                 public ComplexObservableProperty<IPlaylistNode.Types.IItem> _Item_;
             }
 
-            public partial interface IItem : IEntity
+            public partial interface IItem : IEntity, IKind, Pro.Entity.Properties.IObservableProperty<IPlaylistNode.Types.IItem>
             {
                 IObservable<IPlaylistNode.Types.IItem> WhenValueChanges { get; }
                 IPlaylistNode.Types.IItem Value { get; }
@@ -1056,7 +1056,7 @@ public void Set( Pro.Entity.ICue value )
                         public ComplexObservableProperty<Pro.Entity.ICue> _Cue_;
                     }
 
-                    public partial interface ICue : IEntity
+                    public partial interface ICue : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.ICue>
                     {
                         IObservable<Pro.Entity.ICue> WhenValueChanges { get; }
                         Pro.Entity.ICue Value { get; }
@@ -1165,7 +1165,7 @@ public void Set( IPlaylistItem.Types.IHeader value )
                         public ComplexObservableProperty<IPlaylistItem.Types.IHeader> _Header_;
                     }
 
-                    public partial interface IHeader : IEntity
+                    public partial interface IHeader : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<IPlaylistItem.Types.IHeader>
                     {
                         IObservable<IPlaylistItem.Types.IHeader> WhenValueChanges { get; }
                         IPlaylistItem.Types.IHeader Value { get; }
@@ -1273,7 +1273,7 @@ public void Set( IPlaylistItem.Types.IPlanningCenter value )
                         public ComplexObservableProperty<IPlaylistItem.Types.IPlanningCenter> _PlanningCenter_;
                     }
 
-                    public partial interface IPlanningCenter : IEntity
+                    public partial interface IPlanningCenter : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<IPlaylistItem.Types.IPlanningCenter>
                     {
                         IObservable<IPlaylistItem.Types.IPlanningCenter> WhenValueChanges { get; }
                         IPlaylistItem.Types.IPlanningCenter Value { get; }
@@ -1381,7 +1381,7 @@ public void Set( IPlaylistItem.Types.IPlaceholder value )
                         public ComplexObservableProperty<IPlaylistItem.Types.IPlaceholder> _Placeholder_;
                     }
 
-                    public partial interface IPlaceholder : IEntity
+                    public partial interface IPlaceholder : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<IPlaylistItem.Types.IPlaceholder>
                     {
                         IObservable<IPlaylistItem.Types.IPlaceholder> WhenValueChanges { get; }
                         IPlaylistItem.Types.IPlaceholder Value { get; }
@@ -1489,7 +1489,7 @@ public void Set( IPlaylistItem.Types.IPresentation value )
                         public ComplexObservableProperty<IPlaylistItem.Types.IPresentation> _Presentation_;
                     }
 
-                    public partial interface IPresentation : IEntity
+                    public partial interface IPresentation : IEntity, IItemType, Pro.Entity.Properties.IObservableProperty<IPlaylistItem.Types.IPresentation>
                     {
                         IObservable<IPlaylistItem.Types.IPresentation> WhenValueChanges { get; }
                         IPlaylistItem.Types.IPresentation Value { get; }
@@ -1609,7 +1609,7 @@ public void Set( Pro.Entity.IPlanningCenterPlan value )
                         public ComplexObservableProperty<Pro.Entity.IPlanningCenterPlan> _PcoPlan_;
                     }
 
-                    public partial interface IPcoPlan : IEntity
+                    public partial interface IPcoPlan : IEntity, ILinkData, Pro.Entity.Properties.IObservableProperty<Pro.Entity.IPlanningCenterPlan>
                     {
                         IObservable<Pro.Entity.IPlanningCenterPlan> WhenValueChanges { get; }
                         Pro.Entity.IPlanningCenterPlan Value { get; }
@@ -1717,7 +1717,7 @@ public void Set( Pro.Entity.IProviderInfo value )
                         public ComplexObservableProperty<Pro.Entity.IProviderInfo> _ProviderInfo_;
                     }
 
-                    public partial interface IProviderInfo : IEntity
+                    public partial interface IProviderInfo : IEntity, ILinkData, Pro.Entity.Properties.IObservableProperty<Pro.Entity.IProviderInfo>
                     {
                         IObservable<Pro.Entity.IProviderInfo> WhenValueChanges { get; }
                         Pro.Entity.IProviderInfo Value { get; }
@@ -1826,7 +1826,7 @@ public void Set( Pro.Entity.IPlaylist.Types.IFolderDirectory value )
                         public ComplexObservableProperty<Pro.Entity.IPlaylist.Types.IFolderDirectory> _SmartDirectory_;
                     }
 
-                    public partial interface ISmartDirectory : IEntity
+                    public partial interface ISmartDirectory : IEntity, ILinkData, Pro.Entity.Properties.IObservableProperty<Pro.Entity.IPlaylist.Types.IFolderDirectory>
                     {
                         IObservable<Pro.Entity.IPlaylist.Types.IFolderDirectory> WhenValueChanges { get; }
                         Pro.Entity.IPlaylist.Types.IFolderDirectory Value { get; }

@@ -1797,7 +1797,7 @@ public
               public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode> _Group_;
           }
 
-          public partial interface IGroup : IEntity
+          public partial interface IGroup : IEntity, IKind, Pro.Entity.Properties.IObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode>
           {
               IObservable<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode> WhenValueChanges { get; }
               IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode Value { get; }
@@ -1933,7 +1933,7 @@ public
               public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode> _Cue_;
           }
 
-          public partial interface ICue : IEntity
+          public partial interface ICue : IEntity, IKind, Pro.Entity.Properties.IObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode>
           {
               IObservable<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode> WhenValueChanges { get; }
               IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode Value { get; }
@@ -2302,7 +2302,7 @@ public
                   public global::Pro.Entity.Properties.GuidObservableProperty _CueId_;
               }
 
-              public partial interface ICueId : IEntity
+              public partial interface ICueId : IEntity, ITriggerInfo, Pro.Entity.Properties.IObservableProperty<Guid>
               {
                   IObservable<Guid> WhenValueChanges { get; }
                   Guid Value { get; }
@@ -2434,7 +2434,7 @@ public
                   public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<GlobalRenamespacingPro_.IAction> _Action_;
               }
 
-              public partial interface IAction : IEntity
+              public partial interface IAction : IEntity, ITriggerInfo, Pro.Entity.Properties.IObservableProperty<GlobalRenamespacingPro_.IAction>
               {
                   IObservable<GlobalRenamespacingPro_.IAction> WhenValueChanges { get; }
                   GlobalRenamespacingPro_.IAction Value { get; }
@@ -2570,7 +2570,7 @@ public
           public GlobalRenamespacingPro_.Properties.DoubleObservableProperty _SlideShowDuration_;
       }
 
-      public partial interface ISlideShowDuration : IEntity
+      public partial interface ISlideShowDuration : IEntity, ISlideShow, Pro.Entity.Properties.IObservableProperty<global::System.Double>
       {
           IObservable<global::System.Double> WhenValueChanges { get; }
           global::System.Double Value { get; }

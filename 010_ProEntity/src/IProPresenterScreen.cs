@@ -545,7 +545,7 @@ namespace Pro.Entity
 				    public ComplexObservableProperty<Types.ISingleArrangement> _ArrangementSingle_;
 				}
 
-				public partial interface IArrangementSingle : IEntity
+				public partial interface IArrangementSingle : IEntity, IArrangement, Pro.Entity.Properties.IObservableProperty<Types.ISingleArrangement>
 				{
 				    IObservable<Types.ISingleArrangement> WhenValueChanges { get; }
 				    Types.ISingleArrangement Value { get; }
@@ -634,7 +634,7 @@ namespace Pro.Entity
 				    public ComplexObservableProperty<Types.ICombinedArrangement> _ArrangementCombined_;
 				}
 
-				public partial interface IArrangementCombined : IEntity
+				public partial interface IArrangementCombined : IEntity, IArrangement, Pro.Entity.Properties.IObservableProperty<Types.ICombinedArrangement>
 				{
 				    IObservable<Types.ICombinedArrangement> WhenValueChanges { get; }
 				    Types.ICombinedArrangement Value { get; }
@@ -723,7 +723,7 @@ namespace Pro.Entity
 				    public ComplexObservableProperty<Types.IEdgeBlendArrangement> _ArrangementEdgeBlend_;
 				}
 
-				public partial interface IArrangementEdgeBlend : IEntity
+				public partial interface IArrangementEdgeBlend : IEntity, IArrangement, Pro.Entity.Properties.IObservableProperty<Types.IEdgeBlendArrangement>
 				{
 				    IObservable<Types.IEdgeBlendArrangement> WhenValueChanges { get; }
 				    Types.IEdgeBlendArrangement Value { get; }
@@ -825,7 +825,7 @@ namespace Pro.Entity
 				    public BoolObservableProperty _RenderingEnabled_;
 				}
 
-				public partial interface IRenderingEnabled : IEntity
+				public partial interface IRenderingEnabled : IEntity, IRenderingEnabledOptional, Pro.Entity.Properties.IObservableProperty<bool>
 				{
 				    IObservable<bool> WhenValueChanges { get; }
 				    bool Value { get; }

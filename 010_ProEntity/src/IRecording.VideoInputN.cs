@@ -117,7 +117,7 @@ namespace Pro.Entity
                     public ComplexObservableProperty<IDigitalAudio.Types.IDevice> _AudioDevice_;
                 }
 
-                public partial interface IAudioDevice : IEntity
+                public partial interface IAudioDevice : IEntity, IAltAudioSource, Pro.Entity.Properties.IObservableProperty<IDigitalAudio.Types.IDevice>
                 {
                     IObservable<IDigitalAudio.Types.IDevice> WhenValueChanges { get; }
                     IDigitalAudio.Types.IDevice Value { get; }
@@ -221,7 +221,7 @@ namespace Pro.Entity
                     public ComplexObservableProperty<IMedia.Types.IVideoDevice> _VideoDevice_;
                 }
 
-                public partial interface IVideoDevice : IEntity
+                public partial interface IVideoDevice : IEntity, IAltAudioSource, Pro.Entity.Properties.IObservableProperty<IMedia.Types.IVideoDevice>
                 {
                     IObservable<IMedia.Types.IVideoDevice> WhenValueChanges { get; }
                     IMedia.Types.IVideoDevice Value { get; }

@@ -130,7 +130,7 @@ public partial interface ISlide
                                 public ComplexObservableProperty<IAlternateElementFill> _AlternateFill_;
                             }
 
-                            public partial interface IAlternateFill : IEntity
+                            public partial interface IAlternateFill : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<IAlternateElementFill>
                             {
                                 IObservable<IAlternateElementFill> WhenValueChanges { get; }
                                 IAlternateElementFill Value { get; }

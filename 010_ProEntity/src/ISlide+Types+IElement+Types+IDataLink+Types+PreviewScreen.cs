@@ -126,7 +126,7 @@ public partial interface ISlide
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive> _PcoLive_;
                             }
 
-                            public partial interface IPcoLive : IEntity
+                            public partial interface IPcoLive : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive Value { get; }

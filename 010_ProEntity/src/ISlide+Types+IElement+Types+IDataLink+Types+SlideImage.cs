@@ -128,7 +128,7 @@ public partial interface ISlide
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage> _SlideImage_;
                             }
 
-                            public partial interface ISlideImage : IEntity
+                            public partial interface ISlideImage : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage Value { get; }

@@ -129,7 +129,7 @@ public partial interface ISlide
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText> _SlideText_;
                             }
 
-                            public partial interface ISlideText : IEntity
+                            public partial interface ISlideText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideText Value { get; }

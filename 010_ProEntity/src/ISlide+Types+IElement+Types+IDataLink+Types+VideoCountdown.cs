@@ -128,7 +128,7 @@ public partial interface ISlide
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown> _VideoCountdown_;
                             }
 
-                            public partial interface IVideoCountdown : IEntity
+                            public partial interface IVideoCountdown : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown Value { get; }

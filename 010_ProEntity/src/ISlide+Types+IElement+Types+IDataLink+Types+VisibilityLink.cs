@@ -130,7 +130,7 @@ public partial interface ISlide
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink> _VisibilityLink_;
                             }
 
-                            public partial interface IVisibilityLink : IEntity
+                            public partial interface IVisibilityLink : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink Value { get; }

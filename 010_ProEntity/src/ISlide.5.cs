@@ -288,7 +288,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName> _Name_;
                                     }
 
-                                    public partial interface IName : IEntity
+                                    public partial interface IName : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName Value { get; }
@@ -395,7 +395,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime> _Time_;
                                     }
 
-                                    public partial interface ITime : IEntity
+                                    public partial interface ITime : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime Value { get; }
@@ -1027,7 +1027,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText> _StatusText_;
                                     }
 
-                                    public partial interface IStatusText : IEntity
+                                    public partial interface IStatusText : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText Value { get; }
@@ -1135,7 +1135,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime> _ElapsedTime_;
                                     }
 
-                                    public partial interface IElapsedTime : IEntity
+                                    public partial interface IElapsedTime : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime Value { get; }

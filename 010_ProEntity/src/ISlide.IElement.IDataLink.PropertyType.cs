@@ -162,7 +162,7 @@ namespace Pro.Entity {
                                     public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor> _SlideLabelColor_;
                                 }
 
-                                public partial interface ISlideLabelColor : IEntity
+                                public partial interface ISlideLabelColor : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor Value { get; }
@@ -265,7 +265,7 @@ namespace Pro.Entity {
                                     public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed> _RssFeed_;
                                 }
 
-                                public partial interface IRssFeed : IEntity
+                                public partial interface IRssFeed : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed Value { get; }
@@ -367,7 +367,7 @@ namespace Pro.Entity {
                                     public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed> _FileFeed_;
                                 }
 
-                                public partial interface IFileFeed : IEntity
+                                public partial interface IFileFeed : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed Value { get; }
@@ -469,7 +469,7 @@ namespace Pro.Entity {
                                     public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText> _PlaybackMarkerText_;
                                 }
 
-                                public partial interface IPlaybackMarkerText : IEntity
+                                public partial interface IPlaybackMarkerText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText Value { get; }
@@ -572,7 +572,7 @@ namespace Pro.Entity {
                                     public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> _PlaybackMarkerColor_;
                                 }
 
-                                public partial interface IPlaybackMarkerColor : IEntity
+                                public partial interface IPlaybackMarkerColor : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier Value { get; }
@@ -674,7 +674,7 @@ namespace Pro.Entity {
                                     public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText> _TimecodeText_;
                                 }
 
-                                public partial interface ITimecodeText : IEntity
+                                public partial interface ITimecodeText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText Value { get; }
@@ -776,7 +776,7 @@ namespace Pro.Entity {
                                     public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus> _TimecodeStatus_;
                                 }
 
-                                public partial interface ITimecodeStatus : IEntity
+                                public partial interface ITimecodeStatus : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus Value { get; }

@@ -1393,7 +1393,7 @@ public partial interface ISlide : IDisposable
                                                 public ComplexObservableProperty<ICondition.Types.IElementVisibility> _ElementVisibility_;
                                             }
 
-                                            public partial interface IElementVisibility : IEntity
+                                            public partial interface IElementVisibility : IEntity, IConditionType, Pro.Entity.Properties.IObservableProperty<ICondition.Types.IElementVisibility>
                                             {
                                                 IObservable<ICondition.Types.IElementVisibility> WhenValueChanges { get; }
                                                 ICondition.Types.IElementVisibility Value { get; }
@@ -1504,7 +1504,7 @@ public partial interface ISlide : IDisposable
                                                 public void Set(ICondition.Types.ITimerVisibility value) => _TimerVisibility_.Set(value);
                                             }
 
-                                            public partial interface ITimerVisibility : IEntity
+                                            public partial interface ITimerVisibility : IEntity, IConditionType, Pro.Entity.Properties.IObservableProperty<ICondition.Types.ITimerVisibility>
                                             {
                                                 IObservable<ICondition.Types.ITimerVisibility> WhenValueChanges { get; }
                                                 ICondition.Types.ITimerVisibility Value { get; }
@@ -1519,7 +1519,7 @@ public partial interface ISlide : IDisposable
                                                     : base("video_countdown_visibility", valuesFactory, scheduler, values, parent) { }
                                             }
 
-                                            public partial interface IVideoCountdownVisibility : IEntity
+                                            public partial interface IVideoCountdownVisibility : IEntity, IConditionType, Pro.Entity.Properties.IObservableProperty<ICondition.Types.IVideoCountdownVisibility>
                                             {
                                                 IObservable<ICondition.Types.IVideoCountdownVisibility> WhenValueChanges { get; }
                                                 ICondition.Types.IVideoCountdownVisibility Value { get; }
@@ -1534,7 +1534,7 @@ public partial interface ISlide : IDisposable
                                                     : base("capture_session_visibility", valuesFactory, scheduler, values, parent) { }
                                             }
 
-                                            public partial interface ICaptureSessionVisibility : IEntity
+                                            public partial interface ICaptureSessionVisibility : IEntity, IConditionType, Pro.Entity.Properties.IObservableProperty<ICondition.Types.ICaptureSessionVisibility>
                                             {
                                                 IObservable<ICondition.Types.ICaptureSessionVisibility> WhenValueChanges { get; }
                                                 ICondition.Types.ICaptureSessionVisibility Value { get; }
@@ -1549,7 +1549,7 @@ public partial interface ISlide : IDisposable
                                                     : base("video_input_visibility", valuesFactory, scheduler, values, parent) { }
                                             }
 
-                                            public partial interface IVideoInputVisibility : IEntity
+                                            public partial interface IVideoInputVisibility : IEntity, IConditionType, Pro.Entity.Properties.IObservableProperty<ICondition.Types.IVideoInputVisibility>
                                             {
                                                 IObservable<ICondition.Types.IVideoInputVisibility> WhenValueChanges { get; }
                                                 ICondition.Types.IVideoInputVisibility Value { get; }
@@ -1564,7 +1564,7 @@ public partial interface ISlide : IDisposable
                                                     : base("audio_countdown_visibility", valuesFactory, scheduler, values, parent) { }
                                             }
 
-                                            public partial interface IAudioCountdownVisibility : IEntity
+                                            public partial interface IAudioCountdownVisibility : IEntity, IConditionType, Pro.Entity.Properties.IObservableProperty<ICondition.Types.IAudioCountdownVisibility>
                                             {
                                                 IObservable<ICondition.Types.IAudioCountdownVisibility> WhenValueChanges { get; }
                                                 ICondition.Types.IAudioCountdownVisibility Value { get; }

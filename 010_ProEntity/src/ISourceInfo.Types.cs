@@ -15,14 +15,14 @@ public partial interface ISourceInfo
         /// </summary>
         public partial interface ISourceType : IEntity
         {
-            public partial interface IFile : ISourceType
+            public partial interface IFile : ISourceType, Pro.Entity.Properties.IObservableProperty<ISourceInfo.Types.IFileProperties>
             {
                 IObservable<ISourceInfo.Types.IFileProperties> WhenValueChanges { get; }
                 ISourceInfo.Types.IFileProperties Value { get; }
                 void Set(ISourceInfo.Types.IFileProperties value);
             }
 
-            public partial interface IHls : ISourceType
+            public partial interface IHls : ISourceType, Pro.Entity.Properties.IObservableProperty<ISourceInfo.Types.IHlsProperties>
             {
                 IObservable<ISourceInfo.Types.IHlsProperties> WhenValueChanges { get; }
                 ISourceInfo.Types.IHlsProperties Value { get; }

@@ -1404,7 +1404,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                         public ComplexObservableProperty<ITestPatternDefinition.Types.IColorProperty> _ColorProperty_;
                     }
 
-                    public partial interface IColorProperty : IEntity
+                    public partial interface IColorProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDefinition.Types.IColorProperty>
                     {
                         IObservable<ITestPatternDefinition.Types.IColorProperty> WhenValueChanges { get; }
                         ITestPatternDefinition.Types.IColorProperty Value { get; }
@@ -1503,7 +1503,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                         public ComplexObservableProperty<ITestPatternDefinition.Types.IDoubleProperty> _DoubleProperty_;
                     }
 
-                    public partial interface IDoubleProperty : IEntity
+                    public partial interface IDoubleProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDefinition.Types.IDoubleProperty>
                     {
                         IObservable<ITestPatternDefinition.Types.IDoubleProperty> WhenValueChanges { get; }
                         ITestPatternDefinition.Types.IDoubleProperty Value { get; }
@@ -1601,7 +1601,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                         public ComplexObservableProperty<ITestPatternDefinition.Types.IIntProperty> _IntProperty_;
                     }
 
-                    public partial interface IIntProperty : IEntity
+                    public partial interface IIntProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDefinition.Types.IIntProperty>
                     {
                         IObservable<ITestPatternDefinition.Types.IIntProperty> WhenValueChanges { get; }
                         ITestPatternDefinition.Types.IIntProperty Value { get; }
@@ -1699,7 +1699,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                         public ComplexObservableProperty<ITestPatternDefinition.Types.IBoolProperty> _BoolProperty_;
                     }
 
-                    public partial interface IBoolProperty : IEntity
+                    public partial interface IBoolProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDefinition.Types.IBoolProperty>
                     {
                         IObservable<ITestPatternDefinition.Types.IBoolProperty> WhenValueChanges { get; }
                         ITestPatternDefinition.Types.IBoolProperty Value { get; }
@@ -1797,7 +1797,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                         public ComplexObservableProperty<ITestPatternDefinition.Types.IStringProperty> _StringProperty_;
                     }
 
-                    public partial interface IStringProperty : IEntity
+                    public partial interface IStringProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDefinition.Types.IStringProperty>
                     {
                         IObservable<ITestPatternDefinition.Types.IStringProperty> WhenValueChanges { get; }
                         ITestPatternDefinition.Types.IStringProperty Value { get; }
@@ -1895,7 +1895,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                         public ComplexObservableProperty<ITestPatternDefinition.Types.IFontProperty> _FontProperty_;
                     }
 
-                    public partial interface IFontProperty : IEntity
+                    public partial interface IFontProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDefinition.Types.IFontProperty>
                     {
                         IObservable<ITestPatternDefinition.Types.IFontProperty> WhenValueChanges { get; }
                         ITestPatternDefinition.Types.IFontProperty Value { get; }
@@ -1993,7 +1993,7 @@ public partial interface ITestPatternDefinition : IDisposable {
                         public ComplexObservableProperty<ITestPatternDefinition.Types.ISelectorProperty> _SelectorProperty_;
                     }
 
-                    public partial interface ISelectorProperty : IEntity
+                    public partial interface ISelectorProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDefinition.Types.ISelectorProperty>
                     {
                         IObservable<ITestPatternDefinition.Types.ISelectorProperty> WhenValueChanges { get; }
                         ITestPatternDefinition.Types.ISelectorProperty Value { get; }

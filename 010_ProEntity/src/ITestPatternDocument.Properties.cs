@@ -1164,7 +1164,7 @@ public partial interface ITestPatternDocument : IDisposable
                                 public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty> _ColorProperty_;
                             }
 
-                            public partial interface IColorProperty : IEntity
+                            public partial interface IColorProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty>
                             {
                                 IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty> WhenValueChanges { get; }
                                 ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty Value { get; }
@@ -1262,7 +1262,7 @@ public partial interface ITestPatternDocument : IDisposable
                                 public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty> _DoubleProperty_;
                             }
 
-                            public partial interface IDoubleProperty : IEntity
+                            public partial interface IDoubleProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty>
                             {
                                 IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty> WhenValueChanges { get; }
                                 ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty Value { get; }
@@ -1360,7 +1360,7 @@ public partial interface ITestPatternDocument : IDisposable
                                 public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty> _IntProperty_;
                             }
 
-                            public partial interface IIntProperty : IEntity
+                            public partial interface IIntProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty>
                             {
                                 IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty> WhenValueChanges { get; }
                                 ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty Value { get; }
@@ -1458,7 +1458,7 @@ public partial interface ITestPatternDocument : IDisposable
                                 public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty> _BoolProperty_;
                             }
 
-                            public partial interface IBoolProperty : IEntity
+                            public partial interface IBoolProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty>
                             {
                                 IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty> WhenValueChanges { get; }
                                 ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty Value { get; }
@@ -1556,7 +1556,7 @@ public partial interface ITestPatternDocument : IDisposable
                                 public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty> _StringProperty_;
                             }
 
-                            public partial interface IStringProperty : IEntity
+                            public partial interface IStringProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty>
                             {
                                 IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty> WhenValueChanges { get; }
                                 ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty Value { get; }
@@ -1654,7 +1654,7 @@ public partial interface ITestPatternDocument : IDisposable
                                 public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty> _FontProperty_;
                             }
 
-                            public partial interface IFontProperty : IEntity
+                            public partial interface IFontProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty>
                             {
                                 IObservable<ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty> WhenValueChanges { get; }
                                 ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty Value { get; }
@@ -1752,7 +1752,7 @@ public partial interface ITestPatternDocument : IDisposable
                                 public ComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty> _SelectorProperty_;
                             }
 
-                            public partial interface ISelectorProperty : IEntity
+                            public partial interface ISelectorProperty : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty>
                             {
                                 IObservable<ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty> WhenValueChanges { get; }
                                 ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty Value { get; }

@@ -162,7 +162,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem> _PlaylistItem_;
                                 }
 
-                                public partial interface IPlaylistItem : IEntity
+                                public partial interface IPlaylistItem : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem Value { get; }

@@ -160,7 +160,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation> _Presentation_;
                                 }
 
-                                public partial interface IPresentation : IEntity
+                                public partial interface IPresentation : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPresentation> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IPresentation Value { get; }

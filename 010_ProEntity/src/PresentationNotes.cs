@@ -164,7 +164,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes> _PresentationNotes_;
                                 }
 
-                                public partial interface IPresentationNotes : IEntity
+                                public partial interface IPresentationNotes : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes Value { get; }

@@ -1421,7 +1421,7 @@ public partial interface IRecording : IDisposable
 					    public ComplexObservableProperty<IRecording.Types.IStream.Types.IOutputScreenSource> _OutputScreen_;
 					}
 
-					public partial interface IOutputScreen : IEntity
+					public partial interface IOutputScreen : IEntity, ISource, Pro.Entity.Properties.IObservableProperty<IRecording.Types.IStream.Types.IOutputScreenSource>
 					{
 					    global::System.IObservable<IRecording.Types.IStream.Types.IOutputScreenSource> WhenValueChanges { get; }
 					    IRecording.Types.IStream.Types.IOutputScreenSource Value { get; }
@@ -1568,7 +1568,7 @@ public partial interface IRecording : IDisposable
 							    public ComplexObservableProperty<IRecording.Types.ILocalStream.Types.ILocalDiskDestination> _Disk_;
 							}
 
-							public partial interface IDisk : IEntity
+							public partial interface IDisk : IEntity, IDestination, Pro.Entity.Properties.IObservableProperty<IRecording.Types.ILocalStream.Types.ILocalDiskDestination>
 							{
 							    global::System.IObservable<IRecording.Types.ILocalStream.Types.ILocalDiskDestination> WhenValueChanges { get; }
 							    IRecording.Types.ILocalStream.Types.ILocalDiskDestination Value { get; }
@@ -1814,7 +1814,7 @@ public partial interface IRecording : IDisposable
 							    public ComplexObservableProperty<IRecording.Types.IStream.Types.IDiskDestination> _Disk_;
 							}
 
-							public partial interface IDisk : IEntity
+							public partial interface IDisk : IEntity, IDestination, Pro.Entity.Properties.IObservableProperty<IRecording.Types.IStream.Types.IDiskDestination>
 							{
 							    global::System.IObservable<IRecording.Types.IStream.Types.IDiskDestination> WhenValueChanges { get; }
 							    IRecording.Types.IStream.Types.IDiskDestination Value { get; }
@@ -1905,7 +1905,7 @@ public partial interface IRecording : IDisposable
 							    public ComplexObservableProperty<IRecording.Types.IStream.Types.IRtmpDestination> _Rtmp_;
 							}
 
-							public partial interface IRtmp : IEntity
+							public partial interface IRtmp : IEntity, IDestination, Pro.Entity.Properties.IObservableProperty<IRecording.Types.IStream.Types.IRtmpDestination>
 							{
 							    global::System.IObservable<IRecording.Types.IStream.Types.IRtmpDestination> WhenValueChanges { get; }
 							    IRecording.Types.IStream.Types.IRtmpDestination Value { get; }
@@ -1997,7 +1997,7 @@ public partial interface IRecording : IDisposable
 							    public ComplexObservableProperty<IRecording.Types.IStream.Types.IDestination.Types.IAlmeria> _Almeria_;
 							}
 
-							public partial interface IAlmeria : IEntity
+							public partial interface IAlmeria : IEntity, IDestination, Pro.Entity.Properties.IObservableProperty<IRecording.Types.IStream.Types.IDestination.Types.IAlmeria>
 							{
 							    global::System.IObservable<IRecording.Types.IStream.Types.IDestination.Types.IAlmeria> WhenValueChanges { get; }
 							    IRecording.Types.IStream.Types.IDestination.Types.IAlmeria Value { get; }

@@ -517,7 +517,7 @@ public partial interface ISlide : IDisposable
                                 public ComplexObservableProperty<IAlternateElementText> _AlternateText_;
                             }
 
-                            public partial interface IAlternateText : IEntity
+                            public partial interface IAlternateText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<IAlternateElementText>
                             {
                                 IObservable<IAlternateElementText> WhenValueChanges { get; }
                                 IAlternateElementText Value { get; }
@@ -622,7 +622,7 @@ public partial interface ISlide : IDisposable
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText> _TimerText_;
                             }
 
-                            public partial interface ITimerText : IEntity
+                            public partial interface ITimerText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITimerText Value { get; }
@@ -727,7 +727,7 @@ public partial interface ISlide : IDisposable
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText> _ClockText_;
                             }
 
-                            public partial interface IClockText : IEntity
+                            public partial interface IClockText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText Value { get; }
@@ -831,7 +831,7 @@ public partial interface ISlide : IDisposable
                                 public ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart> _ChordChart_;
                             }
 
-                            public partial interface IChordChart : IEntity
+                            public partial interface IChordChart : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>
                             {
                                 IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart> WhenValueChanges { get; }
                                 global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart Value { get; }

@@ -159,7 +159,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount> _SlideCount_;
                                 }
 
-                                public partial interface ISlideCount : IEntity
+                                public partial interface ISlideCount : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount>
                                 {
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount> WhenValueChanges { get; }
                                     ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount Value { get; }

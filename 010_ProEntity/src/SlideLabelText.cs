@@ -150,7 +150,7 @@ namespace Pro.Entity
                                     public Properties.ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText> _SlideLabelText_;
                                 }
 
-                                public partial interface ISlideLabelText : IEntity
+                                public partial interface ISlideLabelText : IEntity, IPropertyType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText>
                                 {
                                     void Set(ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText value);
                                     IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelText> WhenValueChanges { get; }

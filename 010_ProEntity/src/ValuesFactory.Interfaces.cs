@@ -585,3 +585,16 @@ public partial class ValuesFactory :
     IValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink>
 {
 }
+
+/// <summary>
+/// Creates a new, detached entity of any kind the values factory makes.
+/// </summary>
+public interface IEntityFactory
+{
+    T Create<T>();
+}
+
+public partial class ValuesFactory : IEntityFactory
+{
+    public T Create<T>() => ((IFactory<T>)this).CreateInstance();
+}

@@ -46,8 +46,6 @@ public interface IComplexCollection<T>
 
     IObservable<Unit> WhenAnyValueChanges { get; }
 
-    IObservable<Unit> WhenChangeHappens { get; }
-
     void Add(T item);
 
     void AddRange(IEnumerable<T> items);
@@ -78,6 +76,8 @@ public interface IKeyedCollection<TKey, TValue> : IReadOnlyDictionary<TKey, TVal
 {
     IObservable<IReadOnlyDictionary<TKey, TValue>> WhenCollectionChanges { get; }
 
+    IObservable<Unit> WhenAnyValueChanges { get; }
+
     IObservable<Unit> WhenChangeHappens { get; }
 
     void Add(TKey key, TValue item);
@@ -97,6 +97,8 @@ public interface IKeyedCollection<TKey, TValue> : IReadOnlyDictionary<TKey, TVal
 public interface IKeyedTree<TKey, TValue> : IReadOnlyDictionary<TKey, TValue> where TValue : class
 {
     IObservable<IReadOnlyDictionary<TKey, TValue>> WhenCollectionChanges { get; }
+
+    IObservable<Unit> WhenAnyValueChanges { get; }
 
     IObservable<Unit> WhenChangeHappens { get; }
 

@@ -15,7 +15,7 @@ using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 
-internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, IParent
+internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, ICollection<T>, IParent
 {
     public IObservable<Unit> WhenChangeHappens => WhenAnyValueChanges;
     public IObservable<IReadOnlyList<T>> WhenCollectionChanges => _valueSubject;

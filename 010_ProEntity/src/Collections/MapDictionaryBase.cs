@@ -58,7 +58,7 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
         WhenAnyValueChanges = _valueSubject.Select(_ => Unit.Default).Merge(_anyChangeSubject);
     }
 
-    private IObservable<Unit> WhenAnyValueChanges { get; }
+    public IObservable<Unit> WhenAnyValueChanges { get; }
 
     /// <summary>Emits when the collection or any child container changes.</summary>
     public IObservable<Unit> WhenChangeHappens => WhenAnyValueChanges;

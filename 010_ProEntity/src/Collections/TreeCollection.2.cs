@@ -46,7 +46,7 @@ internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, T
     private bool _refused;
     private bool _isDisposed;
 
-    private IObservable<Unit> WhenAnyValueChanges { get; }
+    public IObservable<Unit> WhenAnyValueChanges { get; }
 
     public IObservable<Unit> WhenChangeHappens => WhenAnyValueChanges;
     

@@ -38,7 +38,7 @@ internal static partial class ObservablePropertyHelpers
     /// The caller owns the returned disposable, which ends both directions at once.
     /// </summary>
     public static IDisposable Bind<T>(
-        IObservableProperty<T> first,
+        this IObservableProperty<T> first,
         IObservableProperty<T> second,
         bool discardEqualValues)
     {
@@ -108,7 +108,7 @@ internal static partial class ObservablePropertyHelpers
     }
 
     public static void HandleUnexpectedPropertyChange<T>(
-        IEntity firstEntity,
+        this IEntity firstEntity,
         IObservableProperty<T> first,
         IEntity secondEntity,
         IObservableProperty<T> second,

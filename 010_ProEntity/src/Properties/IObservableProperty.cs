@@ -13,8 +13,6 @@ public interface IObservableProperty<T>
     void Set(T value);
 
     IObservable<T> WhenValueChanges { get; }
-
-    IObservable<Unit> WhenChangeHappens { get; }
 }
 
 /// <summary>
@@ -36,7 +34,7 @@ public interface IComplexObservableProperty<T> : ICorrectableObservableProperty<
 /// <summary>
 /// The side of an entity that its owner (property, collection or document) drives.
 /// </summary>
-internal interface IInternalEntity : IEntity
+internal interface IInternalEntity : IEntity, IWithChangeHappened
 {
     LoroMap LoroMap { get; }
 

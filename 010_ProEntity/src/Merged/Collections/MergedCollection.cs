@@ -16,7 +16,7 @@ namespace Pro.Entity.Merged.Collections;
 /// A merged collection backed by a remote <see cref="IComplexCollection{TRemote}"/> and a local <see cref="IComplexCollection{TLocal}"/>.
 /// </summary>
 /// <typeparam name="TMerged">The combined type containing both remote and local representations.</typeparam>
-public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable
+public sealed class MergedCollection<TRemote, TLocal, TMerged> : IMergedCollection<TMerged>, IDisposable
     where TMerged : TRemote, TLocal, IMergedEntity<TLocal, TRemote>, IRebindableMergedEntity<TRemote, TLocal>, IDisposable
 {
     /// <summary>
@@ -494,8 +494,8 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable
         Action<TMerged, int> onInsert, Action<int, int> onMove, Action<int> onRemove, Predicate<TMerged>? shouldIgnoreDestination = null)
     {
         return OrderedReconcile.Walk(source,
-            getCount: () => _merged.Count,
-            isEqual: (sourceItem, index) => equal(sourceItem, _merged[index]),
+            () => _merged.Count,
+            (sourceItem, index) => equal(sourceItem, _merged[index]),
             move: (fromIndex, toIndex) =>
             {
                 _merged.Move(fromIndex, toIndex);
@@ -510,14 +510,14 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable
                 onInsert(item, index);
                 return true;
             },
-            remove: index =>
+            index =>
             {
                 // The backings are removed from before the merged item is disposed. The disposed
                 // header then never reads a slot that is still held.
                 onRemove(index);
                 _merged.RemoveAtWithValue(index).Dispose();
             },
-            shouldIgnoreDestination: shouldIgnoreDestination == null ? null : (index) => shouldIgnoreDestination(_merged[index]));
+            shouldIgnoreDestination == null ? null : (index) => shouldIgnoreDestination(_merged[index]));
     }
 
     private void Schedule(Action action, bool isMutation = true)
@@ -572,28 +572,28 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable
         if (initialDirection is SyncDirection.RemoteToLocal)
         {
             OrderedReconcile.Walk(remote.Items,
-                getCount: () => local.Items.Count,
-                isEqual: (remoteItem, index) => equal(remoteItem, local.Items[index]),
+                () => local.Items.Count,
+                (remoteItem, index) => equal(remoteItem, local.Items[index]),
                 move: local.Move,
                 insert: (remoteItem, index) =>
                 {
                     local.Insert(index, createLocal(remoteItem));
                     return true;
                 },
-                remove: (index) => local.RemoveAt(index));
+                (index) => local.RemoveAt(index));
         }
         else
         {
             OrderedReconcile.Walk(local.Items,
-                getCount: () => remote.Items.Count,
-                isEqual: (localItem, index) => equal(remote.Items[index], localItem),
+                () => remote.Items.Count,
+                (localItem, index) => equal(remote.Items[index], localItem),
                 move: remote.Move,
                 insert: (localItem, index) =>
                 {
                     remote.Insert(index, createRemote(localItem));
                     return true;
                 },
-                remove: (index) => remote.RemoveAt(index));
+                (index) => remote.RemoveAt(index));
         }
 
         // After either walk the two backings hold equal counts that correspond position by

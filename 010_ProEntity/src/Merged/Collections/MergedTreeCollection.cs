@@ -1,3 +1,4 @@
+using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
@@ -9,7 +10,7 @@ using Pro.Loro;
 
 namespace Pro.Entity.Merged.Collections;
 
-public sealed partial class MergedTreeCollection : IDisposable
+public sealed partial class MergedTreeCollection : IMergedTreeCollection, IDisposable
 {
     /// <summary>
     /// Created on first read of Items or WhenCollectionChanges, not in the constructor; it stays
@@ -47,6 +48,8 @@ public sealed partial class MergedTreeCollection : IDisposable
     /// Before the subject exists this still forces its creation through Subject, so the empty
     /// fallback only follows when creation yields null.
     /// </summary>
+    public IObservable<Unit> WhenAnyValueChanges { get; }
+
     public IObservable<IReadOnlyList<IMergedPlaylistNode>> WhenCollectionChanges =>
         (IObservable<IReadOnlyList<IMergedPlaylistNode>>?)Subject ?? Observable.Empty<IReadOnlyList<IMergedPlaylistNode>>();
 
@@ -259,6 +262,16 @@ public sealed partial class MergedTreeCollection : IDisposable
             }
         });
     }
+}
+
+public partial interface IMergedTreeCollection : IDisposable
+{
+    IObservable<IReadOnlyList<IMergedPlaylistNode>> WhenCollectionChanges { get; }
+    IReadOnlyList<IMergedPlaylistNode> Items { get; }
+    void Insert(Guid key, Guid? afterKey, Action<IMergedPlaylistNode> bind);
+    void Remove(Guid key);
+    void Move(Guid key, Guid? afterKey);
+    void SynchronizeFrom<TSource>( IEnumerable<TSource> source, Func<TSource, IMergedPlaylistNode, bool> equal, Func<TSource, Guid> keyOf, Action<TSource, IMergedPlaylistNode> bind, Func<IMergedPlaylistNode, bool>? isAnchored = null);
 }
 
 // Reconciles one ordered list to a target sequence with a single walk:

@@ -12,7 +12,7 @@ namespace Pro.Entity.Merged.Entities;
 /// Presents one audio input as a single object: identity and user description come from the cloud
 /// record, behavior mode and source from the device-local record.
 /// </summary>
-public sealed class MergedAudioInput : IDisposable
+public sealed class MergedAudioInput : IMergedAudioInput, IDisposable
 {
     /// <summary>
     /// Holds every property wrapper and linked resource; everything added here is released together
@@ -90,10 +90,18 @@ public sealed class MergedAudioInput : IDisposable
         // Assigning to the SerialDisposable disposes the previous link, so only one direction is
         // ever active at a time.
         _userDescriptionBinding.Disposable = direction == SyncDirection.ClientToDevice
-            ? _remote.UserDescription.Bind(_local.UserDescription, turnOnImmediately: true)
-            : _local.UserDescription.Bind(_remote.UserDescription, turnOnImmediately: true);
+            ? _remote.UserDescription.Bind(_local.UserDescription, true)
+            : _local.UserDescription.Bind(_remote.UserDescription, true);
     }
 
     public void Dispose() => _disposables.Dispose();
     public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedAudioInput : ICloudAudioInput, IAudioInput, IMergedEntity<IAudioInput, ICloudAudioInput>, IRebindableMergedEntity<ICloudAudioInput, IAudioInput>
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> UserDescription { get; }
+    IComplexObservableProperty<IAudioInput.Types.IBehaviorMode> BehaviorMode { get; }
+    IComplexObservableProperty<IAudioInput.Types.ISource> Source { get; }
 }

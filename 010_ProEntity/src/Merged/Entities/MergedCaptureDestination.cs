@@ -7,7 +7,7 @@ using System.Reactive.Disposables;
 
 namespace Pro.Entity.Merged.Entities;
 
-public sealed partial class MergedCaptureDestination : IDisposable
+public sealed partial class MergedCaptureDestination : IMergedCaptureDestination, IDisposable
 {
     private readonly ReverseCompositeDisposable _disposables = new ReverseCompositeDisposable();
     private readonly SerialDisposable _destinationLifetime = new SerialDisposable();
@@ -74,4 +74,9 @@ public sealed partial class MergedCaptureDestination : IDisposable
     /// </summary>
     IComplexObservableProperty<IRecording.Types.IStream.Types.IDestination.Types.IDestination> IRecording.Types.IStream.Types.IDestination._Destination => _remote._Destination;
     IComplexObservableProperty<IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination> IRecording.Types.ILocalStream.Types.ILocalDestination.Destination => _local.Destination;
+}
+
+public partial interface IMergedCaptureDestination : IRecording.Types.IStream.Types.IDestination, IRecording.Types.ILocalStream.Types.ILocalDestination, IMergedEntity<IRecording.Types.ILocalStream.Types.ILocalDestination, IRecording.Types.IStream.Types.IDestination>, IRebindableMergedEntity<IRecording.Types.IStream.Types.IDestination, IRecording.Types.ILocalStream.Types.ILocalDestination>
+{
+    IObservableProperty<IMergedCaptureDestination.MergedTypes.IDestination> Destination { get; }
 }

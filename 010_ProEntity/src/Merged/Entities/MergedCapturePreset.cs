@@ -9,7 +9,7 @@ using System;
 
 namespace Pro.Entity.Merged.Entities;
 
-internal sealed partial class MergedCapturePreset : IDisposable
+internal sealed partial class MergedCapturePreset : IMergedCapturePreset, IDisposable
 {
     /// <summary>
     /// Owns only the id and name wrappers plus linked resources; the streams collection is passed
@@ -65,4 +65,11 @@ internal sealed partial class MergedCapturePreset : IDisposable
     /// </summary>
     IComplexCollection<IRecording.Types.IStream> IRecording.Types.IPreset.Streams => _remote.Streams;
     IComplexCollection<IRecording.Types.ILocalStream> IRecording.Types.ILocalPreset.Streams => _local.Streams;
+}
+
+public partial interface IMergedCapturePreset : IRecording.Types.IPreset, IRecording.Types.ILocalPreset, IMergedEntity<IRecording.Types.ILocalPreset, IRecording.Types.IPreset>, IRebindableMergedEntity<IRecording.Types.IPreset, IRecording.Types.ILocalPreset>
+{
+    IObservableProperty<Guid> Id { get; }
+    IObservableProperty<string> Name { get; }
+    IMergedCollection<IMergedCaptureStream> Streams { get; }
 }

@@ -8,7 +8,7 @@ using System;
 
 namespace Pro.Entity.Merged.Entities;
 
-public sealed partial class MergedCaptureStream : IDisposable
+public sealed partial class MergedCaptureStream : IMergedCaptureStream, IDisposable
 {
     /// <summary>
     /// Source and encoder come from the cloud stream; the audio map and custom-mapping flag come
@@ -82,4 +82,14 @@ public sealed partial class MergedCaptureStream : IDisposable
     /// </summary>
     IComplexCollection<IRecording.Types.IStream.Types.IDestination> IRecording.Types.IStream.Destinations => _remote.Destinations;
     IComplexCollection<IRecording.Types.ILocalStream.Types.ILocalDestination> IRecording.Types.ILocalStream.Destinations => _local.Destinations;
+}
+
+public partial interface IMergedCaptureStream : IRecording.Types.IStream, IRecording.Types.ILocalStream, IMergedEntity<IRecording.Types.ILocalStream, IRecording.Types.IStream>, IRebindableMergedEntity<IRecording.Types.IStream, IRecording.Types.ILocalStream>
+{
+    IObservableProperty<Guid> Id { get; }
+    IComplexObservableProperty<IRecording.Types.IStream.Types.ISource> Source { get; }
+    IComplexObservableProperty<IRecording.Types.IStream.Types.IEncoder> Encoder { get; }
+    IMergedCollection<IMergedCaptureDestination> Destinations { get; }
+    IComplexCollection<IDigitalAudio.Types.IDevice.Types.IMap> AudioMap { get; }
+    IObservableProperty<bool> IsAudioCustomMapped { get; }
 }

@@ -11,7 +11,7 @@ namespace Pro.Entity.Merged.Entities;
 /// Combines a cloud device record (id, name, type, behavior) with its local state (connection,
 /// auto-reconnect, bundle info, hardware type, options).
 /// </summary>
-public sealed class MergedCommunicationDevice : IDisposable
+public sealed class MergedCommunicationDevice : IMergedCommunicationDevice, IDisposable
 {
     /// <summary>
     /// Every switchable wrapper is registered here, so one Dispose releases them all.
@@ -94,4 +94,18 @@ public sealed class MergedCommunicationDevice : IDisposable
 
     public void Dispose() => _disposables.Dispose();
     public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedCommunicationDevice : ICommunicationDeviceCloud, ICommunicationDeviceLocal, IMergedEntity<ICommunicationDeviceLocal, ICommunicationDeviceCloud>, IRebindableMergedEntity<ICommunicationDeviceCloud, ICommunicationDeviceLocal>
+{
+    IObservableProperty<Guid> Id { get; }
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<ICommunicationDevice.Types.DeviceType> DeviceType { get; }
+    IObservableProperty<ICommunicationDevice.Types.Behavior> Behavior { get; }
+    IObservableProperty<bool> Connected { get; }
+    IObservableProperty<bool> AutoReconnect { get; }
+    IObservableProperty<string> BundleName { get; }
+    IObservableProperty<string> BundleIdentifier { get; }
+    IComplexObservableProperty<ICommunicationDeviceLocal.Types.IHardwareType> HardwareType { get; }
+    IComplexCollection<ICommunicationDeviceOption> Options { get; }
 }

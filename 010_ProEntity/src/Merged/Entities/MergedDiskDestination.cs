@@ -8,7 +8,7 @@ namespace Pro.Entity.Merged.Entities;
 /// Container comes from the cloud destination and location from the local one; both are read
 /// straight from the records.
 /// </summary>
-public sealed class MergedDiskDestination : IDisposable
+public sealed class MergedDiskDestination : IMergedDiskDestination, IDisposable
 {
     /// <summary>
     /// Nothing is added by the constructor, so Dispose releases only what callers register through
@@ -36,4 +36,10 @@ public sealed class MergedDiskDestination : IDisposable
 
     public void Dispose() => _disposables.Dispose();
     public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedDiskDestination : IRecording.Types.IStream.Types.IDiskDestination, IRecording.Types.ILocalStream.Types.ILocalDiskDestination, IMergedEntity<IRecording.Types.ILocalStream.Types.ILocalDiskDestination, IRecording.Types.IStream.Types.IDiskDestination>
+{
+    IObservableProperty<IRecording.Types.IStream.Types.Container> Container { get; }
+    IObservableProperty<Url> Location { get; }
 }

@@ -8,7 +8,7 @@ using System;
 
 namespace Pro.Entity.Merged.Entities;
 
-public sealed partial class MergedMessage : IDisposable
+public sealed partial class MergedMessage : IMergedMessage, IDisposable
 {
     /// <summary>
     /// Owns the switchable wrappers; the tokens collection comes from the caller and is not
@@ -86,4 +86,16 @@ public sealed partial class MergedMessage : IDisposable
     /// </summary>
     IComplexCollection<IMessage.Types.IToken> IMessage.Tokens => _remote.Tokens;
     IComplexCollection<IMessage.Types.ITokenValue> ILocalMessage.TokenValues => _local.TokenValues;
+}
+
+public partial interface IMergedMessage : IMessage, ILocalMessage, IMergedEntity<ILocalMessage, IMessage>, IRebindableMergedEntity<IMessage, ILocalMessage>
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Title { get; }
+    IObservableProperty<double> TimeToRemove { get; }
+    IObservableProperty<bool> VisibleOnNetwork { get; }
+    IComplexObservableProperty<ITemplateIdentification> Template { get; }
+    IObservableProperty<IMessage.Types.ClearType> ClearType { get; }
+    IObservableProperty<string> MessageText { get; }
+    IMergedCollection<IMergedMessageToken> Tokens { get; }
 }

@@ -6,7 +6,7 @@ using System;
 
 namespace Pro.Entity.Merged.Entities;
 
-public sealed partial class MergedMessageToken : IDisposable
+public sealed partial class MergedMessageToken : IMergedMessageToken, IDisposable
 {
     /// <summary>
     /// Identity and token type come from the cloud token; name and value type come from the local
@@ -63,4 +63,12 @@ public sealed partial class MergedMessageToken : IDisposable
     /// switchable property.
     /// </summary>
     IObservableProperty<Guid> IMessage.Types.ITokenValue.TokenId => _local.TokenId;
+}
+
+public partial interface IMergedMessageToken : IMessage.Types.IToken, IMessage.Types.ITokenValue, IMergedEntity<IMessage.Types.ITokenValue, IMessage.Types.IToken>, IRebindableMergedEntity<IMessage.Types.IToken, IMessage.Types.ITokenValue>
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IComplexObservableProperty<IMessage.Types.IToken.Types.ITokenType> TokenType { get; }
+    IObservableProperty<string> TokenName { get; }
+    IComplexObservableProperty<IMessage.Types.ITokenValue.Types.ITokenValueType> TokenValueType { get; }
 }

@@ -5,7 +5,7 @@ using System;
 
 namespace Pro.Entity.Merged.Entities;
 
-public sealed partial class MergedPlaylistDocument : IDisposable
+public sealed partial class MergedPlaylistDocument : IMergedPlaylistDocument, IDisposable
 {
     /// <summary>
     /// Holds only resources registered through RegisterLinkedDisposable; the two trees handed in
@@ -34,9 +34,20 @@ public sealed partial class MergedPlaylistDocument : IDisposable
     public IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes => _remote.LiveVideoPlaylistNodes;
     public IKeyedCollection<Guid, IPlaylistNodeLocal> NodeStates => _local.NodeStates;
 
+    public IMergedPlaylistTree PlaylistTree { get; }
+    public IMergedPlaylistTree LiveVideoPlaylistTree { get; }
+
     public IPlaylistDocument Remote => _remote;
     public IPlaylistLocalDocument Local => _local;
 
     public void Dispose() => _disposables.Dispose();
     public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedPlaylistDocument : IPlaylistDocument, IPlaylistLocalDocument, IMergedEntity<IPlaylistLocalDocument, IPlaylistDocument>
+{
+    IObservableProperty<IPlaylistDocument.Types.Type> Type { get; }
+    IKeyedTree<Guid, IPlaylistNode> Playlists { get; }
+    IKeyedTree<Guid, IPlaylistNode> LiveVideoPlaylistNodes { get; }
+    IKeyedCollection<Guid, IPlaylistNodeLocal> NodeStates { get; }
 }

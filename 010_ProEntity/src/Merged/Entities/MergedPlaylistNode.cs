@@ -154,4 +154,36 @@ namespace Pro.Entity.Merged.Entities
             _disposables.Add(disposable);
         }
     }
+
+    partial class MergedPlaylistNode
+    {
+        private SwitchableObservableProperty<Guid> _uuid;
+        private SwitchableObservableProperty<string?> _name;
+        private SwitchableComplexObservableProperty<IPlaylistNode.Types.IKind> _kind;
+        private SwitchableObservableProperty<bool> _expanded;
+        private SwitchableCorrectableProperty<IMergedPlaylistNodeChildren> _children;
+    }
+
+    partial class MergedPlaylistNode
+    {
+        private IPlaylistNode _remote;
+        private IPlaylistNodeLocal _local;
+    }
+
+    public partial interface IMergedPlaylistNode : IPlaylistNode, IPlaylistNodeLocal, IMergedEntity<IPlaylistNodeLocal, IPlaylistNode>, IRebindableMergedEntity<IPlaylistNode, IPlaylistNodeLocal>, ITreeNode<IMergedPlaylistNode>
+    {
+        IObservableProperty<Guid> Uuid { get; }
+        IObservableProperty<string?> Name { get; }
+        IComplexObservableProperty<IPlaylistNode.Types.IKind> Kind { get; }
+        IObservableProperty<bool> Expanded { get; }
+        ICorrectableObservableProperty<IMergedPlaylistNodeChildren> Children { get; }
+        IMergedPlaylistTree Tree { get; }
+        IMergedPlaylistNode? TreeParent { get; }
+        IReadOnlyList<IMergedPlaylistNode> TreeChildren { get; }
+        IObservable<IReadOnlyList<IMergedPlaylistNode>> WhenTreeChildrenChange { get; }
+        void Detach();
+        void AttachTo(IMergedPlaylistNode parent, int index);
+        void Delete();
+        void ClearRelocationMark();
+    }
 }

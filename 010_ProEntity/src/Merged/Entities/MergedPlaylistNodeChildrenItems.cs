@@ -28,6 +28,7 @@ namespace Pro.Entity.Merged.Entities
         }
 
         public IPlaylistNode.Types.IKind Remote => _remote;
+        public IMergedTreeCollection Items { get; }
         /// <summary>
         /// Exposes the playlist value inside the kind.
         /// </summary>

@@ -28,6 +28,7 @@ namespace Pro.Entity.Merged.Entities
         /// property maps back to.
         /// </summary>
         public IPlaylistNode.Types.IKind Remote => _remote;
+        public IMergedTreeCollection Playlists { get; }
         public void RegisterLinkedDisposable(IDisposable disposable)
         {
             _disposables.Add(disposable);

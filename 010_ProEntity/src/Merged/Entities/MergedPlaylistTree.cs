@@ -72,6 +72,7 @@ namespace Pro.Entity.Merged.Entities
             ReconcileNodes();
         }
 
+        public IObservable<Unit> WhenAnyValueChanges { get; }
         public IMergedPlaylistNode? Root => _root.Value;
         public IObservable<IMergedPlaylistNode?> WhenRootChanges => _root;
 
@@ -297,5 +298,24 @@ namespace Pro.Entity.Merged.Entities
             _nodeStates.Add(key, local);
             return local;
         }
+    }
+
+    public partial interface IMergedPlaylistTree : IDisposable
+    {
+        IMergedPlaylistNode? Root { get; }
+        IObservable<IMergedPlaylistNode?> WhenRootChanges { get; }
+        IMergedPlaylistNode? AdoptRoot();
+        IReadOnlyList<IMergedPlaylistNode> ChildrenOf(IMergedPlaylistNode? parent);
+        IObservable<IReadOnlyList<IMergedPlaylistNode>> WhenChildrenOfChange(IMergedPlaylistNode? parent);
+        IReadOnlyList<IMergedPlaylistNode> ChildrenOfKey(Guid? parent);
+        IObservable<IReadOnlyList<IMergedPlaylistNode>> WhenChildrenOfKeyChange(Guid? parent);
+        IMergedPlaylistNode? NodeFor(Guid? key);
+        IMergedPlaylistNode? ParentOf(Guid key);
+        IMergedPlaylistNode? Create(Guid key, IMergedPlaylistNode? parent, int index);
+        IMergedPlaylistNodeChildren.IPlaylists CreateGroupChildren(IMergedPlaylistNode? node);
+        IMergedPlaylistNodeChildren.IItems CreateItemChildren(IMergedPlaylistNode? node);
+        void MoveTo(Guid key, IMergedPlaylistNode? parent, int index);
+        void Delete(Guid key);
+        void RegisterLinkedDisposable(IDisposable disposable);
     }
 }

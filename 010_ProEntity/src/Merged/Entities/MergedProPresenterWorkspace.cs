@@ -11,7 +11,7 @@ namespace Pro.Entity.Merged.Entities
     /// <summary>
     /// ProPresenter workspace merging document state with its ephemeral state.
     /// </summary>
-    internal sealed partial class MergedProPresenterWorkspace : IProPresenterMergedWorkspace, IDisposable
+    internal sealed partial class MergedProPresenterWorkspace : IMergedProPresenterWorkspace, IDisposable
     {
         /// <summary>
         /// Disposes whatever is registered through RegisterLinkedDisposable when the workspace is
@@ -38,6 +38,13 @@ namespace Pro.Entity.Merged.Entities
             RecordSettings = recordSettings;
         }
 
+        public IProPresenterWorkspace Remote { get; }
+        public IProPresenterLocalWorkspace Local { get; }
+        public IMergedCollection<IMergedScreen> Screens { get; }
+        public IMergedCollection<IMergedVideoInput> VideoInputs { get; }
+        public IMergedCollection<IMergedAudioInput> AudioInputs { get; }
+        public IObservableProperty<IMergedRecordSettings> RecordSettings { get; }
+
         /// <summary>
         /// These members come from the shared document, so changes made through them are stored
         /// there.
@@ -63,5 +70,20 @@ namespace Pro.Entity.Merged.Entities
         {
             _disposables.Add(disposable);
         }
+    }
+
+    public partial interface IMergedProPresenterWorkspace : IMergedEntity<IProPresenterLocalWorkspace, IProPresenterWorkspace>, IDisposable
+    {
+        IComplexCollection<IProAudienceLook> AudienceLooks { get; }
+        IComplexCollection<IProMask> Masks { get; }
+        IObservableProperty<double> AudioInputTransitionTime { get; }
+        IObservableProperty<uint> AudioChannelCount { get; }
+        IComplexObservableProperty<IDigitalAudio.Types.ISetup> DigitalAudioSetup { get; }
+        IComplexObservableProperty<IProAudienceLook> LiveAudienceLook { get; }
+        IComplexCollection<IStage.Types.IScreenAssignment> StageLayoutMappings { get; }
+        IMergedCollection<IMergedScreen> Screens { get; }
+        IMergedCollection<IMergedVideoInput> VideoInputs { get; }
+        IMergedCollection<IMergedAudioInput> AudioInputs { get; }
+        IObservableProperty<IMergedRecordSettings> RecordSettings { get; }
     }
 }

@@ -11,7 +11,7 @@ namespace Pro.Entity.Merged.Entities
     /// <summary>
     /// Record settings merged with its ephemeral state.
     /// </summary>
-    public sealed partial class MergedRecordSettings : IRecording.Types.ISettings, IDisposable
+    public sealed partial class MergedRecordSettings : IMergedRecordSettings, IDisposable
     {
         /// <summary>
         /// Disposes whatever is registered through RegisterLinkedDisposable when the settings are
@@ -33,6 +33,11 @@ namespace Pro.Entity.Merged.Entities
             Presets = presets;
             ActivePreset = activePreset;
         }
+
+        private readonly IRecording.Types.ISettingsDocument _remote;
+        private readonly IRecording.Types.ISettingsLocalDocument _local;
+        public IMergedCollection<IMergedCapturePreset> Presets { get; }
+        public ICorrectableObservableProperty<IMergedCapturePreset> ActivePreset { get; }
 
         public IRecording.Types.ISettingsDocument Remote => _remote;
         public IRecording.Types.ISettingsLocalDocument Local => _local;
@@ -63,5 +68,11 @@ namespace Pro.Entity.Merged.Entities
         IComplexCollection<IRecording.Types.ILocalPreset> IRecording.Types.ISettingsLocalDocument.Presets => _local.Presets;
         IComplexObservableProperty<IRecording.Types.IPreset> IRecording.Types.ISettingsLocalDocument.ActivePreset => _local.ActivePreset;
         IComplexObservableProperty<IRecording.Types.ILocalPreset> IRecording.Types.ISettingsLocalDocument.ActiveLocalPreset => _local.ActiveLocalPreset;
+    }
+
+    public partial interface IMergedRecordSettings : IRecording.Types.ISettingsDocument, IRecording.Types.ISettingsLocalDocument, IMergedEntity<IRecording.Types.ISettingsLocalDocument, IRecording.Types.ISettingsDocument>
+    {
+        new IMergedCollection<IMergedCapturePreset> Presets { get; }
+        new ICorrectableObservableProperty<IMergedCapturePreset> ActivePreset { get; }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Reactive.Disposables;
 using static Pro.Entity.IGraphics.Types;
-using IProPresenterScreen;
 using static Pro.Entity.IProPresenterScreen.Types;
 using Pro.Common.Components;
 using Pro.Common.Utility;
@@ -16,7 +15,7 @@ namespace Pro.Entity.Merged.Entities;
 /// a single observable graph. The individual properties rebind to fresh remote/local
 /// sources without the merged instance being re-created.
 /// </summary>
-public sealed class MergedScreen : IDisposable
+public sealed class MergedScreen : IMergedScreen, IDisposable
 {
   /// <summary>
   /// Disposed in reverse of registration, so later-added items such as linked disposables go first.
@@ -120,4 +119,16 @@ public sealed class MergedScreen : IDisposable
   /// The added item is disposed with this instance.
   /// </summary>
   public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedScreen : ICloudProPresenterScreen, IProPresenterScreen, IMergedEntity<IProPresenterScreen, ICloudProPresenterScreen>, IRebindableMergedEntity<ICloudProPresenterScreen, IProPresenterScreen>
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IObservableProperty<ScreenType> ScreenType { get; }
+    IObservableProperty<Size> Size { get; }
+    IObservableProperty<bool> BackgroundColorEnabled { get; }
+    IObservableProperty<Color> BackgroundColor { get; }
+    IComplexObservableProperty<IArrangement> Arrangement { get; }
+    IComplexObservableProperty<IRenderingEnabledOptional> RenderingEnabledOptional { get; }
 }

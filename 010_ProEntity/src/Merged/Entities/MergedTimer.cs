@@ -1,6 +1,5 @@
 using System;
 using static Pro.Entity.IProPresenterScreen.Types;
-using ITimer;
 using static Pro.Entity.ITimer.Types;
 using Pro.Common.Components;
 using Pro.Common.Utility;
@@ -14,7 +13,7 @@ namespace Pro.Entity.Merged.Entities;
 /// view into a single observable graph. See <see cref="MergedScreen"/> for the rebinding
 /// behaviour.
 /// </summary>
-public sealed class MergedTimer : IDisposable
+public sealed class MergedTimer : IMergedTimer, IDisposable
 {
   /// <summary>
   /// Disposes in reverse of registration order.
@@ -70,4 +69,11 @@ public sealed class MergedTimer : IDisposable
   /// Ties the lifetime of the given disposable to this instance.
   /// </summary>
   public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedTimer : ITimer, ILocalTimer, IMergedEntity<ILocalTimer, ITimer>, IRebindableMergedEntity<ITimer, ILocalTimer>
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IComplexObservableProperty<IConfiguration> Configuration { get; }
 }

@@ -3,7 +3,6 @@ using System.Reactive.Disposables;
 using static Pro.Entity.IGraphics.Types;
 using static Pro.Entity.IMedia.Types;
 using static Pro.Entity.IProPresenterScreen.Types;
-using IVideoInput;
 using static Pro.Entity.IVideoInput.Types;
 using Pro.Common.Components;
 using Pro.Common.Utility;
@@ -18,7 +17,7 @@ namespace Pro.Entity.Merged.Entities;
 /// configuration view into a single observable graph. Same rebinding behaviour as
 /// <see cref="MergedScreen"/>.
 /// </summary>
-public sealed class MergedVideoInput : IDisposable
+public sealed class MergedVideoInput : IMergedVideoInput, IDisposable
 {
   private readonly ReverseCompositeDisposable _disposables = new();
   /// <summary>
@@ -112,4 +111,16 @@ public sealed class MergedVideoInput : IDisposable
   public void Dispose() => _disposables.Dispose();
 
   public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedVideoInput : ICloudVideoInput, IVideoInput, IMergedEntity<IVideoInput, ICloudVideoInput>, IRebindableMergedEntity<ICloudVideoInput, IVideoInput>
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> UserDescription { get; }
+    IComplexObservableProperty<IVideoDevice> VideoInputDevice { get; }
+    IObservableProperty<Color> DisplayColor { get; }
+    IObservableProperty<AlphaType> AlphaType { get; }
+    IObservableProperty<AudioDeviceType> AudioType { get; }
+    IComplexObservableProperty<IAltAudioSource> AltAudioSource { get; }
+    IObservableProperty<Url> ThumbnailPath { get; }
 }

@@ -46,14 +46,14 @@ public class MergedEntityFactory(
         // Audio inputs pair by Uuid, and remote values take precedence from the start.
         return new MergedCollection<ICloudAudioInput, IAudioInput, IMergedAudioInput>(
             remoteAudioInputs, localAudioInputs, SyncDirection.RemoteToLocal,
-            Create: (remote, local, direction) =>
+            (remote, local, direction) =>
             {
                 InitializeSync(remote, local);
                 return new MergedAudioInput(remote, local, direction);
             },
-            Compare: (remote, local) => remote.Uuid.Value == local.Uuid.Value,
-            CreateLocal: remote => entityFactory.Create<IAudioInput>().With(l => l.Uuid.Set(remote.Uuid.Value)),
-            CreateRemote: local => entityFactory.Create<ICloudAudioInput>().With(r => r.Uuid.Set(local.Uuid.Value)),
+            (remote, local) => remote.Uuid.Value == local.Uuid.Value,
+            remote => entityFactory.Create<IAudioInput>().With(l => l.Uuid.Set(remote.Uuid.Value)),
+            local => entityFactory.Create<ICloudAudioInput>().With(r => r.Uuid.Set(local.Uuid.Value)),
             scheduler: scheduler);
     }
 
@@ -86,9 +86,9 @@ public class MergedEntityFactory(
         return new MergedCollection<IStream.Types.IDestination, ILocalStream.Types.ILocalDestination,
             IMergedCaptureDestination>(
             remoteDestinations, localDestinations, initialDirection,
-            Create: CreateInstance,
-            Compare: (_, _) => true,
-            CreateLocal: CreateLocalDestinationFor, CreateRemote: CreateRemoteDestinationFor,
+            CreateInstance,
+            (_, _) => true,
+            CreateLocalDestinationFor, CreateRemoteDestinationFor,
             scheduler: scheduler);
     }
 
@@ -139,7 +139,7 @@ public class MergedEntityFactory(
         return new MergedObservableProperty<ILocalStream.Types.ILocalDestination.Types.IDestination,
             IStream.Types.IDestination.Types.IDestination, IMergedCaptureDestination.MergedTypes.IDestination>(
             remote._Destination, local.Destination, initialDirection,
-            Create: (remoteUnion, localUnion, direction) => remoteUnion switch
+            (remoteUnion, localUnion, direction) => remoteUnion switch
             {
                 IStream.Types.IDestination.Types.IDestination.IDisk remoteDisk =>
                     CreateDisk(remoteDisk, localUnion, direction),
@@ -150,8 +150,8 @@ public class MergedEntityFactory(
                 _ => throw new InvalidOperationException(
                     "A capture destination must have a disk, RTMP, or Almeria kind.")
             },
-            FindLocalMerged: merged => merged.Local,
-            FindRemoteMerged: merged => merged.Remote,
+            merged => merged.Local,
+            merged => merged.Remote,
             scheduler: scheduler);
     }
 
@@ -186,9 +186,9 @@ public class MergedEntityFactory(
         var diskProperty = new MergedObservableProperty<ILocalStream.Types.ILocalDiskDestination,
             IStream.Types.IDiskDestination, IMergedDiskDestination>(
             remoteDisk, localDisk, direction,
-            Create: (remoteValue, localValue, _) => new MergedDiskDestination(remoteValue, localValue),
-            FindLocalMerged: merged => merged.Local,
-            FindRemoteMerged: merged => merged.Remote,
+            (remoteValue, localValue, _) => new MergedDiskDestination(remoteValue, localValue),
+            merged => merged.Local,
+            merged => merged.Remote,
             scheduler: scheduler);
         var disk = new IMergedCaptureDestination.MergedTypes.IDestination.Disk(
             diskProperty, () => remoteDisk, () => localDisk);
@@ -276,9 +276,9 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<IPreset, ILocalPreset, IMergedCapturePreset>(
             remotePresets, localPresets, initialDirection,
-            Create: CreateInstance,
-            Compare: (remote, local) => remote.Id.Value == local.Id.Value,
-            CreateLocal: CreateLocalPresetFor, CreateRemote: CreateRemotePresetFor,
+            CreateInstance,
+            (remote, local) => remote.Id.Value == local.Id.Value,
+            CreateLocalPresetFor, CreateRemotePresetFor,
             scheduler: scheduler);
     }
 
@@ -316,10 +316,10 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<IStream, ILocalStream, IMergedCaptureStream>(
             remoteStreams, localStreams, initialDirection,
-            Create: CreateInstance,
-            Compare: (remote, local) => remote.Id.Value == local.Id.Value,
-            CreateLocal: remote => entityFactory.Create<ILocalStream>().With(l => l.Id.Set(remote.Id.Value)),
-            CreateRemote: local => entityFactory.Create<IStream>().With(r => r.Id.Set(local.Id.Value)),
+            CreateInstance,
+            (remote, local) => remote.Id.Value == local.Id.Value,
+            remote => entityFactory.Create<ILocalStream>().With(l => l.Id.Set(remote.Id.Value)),
+            local => entityFactory.Create<IStream>().With(r => r.Id.Set(local.Id.Value)),
             scheduler: scheduler);
     }
 
@@ -329,15 +329,15 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<ICommunicationDeviceCloud, ICommunicationDeviceLocal, IMergedCommunicationDevice>(
             remoteDevices, localDevices, SyncDirection.RemoteToLocal,
-            Create: (remote, local, _) =>
+            (remote, local, _) =>
             {
                 InitializeSync(remote, local);
                 return new MergedCommunicationDevice(remote, local);
             },
-            Compare: (remote, local) => remote.Id.Value == local.Id.Value,
-            CreateLocal: remote =>
+            (remote, local) => remote.Id.Value == local.Id.Value,
+            remote =>
                 entityFactory.Create<ICommunicationDeviceLocal>().With(l => l.Id.Set(remote.Id.Value)),
-            CreateRemote: local =>
+            local =>
                 entityFactory.Create<ICommunicationDeviceCloud>().With(r => r.Id.Set(local.Id.Value)),
             scheduler: scheduler);
     }
@@ -364,10 +364,10 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<IMessage, ILocalMessage, IMergedMessage>(
             remoteMessages, localMessages, SyncDirection.RemoteToLocal,
-            Create: (remote, local, _) => CreateInstance(remote, local),
-            Compare: (remote, local) => remote.Uuid.Value == local.Uuid.Value,
-            CreateLocal: remote => entityFactory.Create<ILocalMessage>().With(l => l.Uuid.Set(remote.Uuid.Value)),
-            CreateRemote: local => entityFactory.Create<IMessage>().With(r => r.Uuid.Set(local.Uuid.Value)),
+            (remote, local, _) => CreateInstance(remote, local),
+            (remote, local) => remote.Uuid.Value == local.Uuid.Value,
+            remote => entityFactory.Create<ILocalMessage>().With(l => l.Uuid.Set(remote.Uuid.Value)),
+            local => entityFactory.Create<IMessage>().With(r => r.Uuid.Set(local.Uuid.Value)),
             scheduler: scheduler);
     }
 
@@ -401,13 +401,13 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<IMessage.Types.IToken, IMessage.Types.ITokenValue, IMergedMessageToken>(
             remoteTokens, localTokenValues, SyncDirection.RemoteToLocal,
-            Create: (remote, local, _) =>
+            (remote, local, _) =>
             {
                 InitializeSync(remote, local);
                 return new MergedMessageToken(remote, local);
             },
-            Compare: (remote, local) => remote.Uuid.Value == local.TokenId.Value,
-            CreateLocal: CreateLocalTokenValueFor, CreateRemote: CreateRemoteTokenFor,
+            (remote, local) => remote.Uuid.Value == local.TokenId.Value,
+            CreateLocalTokenValueFor, CreateRemoteTokenFor,
             scheduler: scheduler);
     }
 
@@ -551,7 +551,7 @@ public class MergedEntityFactory(
         return new ComplexMergedObservableProperty<ILocalPreset, IPreset, IMergedCapturePreset>(
             doc.ActivePreset, doc.ActiveLocalPreset,
             syncDirection,
-            Create: (remote, local, direction) =>
+            (remote, local, direction) =>
             {
                 // Whichever side leads decides the outcome. A null leader clears the other side
                 // and yields no merged preset. A missing follower, or one with a different Id, is
@@ -595,8 +595,8 @@ public class MergedEntityFactory(
                 // instead of reporting unexpected changes to them.
                 return CreateActivePreset(remote, local, direction);
             },
-            FindLocalMerged: m => m == null ? null : m.Local,
-            FindRemoteMerged: m => m == null ? null : m.Remote,
+            m => m == null ? null : m.Local,
+            m => m == null ? null : m.Remote,
             scheduler: scheduler);
     }
 
@@ -606,19 +606,19 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<ICloudProPresenterScreen, IProPresenterScreen, IMergedScreen>(
             remoteScreens, localScreens, SyncDirection.RemoteToLocal,
-            Create: (remote, local, direction) =>
+            (remote, local, direction) =>
             {
                 InitializeSync(remote, local);
                 // The repair runs on every paired local screen before the merged screen is built.
                 RepairRenderingEnabledWithoutValue(local);
                 return new MergedScreen(remote, local, direction);
             },
-            Compare: (remote, local) => remote.Uuid.Value == local.Uuid.Value &&
+            (remote, local) => remote.Uuid.Value == local.Uuid.Value &&
                                         remote.ScreenType.Value == local.ScreenType.Value,
-            CreateLocal: remote => entityFactory.Create<IProPresenterScreen>()
+            remote => entityFactory.Create<IProPresenterScreen>()
                 .With(l => l.Uuid.Set(remote.Uuid.Value))
                 .With(l => l.ScreenType.Set(remote.ScreenType.Value)),
-            CreateRemote: local => entityFactory.Create<ICloudProPresenterScreen>()
+            local => entityFactory.Create<ICloudProPresenterScreen>()
                 .With(r => r.Uuid.Set(local.Uuid.Value))
                 .With(r => r.ScreenType.Set(local.ScreenType.Value)),
             scheduler: scheduler);
@@ -672,13 +672,13 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<ITimer, ILocalTimer, IMergedTimer>(
             remoteTimers, localTimers, SyncDirection.RemoteToLocal,
-            Create: (remoteTimer, localTimer, _) =>
+            (remoteTimer, localTimer, _) =>
             {
                 InitializeSync(remoteTimer, localTimer);
                 return new MergedTimer(remoteTimer, localTimer);
             },
-            Compare: (remoteTimer, localTimer) => remoteTimer.Uuid.Value == localTimer.Uuid.Value,
-            CreateLocal: remote =>
+            (remoteTimer, localTimer) => remoteTimer.Uuid.Value == localTimer.Uuid.Value,
+            remote =>
             {
                 var local = entityFactory.Create<ILocalTimer>().With(l => l.Uuid.Set(remote.Uuid.Value));
                 // Defaults are applied only when a local timer is created from a remote one. A
@@ -686,7 +686,7 @@ public class MergedEntityFactory(
                 InitializeDefaultConfiguration(remote.Uuid.Value, local);
                 return local;
             },
-            CreateRemote: local => entityFactory.Create<ITimer>().With(r => r.Uuid.Set(local.Uuid.Value)),
+            local => entityFactory.Create<ITimer>().With(r => r.Uuid.Set(local.Uuid.Value)),
             scheduler: scheduler);
     }
 
@@ -745,14 +745,14 @@ public class MergedEntityFactory(
     {
         return new MergedCollection<ICloudVideoInput, IVideoInput, IMergedVideoInput>(
             remoteVideoInputs, localVideoInputs, SyncDirection.RemoteToLocal,
-            Create: (remote, local, direction) =>
+            (remote, local, direction) =>
             {
                 InitializeSync(remote, local);
                 return new MergedVideoInput(remote, local, direction);
             },
-            Compare: (remote, local) => remote.Uuid.Value == local.Uuid.Value,
-            CreateLocal: remote => entityFactory.Create<IVideoInput>().With(l => l.Uuid.Set(remote.Uuid.Value)),
-            CreateRemote: local => entityFactory.Create<ICloudVideoInput>().With(r => r.Uuid.Set(local.Uuid.Value)),
+            (remote, local) => remote.Uuid.Value == local.Uuid.Value,
+            remote => entityFactory.Create<IVideoInput>().With(l => l.Uuid.Set(remote.Uuid.Value)),
+            local => entityFactory.Create<ICloudVideoInput>().With(r => r.Uuid.Set(local.Uuid.Value)),
             scheduler: scheduler);
     }
 
@@ -778,7 +778,7 @@ public class MergedEntityFactory(
         var recordSettings = new MergedObservableProperty<ISettingsLocalDocument, ISettingsDocument, IMergedRecordSettings>(
             remote.RecordSettings, local.RecordSettings,
             SyncDirection.RemoteToLocal,
-            Create: (remoteDoc, localDoc, syncDirection) =>
+            (remoteDoc, localDoc, syncDirection) =>
             {
                 // A remote settings document that is absent is always created. In RemoteToLocal it
                 // is staged as a correction, and in LocalToRemote it is set outright. Any other
@@ -798,7 +798,7 @@ public class MergedEntityFactory(
                 }
 
                 return CreateInstance(remoteDoc, localDoc, syncDirection);
-            }, FindLocalMerged: m => m.Local, FindRemoteMerged: m => m.Remote, scheduler: scheduler);
+            }, m => m.Local, m => m.Remote, scheduler: scheduler);
         var screens = CreateCollection(remote.CloudOutputScreens, local.SolneNors);
         var videoInputs = CreateCollection(remote.CloudVideoInputs, local.VideoInputs);
         var audioInputs = CreateCollection(remote.CloudAudioInputs, local.AudioInputs);

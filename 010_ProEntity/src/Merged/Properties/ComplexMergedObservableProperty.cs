@@ -11,7 +11,7 @@ namespace Pro.Entity.Merged.Properties;
 /// <typeparam name="TMerged">The declared data type of this property.</typeparam>
 public sealed class ComplexMergedObservableProperty<TLocal, TRemote, TMerged>
    : MergedObservableProperty<TLocal, TRemote, TMerged, ICorrectableObservableProperty<TLocal>,
-      ICorrectableObservableProperty<TRemote>>
+      ICorrectableObservableProperty<TRemote>>, ICorrectableObservableProperty<TMerged>
 {
    /// <summary>
    /// Creates a new instance of <see cref="ComplexMergedObservableProperty{TRemote,TLocal,TMerged}"/> with the given underlying and determining properties.

@@ -9,7 +9,7 @@ namespace Pro.Entity.Merged.Properties;
 /// Projects a correctable source property into another type and writes changes back through
 /// toSource. Values that implement IDisposable are owned here and disposed when they are replaced.
 /// </summary>
-public sealed class DerivedCorrectableProperty<TSource, TResult> : IDisposable
+public sealed class DerivedCorrectableProperty<TSource, TResult> : ICorrectableObservableProperty<TResult>, IDisposable
 {
    private readonly ICorrectableObservableProperty<TSource> _source;
    private readonly Func<TResult, TSource> _toSource;

@@ -74,7 +74,7 @@ public partial class MergedObservableProperty<TLocal, TRemote, TMerged, TLocalPr
     public void Set(TMerged value) {
         // Runs through the entity scheduler, so the sides are written on whatever context it
         // chooses, possibly not during this call.
-        _scheduler(() => SynchronizeFromMerged(value, () => {
+        _scheduler.Invoke(() => SynchronizeFromMerged(value, () => {
             Remote.Set(_getRemote(value));
             Local.Set(_getLocal(value));
         }));

@@ -64,3 +64,11 @@ public sealed partial class SwitchableComplexCollection<T> : IDisposable {
     /// </summary>
     public void Dispose() => _backing.OnCompleted();
 }
+
+partial class SwitchableComplexCollection<T> : IComplexCollection<T> {
+    private readonly BehaviorSubject<IComplexCollection<T>> _backing;
+
+    public IObservable<IReadOnlyList<T>> WhenCollectionChanges { get; }
+
+    public IObservable<System.Reactive.Unit> WhenAnyValueChanges { get; }
+}

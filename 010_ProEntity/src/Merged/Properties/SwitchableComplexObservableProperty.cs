@@ -37,3 +37,11 @@ public sealed partial class SwitchableComplexObservableProperty<T> : IDisposable
     /// </summary>
     public void Dispose() => _backing.OnCompleted();
 }
+
+partial class SwitchableComplexObservableProperty<T> : IComplexObservableProperty<T> {
+    private readonly BehaviorSubject<IComplexObservableProperty<T>> _backing;
+
+    public IObservable<T> WhenValueChanges { get; }
+
+    public IObservable<T> WhenAnyValueChanges { get; }
+}

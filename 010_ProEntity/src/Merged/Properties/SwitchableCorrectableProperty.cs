@@ -34,3 +34,9 @@ public sealed partial class SwitchableCorrectableProperty<T> : IDisposable {
     /// </summary>
     public void Dispose() => _backing.OnCompleted();
 }
+
+partial class SwitchableCorrectableProperty<T> : ICorrectableObservableProperty<T> {
+    private readonly BehaviorSubject<ICorrectableObservableProperty<T>> _backing;
+
+    public IObservable<T> WhenValueChanges { get; }
+}

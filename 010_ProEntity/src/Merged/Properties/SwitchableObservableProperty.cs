@@ -31,3 +31,9 @@ public sealed partial class SwitchableObservableProperty<T> : IDisposable {
     /// </summary>
     public void Dispose() => _backing.OnCompleted();
 }
+
+partial class SwitchableObservableProperty<T> : IObservableProperty<T> {
+    private readonly BehaviorSubject<IObservableProperty<T>> _backing;
+
+    public IObservable<T> WhenValueChanges { get; }
+}
