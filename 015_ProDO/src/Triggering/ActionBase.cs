@@ -11,16 +11,14 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Time;
 using Pro.DO.Label;
-using Pro.DO.Localization;
 using Pro.DO.Reversibility;
-using Pro.DO.Triggering.State;
 using Pro.Entity;
-using Pro.Entity.Connections.Actions;
 using Pro.SerializationInterop.AlraDor;
 using Pro.DO.Application;
 using Pro.DO.Utility;
 using Pro.Common.Utility;
 using Action = Pro.SerializationInterop.AlraDor.Action;
+using IEntity = Pro.Entity.IAction;
 
 namespace Pro.DO.Triggering;
 
