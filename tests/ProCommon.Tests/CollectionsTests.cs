@@ -51,6 +51,22 @@ public class CollectionsTests
         Assert.False(items.ContainsAll(["c"]));
     }
 
+    [Fact]
+    public void DeserializeCollectionUpdatesMatchesAddsNewAndRemovesMissing()
+    {
+        List<string> items = ["a1", "b1", "c1"];
+        List<string> updated = [];
+        items.ToArray().DeserializeCollection(["b2", "d2", "x"],
+            (item, datum) => item[0] == datum[0],
+            datum => datum == "x" ? null : datum,
+            item => { if (item is not null) items.Add(item); },
+            item => items.Remove(item!),
+            (item, datum) => updated.Add($"{item}<{datum}"));
+
+        Assert.Equal(["b1", "d2"], items);
+        Assert.Equal(["b1<b2", "d2<d2", "<x"], updated);
+    }
+
     private sealed class Devices : ImmutableObservableCollection<string>
     {
         public void Set(IEnumerable<string> items) => Collection.AddRange(items, true);

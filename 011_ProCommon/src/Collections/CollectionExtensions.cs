@@ -76,6 +76,35 @@ public static class CollectionExtensions
     public static IEnumerable<T> CloneItems<T>(this IEnumerable<T> items) where T : ICloneable<T> => items.Select(static i => i.Clone());
 
     /// <summary>
+    /// Brings items in line with data: each item that no data matches is removed; each datum that
+    /// matches an item updates it; every other datum is created, updated and added, in the data's
+    /// order. create may give null, which add, remove and update then receive as it is.
+    /// </summary>
+    public static void DeserializeCollection<TItem, TData>(this IEnumerable<TItem> items, IEnumerable<TData> data,
+        Func<TItem, TData, bool> matches, Func<TData, TItem?> create, Action<TItem?> add, Action<TItem?> remove, Action<TItem?, TData> update)
+    {
+        TData[] incoming = data.ToArray();
+        TItem[] existing = items.ToArray();
+        foreach (TItem item in existing.Where(i => !incoming.Any(d => matches(i, d))))
+        {
+            remove(item);
+        }
+
+        foreach (TData datum in incoming)
+        {
+            if (existing.FirstOrDefault(i => matches(i, datum)) is { } match)
+            {
+                update(match, datum);
+                continue;
+            }
+
+            TItem? created = create(datum);
+            update(created, datum);
+            add(created);
+        }
+    }
+
+    /// <summary>
     /// A list of the source's items seen as TTarget that follows every later change of source.
     /// </summary>
     public static ConcurrentObservableCollection<TTarget> ConvertOneWay<TTarget, TSource>(this ObservableCollection<TSource> source)
