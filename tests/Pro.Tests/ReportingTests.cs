@@ -50,6 +50,26 @@ public class ReportingTests
     }
 
     [Fact]
+    public void HandledErrorsAreTaggedAndSentOnlyWhileReportingIsOn()
+    {
+        var client = new PublishedMessages();
+        var reporting = new ReportingService(client, new FixedId());
+        var errors = new HandledErrorReporter(reporting);
+        reporting.Start();
+        errors.Error(new InvalidOperationException("lost"), "while saving");
+        Assert.Empty(client.Messages);
+
+        reporting.EnableCrashReporting = true;
+        errors.Error(new InvalidOperationException("kept", new TimeoutException("inner")), "while saving");
+
+        var error = Assert.Single(client.Messages).Error;
+        Assert.Equal(["System.InvalidOperationException", "System.TimeoutException"], error.Exceptions.Select(exception => exception.Type));
+        Assert.Equal("ERROR", error.Resources["Severity"]);
+        Assert.Equal("while saving", error.Resources["message"]);
+        Assert.True(client.Settings[^1].Enabled);
+    }
+
+    [Fact]
     public void HelperPipeNameIsPerInstallFolderAndFitsASocketPath()
     {
         var install = Directory.CreateTempSubdirectory("install").FullName;
@@ -62,6 +82,30 @@ public class ReportingTests
             // A Unix socket path holds at most 107 bytes; the pipe lives at temp folder + "CoreFxPipe_" + name.
             Assert.True(Path.Combine(Path.GetTempPath(), "CoreFxPipe_" + name).Length <= 107);
         }
+    }
+
+    private sealed class FixedId : IIdProvider
+    {
+        public Guid Id { get; } = Guid.NewGuid();
+    }
+
+    /// <summary>
+    /// Keeps what the reporting service hands to the helper's client.
+    /// </summary>
+    private sealed class PublishedMessages : IReportDeliveryClient
+    {
+        public List<ReportMessage> Messages { get; } = [];
+        public List<ReportDeliverySettings> Settings { get; } = [];
+
+        public void Initialize(string reportDirectory, Task helperStartup)
+        {
+        }
+
+        public void Notify(ReportDeliverySettings settings) => Settings.Add(settings);
+
+        public void Publish(ReportMessage message) => Messages.Add(message);
+
+        public Task WaitForFeedbackAsync(CancellationToken cancellationToken) => Task.CompletedTask;
     }
 
     /// <summary>
