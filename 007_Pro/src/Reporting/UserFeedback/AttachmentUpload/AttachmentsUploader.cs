@@ -5,7 +5,6 @@ using Pro.Common.Background;
 using Pro.Common.Collections.Concurrency.Locking;
 using Pro.Common.Extensions;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Common.Tools;
 using Pro.Localization;
 
 namespace Pro.Reporting.UserFeedback.AttachmentUpload;
