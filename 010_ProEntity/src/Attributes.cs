@@ -18,10 +18,24 @@ public sealed class DataKindAttribute : Attribute
 /// <summary>
 /// Names the stored tag of one case of a union and the entities that hold it.
 /// </summary>
-[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct)]
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct, AllowMultiple = true)]
 public sealed class EntityRecordCaseAttribute : Attribute
 {
     public string? Tag { get; set; }
 
     public string? EntityContainers { get; set; }
+
+    public IEntityRecord.GeneratedRecordMetadataType TextSelectionOptions { get; set; }
+}
+
+/// <summary>
+/// A record kept inside an entity; names how a generated record's metadata is written.
+/// </summary>
+public interface IEntityRecord
+{
+    public enum GeneratedRecordMetadataType
+    {
+        None,
+        Json
+    }
 }

@@ -438,6 +438,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class CaptureActionFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.ICaptureType.Types.ICaptureAction
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region capture actions
 
                 /// <summary>
@@ -573,7 +580,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStart> _Start_;
                     }
 
-                    public partial interface IStart : IEntity
+                    public partial interface IStart : IEntity, ICaptureAction, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStart>
                     {
                         IObservable<IAction.Types.ICaptureType.Types.ICaptureStart> WhenValueChanges { get; }
                         IAction.Types.ICaptureType.Types.ICaptureStart Value { get; }
@@ -690,7 +697,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStop> _Stop_;
                     }
 
-                    public partial interface IStop : IEntity
+                    public partial interface IStop : IEntity, ICaptureAction, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICaptureType.Types.ICaptureStop>
                     {
                         IObservable<IAction.Types.ICaptureType.Types.ICaptureStop> WhenValueChanges { get; }
                         IAction.Types.ICaptureType.Types.ICaptureStop Value { get; }
@@ -1284,6 +1291,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class CommandTypeDataFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.ICommunicationType.Types.ICommandTypeData
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region command type data
 
                 /// <summary>
@@ -1398,7 +1412,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.ICommunicationType.Types.IMidiCommand> _MidiCommand_;
                     }
 
-                    public partial interface IMidiCommand : IEntity
+                    public partial interface IMidiCommand : IEntity, ICommandTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICommunicationType.Types.IMidiCommand>
                     {
                         IObservable<IAction.Types.ICommunicationType.Types.IMidiCommand> WhenValueChanges { get; }
                         IAction.Types.ICommunicationType.Types.IMidiCommand Value { get; }
@@ -2585,6 +2599,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class MediaTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.IMediaType.Types.IMediaType
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region media types
 
                 /// <summary>
@@ -2698,7 +2719,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.IMediaType.Types.IAudio> _Audio_;
                     }
 
-                    public partial interface IAudio : IEntity
+                    public partial interface IAudio : IEntity, IMediaType, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMediaType.Types.IAudio>
                     {
                         IObservable<IAction.Types.IMediaType.Types.IAudio> WhenValueChanges { get; }
                         IAction.Types.IMediaType.Types.IAudio Value { get; }
@@ -3709,6 +3730,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class TriggerTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.IPropType.Types.ITriggerType
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region trigger types
 
                 /// <summary>
@@ -3822,7 +3850,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.IPropType.Types.IPropTrigger> _Trigger_;
                     }
 
-                    public partial interface ITrigger : IEntity
+                    public partial interface ITrigger : IEntity, ITriggerType, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPropType.Types.IPropTrigger>
                     {
                         IObservable<IAction.Types.IPropType.Types.IPropTrigger> WhenValueChanges { get; }
                         IAction.Types.IPropType.Types.IPropTrigger Value { get; }
@@ -3935,7 +3963,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IAction.Types.IPropType.Types.IPropClear> _Clear_;
                     }
 
-                    public partial interface IClear : IEntity
+                    public partial interface IClear : IEntity, ITriggerType, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPropType.Types.IPropClear>
                     {
                         IObservable<IAction.Types.IPropType.Types.IPropClear> WhenValueChanges { get; }
                         IAction.Types.IPropType.Types.IPropClear Value { get; }
@@ -4491,6 +4519,13 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+                partial class SlideFactory : Pro.Entity.Factory.IUnionValueFactory<IAction.Types.ISlideType.Types.ISlide
+                        >
+                {
+                    private readonly ValuesFactory _valuesFactory;
+                    private readonly IEntityScheduler _scheduler;
+                }
+
                 #region slides
 
                 /// <summary>
@@ -4603,7 +4638,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IPresentationSlide> _Presentation_;
                     }
 
-                    public partial interface IPresentation : IEntity
+                    public partial interface IPresentation : IEntity, ISlide, Pro.Entity.Properties.IObservableProperty<IPresentationSlide>
                     {
                         IObservable<IPresentationSlide> WhenValueChanges { get; }
                         IPresentationSlide Value { get; }
@@ -4712,7 +4747,7 @@ public partial interface IAction : IDisposable
                         public ComplexObservableProperty<IPropSlide> _Prop_;
                     }
 
-                    public partial interface IProp : IEntity
+                    public partial interface IProp : IEntity, ISlide, Pro.Entity.Properties.IObservableProperty<IPropSlide>
                     {
                         IObservable<IPropSlide> WhenValueChanges { get; }
                         IPropSlide Value { get; }
@@ -5736,6 +5771,12 @@ public partial interface IAction : IDisposable
             #endregion
         }
 
+        partial class ActionTypeDataFactory : Pro.Entity.Factory.IUnionValueFactory<IActionTypeData>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+        }
+
         /// <summary>
         /// Tagged union of all action payloads. Each variant keeps its payload under a key equal to
         /// its tag.
@@ -5849,7 +5890,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IPlaylistItemType> _PlaylistItem_;
             }
 
-            public partial interface IPlaylistItem : IEntity
+            public partial interface IPlaylistItem : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPlaylistItemType>
             {
                 IObservable<IAction.Types.IPlaylistItemType> WhenValueChanges { get; }
                 IAction.Types.IPlaylistItemType Value { get; }
@@ -5962,7 +6003,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IMediaType> _Media_;
             }
 
-            public partial interface IMedia : IEntity
+            public partial interface IMedia : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMediaType>
             {
                 IObservable<IAction.Types.IMediaType> WhenValueChanges { get; }
                 IAction.Types.IMediaType Value { get; }
@@ -6075,7 +6116,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ISlideType> _Slide_;
             }
 
-            public partial interface ISlide : IEntity
+            public partial interface ISlide : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ISlideType>
             {
                 IObservable<IAction.Types.ISlideType> WhenValueChanges { get; }
                 IAction.Types.ISlideType Value { get; }
@@ -6188,7 +6229,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ITimerType> _Timer_;
             }
 
-            public partial interface ITimer : IEntity
+            public partial interface ITimer : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ITimerType>
             {
                 IObservable<IAction.Types.ITimerType> WhenValueChanges { get; }
                 IAction.Types.ITimerType Value { get; }
@@ -6314,7 +6355,7 @@ public partial interface IAction : IDisposable
                 public AtomicObservableProperty<IAction.Types.ClearType> _Clear_;
             }
 
-            public partial interface IClear : IEntity
+            public partial interface IClear : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ClearType>
             {
                 IObservable<IAction.Types.ClearType> WhenValueChanges { get; }
                 IAction.Types.ClearType Value { get; }
@@ -6427,7 +6468,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IStageLayoutType> _Stage_;
             }
 
-            public partial interface IStage : IEntity
+            public partial interface IStage : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IStageLayoutType>
             {
                 IObservable<IAction.Types.IStageLayoutType> WhenValueChanges { get; }
                 IAction.Types.IStageLayoutType Value { get; }
@@ -6540,7 +6581,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IPropType> _Prop_;
             }
 
-            public partial interface IProp : IEntity
+            public partial interface IProp : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IPropType>
             {
                 IObservable<IAction.Types.IPropType> WhenValueChanges { get; }
                 IAction.Types.IPropType Value { get; }
@@ -6653,7 +6694,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IMessageType> _Message_;
             }
 
-            public partial interface IMessage : IEntity
+            public partial interface IMessage : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMessageType>
             {
                 IObservable<IAction.Types.IMessageType> WhenValueChanges { get; }
                 IAction.Types.IMessageType Value { get; }
@@ -6767,7 +6808,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ICommunicationType> _Communication_;
             }
 
-            public partial interface ICommunication : IEntity
+            public partial interface ICommunication : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICommunicationType>
             {
                 IObservable<IAction.Types.ICommunicationType> WhenValueChanges { get; }
                 IAction.Types.ICommunicationType Value { get; }
@@ -6881,7 +6922,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IDocumentType> _PresentationDocument_;
             }
 
-            public partial interface IPresentationDocument : IEntity
+            public partial interface IPresentationDocument : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IDocumentType>
             {
                 IObservable<IAction.Types.IDocumentType> WhenValueChanges { get; }
                 IAction.Types.IDocumentType Value { get; }
@@ -6996,7 +7037,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IExternalPresentationType> _ExternalPresentation_;
             }
 
-            public partial interface IExternalPresentation : IEntity
+            public partial interface IExternalPresentation : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IExternalPresentationType>
             {
                 IObservable<IAction.Types.IExternalPresentationType> WhenValueChanges { get; }
                 IAction.Types.IExternalPresentationType Value { get; }
@@ -7111,7 +7152,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IAudienceLookType> _AudienceLook_;
             }
 
-            public partial interface IAudienceLook : IEntity
+            public partial interface IAudienceLook : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IAudienceLookType>
             {
                 IObservable<IAction.Types.IAudienceLookType> WhenValueChanges { get; }
                 IAction.Types.IAudienceLookType Value { get; }
@@ -7224,7 +7265,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IAudioInputType> _AudioInput_;
             }
 
-            public partial interface IAudioInput : IEntity
+            public partial interface IAudioInput : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IAudioInputType>
             {
                 IObservable<IAction.Types.IAudioInputType> WhenValueChanges { get; }
                 IAction.Types.IAudioInputType Value { get; }
@@ -7339,7 +7380,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ISlideDestinationType> _SlideDestination_;
             }
 
-            public partial interface ISlideDestination : IEntity
+            public partial interface ISlideDestination : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ISlideDestinationType>
             {
                 IObservable<IAction.Types.ISlideDestinationType> WhenValueChanges { get; }
                 IAction.Types.ISlideDestinationType Value { get; }
@@ -7452,7 +7493,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IMacroType> _Macro_;
             }
 
-            public partial interface IMacro : IEntity
+            public partial interface IMacro : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IMacroType>
             {
                 IObservable<IAction.Types.IMacroType> WhenValueChanges { get; }
                 IAction.Types.IMacroType Value { get; }
@@ -7565,7 +7606,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.IClearGroupType> _ClearGroup_;
             }
 
-            public partial interface IClearGroup : IEntity
+            public partial interface IClearGroup : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.IClearGroupType>
             {
                 IObservable<IAction.Types.IClearGroupType> WhenValueChanges { get; }
                 IAction.Types.IClearGroupType Value { get; }
@@ -7681,7 +7722,7 @@ public partial interface IAction : IDisposable
                 public ComplexObservableProperty<IAction.Types.ICaptureType> _Capture_;
             }
 
-            public partial interface ICapture : IEntity
+            public partial interface ICapture : IEntity, IActionTypeData, Pro.Entity.Properties.IObservableProperty<IAction.Types.ICaptureType>
             {
                 IObservable<IAction.Types.ICaptureType> WhenValueChanges { get; }
                 IAction.Types.ICaptureType Value { get; }

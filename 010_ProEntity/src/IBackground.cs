@@ -12,7 +12,7 @@ namespace Pro.Entity
     /// Root of the background record; its fill is a tagged union stored in a synchronized map and
     /// read back through FillFactory.
     /// </summary>
-    public interface IBackground : IDisposable
+    public partial interface IBackground : IDisposable
     {
         /// <summary>
         /// Nested holder for the fill variants and the factory that picks between them.
@@ -74,6 +74,12 @@ namespace Pro.Entity
                     return new Types.IFill.Color(_valuesFactory, _scheduler, map, parent);
                 }
 
+            }
+
+            partial class FillFactory : Pro.Entity.Factory.IUnionValueFactory<IBackground.Types.IFill>
+            {
+                private readonly ValuesFactory _valuesFactory;
+                private readonly IEntityScheduler _scheduler;
             }
 
             /// <summary>
@@ -196,7 +202,7 @@ namespace Pro.Entity
                     public AtomicObservableProperty<Pro.Entity.Color> _Color_;
                 }
 
-                public partial interface IColor : IEntity
+                public partial interface IColor : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<Pro.Entity.Color>
                 {
                     IObservable<Pro.Entity.Color> WhenValueChanges { get; }
                     Pro.Entity.Color Value { get; }
@@ -310,7 +316,7 @@ namespace Pro.Entity
                     public ComplexObservableProperty<IGraphics.Types.IGradient> _Gradient_;
                 }
 
-                public partial interface IGradient : IEntity
+                public partial interface IGradient : IEntity, IFill, Pro.Entity.Properties.IObservableProperty<IGraphics.Types.IGradient>
                 {
                     IObservable<IGraphics.Types.IGradient> WhenValueChanges { get; }
                     IGraphics.Types.IGradient Value { get; }

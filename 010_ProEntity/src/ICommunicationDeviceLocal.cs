@@ -76,6 +76,12 @@ public partial interface ICommunicationDeviceLocal : IDisposable
             }
         }
 
+        partial class HardwareTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IHardwareType>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly IEntityScheduler _scheduler;
+        }
+
         public partial interface IHardwareType : IDisposable
         {
             internal partial class Serial : IDisposable
@@ -178,7 +184,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.ISerialHardware> _Serial_;
             }
 
-            public partial interface ISerial : IEntity
+            public partial interface ISerial : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.ISerialHardware>
             {
                 IObservable<ICommunicationDevice.Types.ISerialHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.ISerialHardware Value { get; }
@@ -275,7 +281,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.ITcpHardware> _TcpNetwork_;
             }
 
-            public partial interface ITcpNetwork : IEntity
+            public partial interface ITcpNetwork : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.ITcpHardware>
             {
                 IObservable<ICommunicationDevice.Types.ITcpHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.ITcpHardware Value { get; }
@@ -369,7 +375,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.IUdpHardware> _UdpNetwork_;
             }
 
-            public partial interface IUdpNetwork : IEntity
+            public partial interface IUdpNetwork : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.IUdpHardware>
             {
                 IObservable<ICommunicationDevice.Types.IUdpHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.IUdpHardware Value { get; }
@@ -463,7 +469,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.IArtnetHardware> _Artnet_;
             }
 
-            public partial interface IArtnet : IEntity
+            public partial interface IArtnet : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.IArtnetHardware>
             {
                 IObservable<ICommunicationDevice.Types.IArtnetHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.IArtnetHardware Value { get; }
@@ -557,7 +563,7 @@ public partial interface ICommunicationDeviceLocal : IDisposable
                 public ComplexObservableProperty<ICommunicationDevice.Types.IMidiHardware> _Midi_;
             }
 
-            public partial interface IMidi : IEntity
+            public partial interface IMidi : IEntity, IHardwareType, Pro.Entity.Properties.IObservableProperty<ICommunicationDevice.Types.IMidiHardware>
             {
                 IObservable<ICommunicationDevice.Types.IMidiHardware> WhenValueChanges { get; }
                 ICommunicationDevice.Types.IMidiHardware Value { get; }

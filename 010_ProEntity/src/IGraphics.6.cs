@@ -88,8 +88,8 @@ namespace Pro.Entity
                         public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                         {
                             // Forward the diff down to the observable properties.
-                            Key_.OnDiff(path: path, diff: diff);
-                            ContentType_.OnDiff(path: path, diff: diff);
+                            Key_.OnDiff(path, diff: diff);
+                            ContentType_.OnDiff(path, diff: diff);
                         }
 
                         public void RegisterLinkedDisposable(IDisposable disposable) => _linkedDisposables.Add(disposable);
@@ -125,7 +125,7 @@ namespace Pro.Entity
                     public partial interface IAlternateText : IEntity
                     {
                         IObservableProperty<string> Key { get; }
-                        IComplexObservableProperty<Types.IAlternateText.Types.IContentType> ContentType { get; }
+                        IComplexObservableProperty<IGraphics.Types.IText.Types.IAlternateText.Types.IContentType> ContentType { get; }
                     }
                 }
             }

@@ -484,6 +484,12 @@ public partial interface ILayer : IDisposable
                             }
                         }
 
+                        partial class MatteTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ILayer.Types.IBlending.Types.IMatte.Types.IMatteType>
+                        {
+                            private readonly ValuesFactory _valuesFactory;
+                            private readonly Loro.IEntityScheduler _scheduler;
+                        }
+
                         public partial interface IMatteType : IDisposable
                         {
                             internal partial class Alpha : IDisposable
@@ -560,7 +566,7 @@ public partial interface ILayer : IDisposable
                                 public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha> _Alpha_;
                             }
 
-                            public partial interface IAlpha : IEntity
+                            public partial interface IAlpha : IEntity, IMatteType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha>
                             {
                                 IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha> WhenValueChanges { get; }
                                 Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha Value { get; }
@@ -632,7 +638,7 @@ public partial interface ILayer : IDisposable
                                 public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma> _Luma_;
                             }
 
-                            public partial interface ILuma : IEntity
+                            public partial interface ILuma : IEntity, IMatteType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma>
                             {
                                 IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma> WhenValueChanges { get; }
                                 Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma Value { get; }
@@ -704,7 +710,7 @@ public partial interface ILayer : IDisposable
                                 public ComplexObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite> _White_;
                             }
 
-                            public partial interface IWhite : IEntity
+                            public partial interface IWhite : IEntity, IMatteType, Pro.Entity.Properties.IObservableProperty<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite>
                             {
                                 IObservable<Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite> WhenValueChanges { get; }
                                 Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite Value { get; }

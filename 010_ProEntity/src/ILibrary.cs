@@ -300,6 +300,12 @@ public partial interface ILibrary : IDisposable
             }
         }
 
+        partial class ChildTypeFactory : Pro.Entity.Factory.IUnionValueFactory<IChildType>
+        {
+            private readonly ValuesFactory _valuesFactory;
+            private readonly Pro.Loro.IEntityScheduler _scheduler;
+        }
+
         public partial interface IChildType : IDisposable
         {
             internal partial class LibraryChildren
@@ -340,8 +346,8 @@ public partial interface ILibrary : IDisposable
                     // nullable because the key may be absent.
                     _LibraryChildren_ = new ComplexObservableProperty<ILibrary.Types.ILibraryArray?>(
                         key: "libraryChildren",
-                        parentMap: LoroMap,
-                        valuesFactory: _valuesFactory,
+                        LoroMap,
+                        _valuesFactory,
                         _scheduler,
                         _valuesFactory.ErrorReporter,
                         parent: parent);
@@ -398,7 +404,7 @@ public partial interface ILibrary : IDisposable
                 public ComplexObservableProperty<ILibrary.Types.ILibraryArray?> _LibraryChildren_;
             }
 
-            public partial interface ILibraryChildren : IEntity
+            public partial interface ILibraryChildren : IEntity, IChildType, Pro.Entity.Properties.IObservableProperty<ILibrary.Types.ILibraryArray?>
             {
                 IObservable<ILibrary.Types.ILibraryArray?> WhenValueChanges { get; }
                 ILibrary.Types.ILibraryArray? Value { get; }
@@ -443,8 +449,8 @@ public partial interface ILibrary : IDisposable
                     // nullable because the key may be absent.
                     _LibraryItems_ = new ComplexObservableProperty<ILibrary.Types.ILibraryItems?>(
                         key: "libraryItems",
-                        parentMap: LoroMap,
-                        valuesFactory: _valuesFactory,
+                        LoroMap,
+                        _valuesFactory,
                         _scheduler,
                         _valuesFactory.ErrorReporter,
                         parent: parent);
@@ -498,7 +504,7 @@ public partial interface ILibrary : IDisposable
                 public ComplexObservableProperty<ILibrary.Types.ILibraryItems?> _LibraryItems_;
             }
 
-            public partial interface ILibraryItems : IEntity
+            public partial interface ILibraryItems : IEntity, IChildType, Pro.Entity.Properties.IObservableProperty<ILibrary.Types.ILibraryItems?>
             {
                 IObservable<ILibrary.Types.ILibraryItems?> WhenValueChanges { get; }
                 ILibrary.Types.ILibraryItems? Value { get; }

@@ -772,8 +772,9 @@ public
           : Observable.Empty<IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode>>();
     }
 
-    partial class CueGroupPlacementNode : ICueGroupPlacementNode, Pro.Entity.Properties.IInternalEntity
+    partial class CueGroupPlacementNode : ICueGroupPlacementNode, Pro.Entity.Properties.IInternalEntity, IInternalTreeNode<IPresentation.Types.ICueGroupPlacementNode>
     {
+        private (GlobalRenamespacingPro_.ITreeNodeContext<IPresentation.Types.ICueGroupPlacementNode> Context, global::Pro.Loro.TreeId Id)? _treeLink;
         private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
         private readonly global::Pro.Loro.IEntityScheduler _scheduler;
         private global::Pro.Loro.LoroMap _map;
@@ -783,14 +784,10 @@ public
         public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
     }
 
-    public partial interface ICueGroupPlacementNode : IEntity
+    public partial interface ICueGroupPlacementNode : IEntity, ITreeNode<IPresentation.Types.ICueGroupPlacementNode>
     {
         GlobalRenamespacingPro_.Properties.IObservableProperty<Guid> Uuid { get; }
         GlobalRenamespacingPro_.Properties.IComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IKind> Kind { get; }
-        void ConnectToTree( GlobalRenamespacingPro_.ITreeNodeContext<IPresentation.Types.ICueGroupPlacementNode> context, global::Pro.Loro.TreeId id);
-        IPresentation.Types.ICueGroupPlacementNode? TreeParent { get; }
-        IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode> TreeChildren { get; }
-        IObservable<IReadOnlyList<IPresentation.Types.ICueGroupPlacementNode>> WhenTreeChildrenChange { get; }
     }
 
 
@@ -1325,6 +1322,12 @@ public
       }
     }
 
+    partial class SlideShowFactory : Pro.Entity.Factory.IUnionValueFactory<IPresentation.Types.ISlideShow>
+    {
+        private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+        private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+    }
+
 
     public partial interface ICueGroupPlacementNode : IDisposable
     {
@@ -1650,6 +1653,12 @@ public
           }
         }
 
+        partial class KindFactory : Pro.Entity.Factory.IUnionValueFactory<IPresentation.Types.ICueGroupPlacementNode.Types.IKind>
+        {
+            private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+            private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+        }
+
 
         public partial interface IKind : IDisposable
         {
@@ -1788,7 +1797,7 @@ public
               public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode> _Group_;
           }
 
-          public partial interface IGroup : IEntity
+          public partial interface IGroup : IEntity, IKind, Pro.Entity.Properties.IObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode>
           {
               IObservable<IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode> WhenValueChanges { get; }
               IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode Value { get; }
@@ -1924,7 +1933,7 @@ public
               public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode> _Cue_;
           }
 
-          public partial interface ICue : IEntity
+          public partial interface ICue : IEntity, IKind, Pro.Entity.Properties.IObservableProperty<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode>
           {
               IObservable<IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode> WhenValueChanges { get; }
               IPresentation.Types.ICueGroupPlacementNode.Types.ICueNode Value { get; }
@@ -2166,6 +2175,12 @@ public
               }
             }
 
+            partial class TriggerInfoFactory : Pro.Entity.Factory.IUnionValueFactory<IPresentation.Types.ITimeline.Types.ICue.Types.ITriggerInfo>
+            {
+                private readonly GlobalRenamespacingPro_.ValuesFactory _valuesFactory;
+                private readonly global::Pro.Loro.IEntityScheduler _scheduler;
+            }
+
 
             public partial interface ITriggerInfo : IDisposable
             {
@@ -2287,7 +2302,7 @@ public
                   public global::Pro.Entity.Properties.GuidObservableProperty _CueId_;
               }
 
-              public partial interface ICueId : IEntity
+              public partial interface ICueId : IEntity, ITriggerInfo, Pro.Entity.Properties.IObservableProperty<Guid>
               {
                   IObservable<Guid> WhenValueChanges { get; }
                   Guid Value { get; }
@@ -2419,7 +2434,7 @@ public
                   public GlobalRenamespacingPro_.Properties.ComplexObservableProperty<GlobalRenamespacingPro_.IAction> _Action_;
               }
 
-              public partial interface IAction : IEntity
+              public partial interface IAction : IEntity, ITriggerInfo, Pro.Entity.Properties.IObservableProperty<GlobalRenamespacingPro_.IAction>
               {
                   IObservable<GlobalRenamespacingPro_.IAction> WhenValueChanges { get; }
                   GlobalRenamespacingPro_.IAction Value { get; }
@@ -2555,7 +2570,7 @@ public
           public GlobalRenamespacingPro_.Properties.DoubleObservableProperty _SlideShowDuration_;
       }
 
-      public partial interface ISlideShowDuration : IEntity
+      public partial interface ISlideShowDuration : IEntity, ISlideShow, Pro.Entity.Properties.IObservableProperty<global::System.Double>
       {
           IObservable<global::System.Double> WhenValueChanges { get; }
           global::System.Double Value { get; }

@@ -63,7 +63,7 @@ namespace Pro.Entity
 					_scheduler = scheduler;
 					_map = values;
 
-					Screens_ = new MapCollection<Types.IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					Screens_ = new MapCollection<IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 					Rows_ = new UintObservableProperty("rows", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 					Columns_ = new UintObservableProperty("columns", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 
@@ -134,7 +134,7 @@ namespace Pro.Entity
 			    private readonly ValuesFactory _valuesFactory;
 			    private readonly IEntityScheduler _scheduler;
 			    private LoroMap _map;
-			    public MapCollection<Types.IScreen> Screens_;
+			    public MapCollection<IScreen> Screens_;
 			    public UintObservableProperty Rows_;
 			    public UintObservableProperty Columns_;
 			    private CompositeDisposable _linkedDisposables;
@@ -186,8 +186,8 @@ namespace Pro.Entity
 					_map = values;
 
 					ScreenCount_ = new UintObservableProperty("screen_count", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-					Screens_ = new MapCollection<Types.IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
-					EdgeBlends_ = new MapCollection<Types.IEdgeBlend>(LoroMap, "edge_blends", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					Screens_ = new MapCollection<IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					EdgeBlends_ = new MapCollection<IEdgeBlend>(LoroMap, "edge_blends", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 					_linkedDisposables = new CompositeDisposable();
 
@@ -253,8 +253,8 @@ namespace Pro.Entity
 			    private readonly IEntityScheduler _scheduler;
 			    private LoroMap _map;
 			    public UintObservableProperty ScreenCount_;
-			    public MapCollection<Types.IScreen> Screens_;
-			    public MapCollection<Types.IEdgeBlend> EdgeBlends_;
+			    public MapCollection<IScreen> Screens_;
+			    public MapCollection<IEdgeBlend> EdgeBlends_;
 			    private CompositeDisposable _linkedDisposables;
 			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 			}
@@ -296,7 +296,7 @@ namespace Pro.Entity
 					_scheduler = scheduler;
 					_map = values;
 
-					Screens_ = new MapCollection<Types.IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+					Screens_ = new MapCollection<IScreen>(LoroMap, "screens", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 					_linkedDisposables = new CompositeDisposable();
 
@@ -343,7 +343,7 @@ namespace Pro.Entity
 			    private readonly ValuesFactory _valuesFactory;
 			    private readonly IEntityScheduler _scheduler;
 			    private LoroMap _map;
-			    public MapCollection<Types.IScreen> Screens_;
+			    public MapCollection<IScreen> Screens_;
 			    private CompositeDisposable _linkedDisposables;
 			    public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 			}
@@ -398,6 +398,12 @@ namespace Pro.Entity
 				}
 			}
 
+			partial class ArrangementFactory : Pro.Entity.Factory.IUnionValueFactory<IArrangement>
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
+			}
+
 			internal partial class RenderingEnabledOptionalFactory
 			{
 				public RenderingEnabledOptionalFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
@@ -435,6 +441,12 @@ namespace Pro.Entity
 
 					return new IRenderingEnabledOptional.RenderingEnabled(_valuesFactory, _scheduler, map, parent);
 				}
+			}
+
+			partial class RenderingEnabledOptionalFactory : Pro.Entity.Factory.IUnionValueFactory<IRenderingEnabledOptional>
+			{
+			    private readonly ValuesFactory _valuesFactory;
+			    private readonly IEntityScheduler _scheduler;
 			}
 
 			public partial interface IArrangement : IDisposable
@@ -533,7 +545,7 @@ namespace Pro.Entity
 				    public ComplexObservableProperty<Types.ISingleArrangement> _ArrangementSingle_;
 				}
 
-				public partial interface IArrangementSingle : IEntity
+				public partial interface IArrangementSingle : IEntity, IArrangement, Pro.Entity.Properties.IObservableProperty<Types.ISingleArrangement>
 				{
 				    IObservable<Types.ISingleArrangement> WhenValueChanges { get; }
 				    Types.ISingleArrangement Value { get; }
@@ -622,7 +634,7 @@ namespace Pro.Entity
 				    public ComplexObservableProperty<Types.ICombinedArrangement> _ArrangementCombined_;
 				}
 
-				public partial interface IArrangementCombined : IEntity
+				public partial interface IArrangementCombined : IEntity, IArrangement, Pro.Entity.Properties.IObservableProperty<Types.ICombinedArrangement>
 				{
 				    IObservable<Types.ICombinedArrangement> WhenValueChanges { get; }
 				    Types.ICombinedArrangement Value { get; }
@@ -711,7 +723,7 @@ namespace Pro.Entity
 				    public ComplexObservableProperty<Types.IEdgeBlendArrangement> _ArrangementEdgeBlend_;
 				}
 
-				public partial interface IArrangementEdgeBlend : IEntity
+				public partial interface IArrangementEdgeBlend : IEntity, IArrangement, Pro.Entity.Properties.IObservableProperty<Types.IEdgeBlendArrangement>
 				{
 				    IObservable<Types.IEdgeBlendArrangement> WhenValueChanges { get; }
 				    Types.IEdgeBlendArrangement Value { get; }
@@ -813,7 +825,7 @@ namespace Pro.Entity
 				    public BoolObservableProperty _RenderingEnabled_;
 				}
 
-				public partial interface IRenderingEnabled : IEntity
+				public partial interface IRenderingEnabled : IEntity, IRenderingEnabledOptional, Pro.Entity.Properties.IObservableProperty<bool>
 				{
 				    IObservable<bool> WhenValueChanges { get; }
 				    bool Value { get; }

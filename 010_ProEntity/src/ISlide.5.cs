@@ -288,7 +288,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName> _Name_;
                                     }
 
-                                    public partial interface IName : IEntity
+                                    public partial interface IName : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName Value { get; }
@@ -395,7 +395,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime> _Time_;
                                     }
 
-                                    public partial interface ITime : IEntity
+                                    public partial interface ITime : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime Value { get; }
@@ -456,6 +456,12 @@ public partial interface ISlide : IDisposable
                                         // tag only through the hook above.
                                         return new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType.Name(_valuesFactory, _scheduler, map, parent);
                                     }
+                                }
+
+                                partial class TextTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType>
+                                {
+                                    private readonly ValuesFactory _valuesFactory;
+                                    private readonly IEntityScheduler _scheduler;
                                 }
                             }
                         }
@@ -671,7 +677,7 @@ public partial interface ISlide : IDisposable
                                 public partial interface IRssType : IEntity
                                 {
                                     IObservableProperty<Url> Url { get; }
-                                    IObservableProperty<Types.IRssType.Types.ContentType> Content { get; }
+                                    IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IRssType.Types.ContentType> Content { get; }
                                 }
                                 internal sealed partial class TextType : IDisposable
                                 {
@@ -1021,7 +1027,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText> _StatusText_;
                                     }
 
-                                    public partial interface IStatusText : IEntity
+                                    public partial interface IStatusText : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText Value { get; }
@@ -1129,7 +1135,7 @@ public partial interface ISlide : IDisposable
                                         public ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime> _ElapsedTime_;
                                     }
 
-                                    public partial interface IElapsedTime : IEntity
+                                    public partial interface IElapsedTime : IEntity, ITextType, Pro.Entity.Properties.IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>
                                     {
                                         IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime> WhenValueChanges { get; }
                                         ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime Value { get; }

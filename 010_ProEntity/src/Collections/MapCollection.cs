@@ -15,16 +15,16 @@ using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 
-internal sealed class MapCollection<T> : IDisposable
+internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, ICollection<T>, IParent
 {
     public IObservable<Unit> WhenChangeHappens => WhenAnyValueChanges;
     public IObservable<IReadOnlyList<T>> WhenCollectionChanges => _valueSubject;
 
-    public IReadOnlyList<T> Items => Current.Report( _isDisposed, _errorReporter, GetType() );
+    public IReadOnlyList<T> Items => Current.Report( _isDisposed, _errorReporter, GetType(), nameof(Items) );
 
     private IReadOnlyList<T> Current => _stagedReset ?? _values;
 
-    private IObservable<Unit> WhenAnyValueChanges { get; }
+    public IObservable<Unit> WhenAnyValueChanges { get; }
 
     private string _key;
     private LoroMap _containingMap;

@@ -6,6 +6,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Entity.CrdtKeySerializers;
 using Pro.Entity.Extensions;
 using Pro.Loro;
+using Pro.Entity.Properties;
 
 namespace Pro.Entity.Collections;
 
@@ -17,7 +18,7 @@ namespace Pro.Entity.Collections;
 /// inner map and reconciled into the observable snapshot. The current
 /// snapshot is exposed through <see cref="WhenCollectionChanges"/>.
 /// </summary>
-internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDictionary<TKey, TValue>, IDisposable
+internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDictionary<TKey, TValue>, IDisposable, IKeyedCollection<TKey, TValue>, IParent
     where TKey : notnull
 {
     private readonly Subject<Unit> _anyChangeSubject = new();
@@ -57,7 +58,7 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
         WhenAnyValueChanges = _valueSubject.Select(_ => Unit.Default).Merge(_anyChangeSubject);
     }
 
-    private IObservable<Unit> WhenAnyValueChanges { get; }
+    public IObservable<Unit> WhenAnyValueChanges { get; }
 
     /// <summary>Emits when the collection or any child container changes.</summary>
     public IObservable<Unit> WhenChangeHappens => WhenAnyValueChanges;
@@ -141,6 +142,11 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
         OnInternalMapUpdated();
     }
 
+    protected abstract IReadOnlyDictionary<TKey, TValue> Deserialize(LoroMap innerMap);
+    protected abstract void InsertEntry(TKey key, string crdtKey, TValue item);
+    protected abstract void ApplyDiff(ReadOnlySpan<PathItem> remainingPaths, Diff diff);
+    protected abstract void OnMapUpdated();
+    protected abstract bool ValuesEqual(TValue a, TValue b);
     protected virtual void OnInternalMapUpdated() { }
     protected virtual void OnInitialized(IReadOnlyDictionary<TKey, TValue> initial) { }
     protected virtual void OnItemRemoved(TValue item) { }

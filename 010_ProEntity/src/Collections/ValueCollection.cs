@@ -9,7 +9,7 @@ using Pro.Common.ErrorReporting;
 
 namespace Pro.Entity.Collections;
 
-internal abstract partial class ValueCollection<T> : IDisposable
+internal abstract partial class ValueCollection<T> : IDisposable, ICollection<T>, IParent
 {
     public IObservable<Unit> WhenChangeHappens => WhenCollectionChanges.ToUnit();
     public IObservable<IReadOnlyList<T>> WhenCollectionChanges => _valueSubject;
@@ -430,4 +430,20 @@ internal abstract partial class ValueCollection<T> : IDisposable
         Dispose(disposing: true);
         GC.SuppressFinalize(this);
     }
+}
+
+partial class ValueCollection<T>
+{
+    private LoroMap _containingMap;
+    private Func<T, LoroValue> _serialize;
+    private Func<ValueOrContainer, T> _deserialize;
+    private readonly IEntityScheduler _scheduler;
+    private IErrorReporter _errorReporter;
+    private IParent? _parent;
+    private BehaviorSubject<IReadOnlyList<T>> _valueSubject;
+    private LoroMovableList _list;
+    private string _key;
+    private Action? _preCommit;
+    private bool _refused;
+    private bool _isDisposed;
 }

@@ -9,7 +9,7 @@ using Pro.Loro;
 
 namespace Pro.Entity.Document;
 
-internal abstract partial class EntityDocumentBase : Document
+internal abstract partial class EntityDocumentBase : Document, IParent
 {
     protected EntityDocumentBase(IEntityScheduler scheduler, LoroDoc doc, ulong peerId, IErrorReporter errorReporter)
         : base(scheduler, doc, peerId, errorReporter)
@@ -25,7 +25,7 @@ internal abstract partial class EntityDocumentBase : Document
         foreach (var diffEvent in diff.Events)
         {
             var path = diffEvent.Path.AsSpan();
-            if (path.Length > 0 && path[0].Index is Index.Key("root")) // There is a container inside the root container
+            if (path.Length > 0 && path[0].Index is Pro.Loro.Index.Key("root")) // There is a container inside the root container
             {
                 OnDiff(path[1..], diffEvent.Diff);
             }
@@ -45,4 +45,10 @@ internal abstract partial class EntityDocumentBase : Document
         // The root entity is pointed at the live root map only after it holds those entries.
         root.UpdateMapOnInternalMapUpdate(rootDoc);
     }
+
+    public abstract void OnDiff(ReadOnlySpan<PathItem> path, Diff diff);
+
+    public abstract void RegisterLinkedDisposable(IDisposable disposable);
+
+    public abstract void ReleaseLinkedDisposables();
 }

@@ -8,6 +8,16 @@ namespace Pro.Entity.Extensions;
 internal static partial class ObservablePropertyHelpers
 {
     /// <summary>
+    /// Which side of a two-way binding is copying its value to the other.
+    /// </summary>
+    private static class ActiveSide
+    {
+        public const int Idle = 0;
+        public const int First = 1;
+        public const int Second = 2;
+    }
+
+    /// <summary>
     /// Each subscription is tied to its entity's lifetime, so either entity going away ends its
     /// direction of the sync.
     /// </summary>
@@ -28,7 +38,7 @@ internal static partial class ObservablePropertyHelpers
     /// The caller owns the returned disposable, which ends both directions at once.
     /// </summary>
     public static IDisposable Bind<T>(
-        IObservableProperty<T> first,
+        this IObservableProperty<T> first,
         IObservableProperty<T> second,
         bool discardEqualValues)
     {
@@ -98,7 +108,7 @@ internal static partial class ObservablePropertyHelpers
     }
 
     public static void HandleUnexpectedPropertyChange<T>(
-        IEntity firstEntity,
+        this IEntity firstEntity,
         IObservableProperty<T> first,
         IEntity secondEntity,
         IObservableProperty<T> second,

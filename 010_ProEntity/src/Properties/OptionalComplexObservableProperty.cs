@@ -13,7 +13,7 @@ using Index = Pro.Loro.Index;
 
 namespace Pro.Entity.Properties;
 
-internal partial class OptionalComplexObservableProperty<T> : IInternalEntityProperty where T : class
+internal partial class OptionalComplexObservableProperty<T> : IInternalEntityProperty, IParent, IComplexObservableProperty<T?> where T : class
 {
     /// <summary>
     /// Builds child values through the factory's CreateInstance.
@@ -305,4 +305,19 @@ internal partial class OptionalComplexObservableProperty<T> : IInternalEntityPro
             _isDisposed = true;
         }
     }
+}
+
+partial class OptionalComplexObservableProperty<T>
+{
+    private LoroMap _map;
+    private Func<LoroMap, IParent, T> _valueFactory;
+    private readonly IEntityScheduler _scheduler;
+    private IErrorReporter _errorReporter;
+    private IParent? _parent;
+    private string _key;
+    private BehaviorSubject<T?> _valueSubject;
+    private BehaviorSubject<Unit> _valueChildSubject;
+    private IDisposable _valueChildSubscription;
+    private Action? _preCommit;
+    private bool _isDisposed;
 }

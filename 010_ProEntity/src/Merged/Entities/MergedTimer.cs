@@ -1,7 +1,6 @@
 using System;
-using IProPresenterScreen.Types;
-using ITimer;
-using ITimer.Types;
+using static Pro.Entity.IProPresenterScreen.Types;
+using static Pro.Entity.ITimer.Types;
 using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.Entity.Merged.Properties;
@@ -14,7 +13,7 @@ namespace Pro.Entity.Merged.Entities;
 /// view into a single observable graph. See <see cref="MergedScreen"/> for the rebinding
 /// behaviour.
 /// </summary>
-public sealed class MergedTimer : IDisposable
+public sealed class MergedTimer : IMergedTimer, IDisposable
 {
   /// <summary>
   /// Disposes in reverse of registration order.
@@ -70,4 +69,11 @@ public sealed class MergedTimer : IDisposable
   /// Ties the lifetime of the given disposable to this instance.
   /// </summary>
   public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+}
+
+public partial interface IMergedTimer : ITimer, ILocalTimer, IMergedEntity<ILocalTimer, ITimer>, IRebindableMergedEntity<ITimer, ILocalTimer>
+{
+    IObservableProperty<Guid> Uuid { get; }
+    IObservableProperty<string> Name { get; }
+    IComplexObservableProperty<IConfiguration> Configuration { get; }
 }
