@@ -188,6 +188,11 @@ internal sealed unsafe class Runtime : Service
         {
             Core.Log(2, "Shut down");
             Core.Send(result, new ResultEnvelope { Ok = new ResultEnvelope.Types.Ok() });
+            foreach (var service in new Service[] { Workspaces, Documents, Media, Flags, Display }.Concat(_providers.Values))
+            {
+                Core.Release(service.Handle);
+            }
+
             Core.Release(Handle);
         });
     });

@@ -95,6 +95,23 @@ public class ServiceTests
         Assert.Null(await core.Application.ListLaunchCloudWorkspacesAsync());
     }
 
+    [Fact]
+    public async Task PowerPointImportThroughTheCoreIsRefusedAndLeavesNoFolder()
+    {
+        await using var core = new Core();
+        var import = new PowerPoint.PowerPointImportService(new PowerPoint.CoreInteraction.CorePowerPointImportService(), new System.IO.Abstractions.FileSystem());
+        var pptx = Path.Combine(core.Home, "deck.pptx");
+        File.WriteAllBytes(pptx, [0x50, 0x4B]);
+
+        var imported = import.TryCreatePresentationFromPPTX(pptx, new Pro.Common.Mathematics.Vector2<double>(1920, 1080), false, out var folder, out var errorCode);
+        var missing = import.TryCreatePresentationFromPPTX(pptx + ".gone", new Pro.Common.Mathematics.Vector2<double>(1920, 1080), false, out _, out var missingCode);
+
+        Assert.False(imported);
+        Assert.Null(folder);
+        Assert.Equal(1, errorCode);
+        Assert.Equal(2, missingCode);
+    }
+
     private sealed class NoReporter : Pro.Common.ErrorReporting.IErrorReporter
     {
         public void Error(Exception e, string message, params object[] args) { }
