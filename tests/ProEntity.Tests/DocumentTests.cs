@@ -1,5 +1,6 @@
 using Pro.Entity;
 using Xunit;
+using TimerType = Pro.Entity.ITimer.Types.IConfiguration.Types.ITimerType;
 
 namespace ProEntity.Tests;
 
@@ -15,16 +16,80 @@ public class DocumentTests
         var id = Guid.NewGuid();
         calendarEvent.Uuid.Set(id);
         calendarEvent.Name.Set("Rehearsal");
+        calendarEvent.Description.Set(null);
         doc.Events.Add(calendarEvent);
         doc.Active.Set(true);
+        calendarEvent.Description.Set("Band only");
 
-        var bytes = doc.ExportFullSnapshot();
-        using var restored = model.Restore<ICalendarDoc>(bytes, 2);
+        using var restored = model.Restore<ICalendarDoc>(doc.ExportFullSnapshot(), 2);
 
         Assert.True(restored.Active.Value);
         var item = Assert.Single(restored.Events.Items);
         Assert.Equal(id, item.Uuid.Value);
         Assert.Equal("Rehearsal", item.Name.Value);
+        Assert.Equal("Band only", item.Description.Value);
         Assert.Empty(model.Errors.Errors);
+    }
+
+    [Fact]
+    public void A_timer_configuration_union_case_restores_equal()
+    {
+        var model = new Model();
+        using var doc = model.Create<ITimersLocalDocumentDoc>(1);
+
+        var timer = model.Values.Create<ILocalTimer>();
+        timer.Uuid.Set(Guid.NewGuid());
+        doc.Timers.Add(timer);
+        var countdown = model.Values.Create<TimerType.ICountdown>();
+        timer.Configuration.Value.TimerType.Set(countdown);
+        countdown.Value.Duration.Set(90);
+        timer.Configuration.Value.AllowsOverrun.Set(true);
+
+        using var restored = model.Restore<ITimersLocalDocumentDoc>(doc.ExportFullSnapshot(), 2);
+
+        var configuration = Assert.Single(restored.Timers.Items).Configuration.Value;
+        Assert.True(configuration.AllowsOverrun.Value);
+        var restoredCountdown = Assert.IsAssignableFrom<TimerType.ICountdown>(configuration.TimerType.Value);
+        Assert.Equal(90, restoredCountdown.Value.Duration.Value);
+        Assert.Empty(model.Errors.Errors);
+    }
+
+    [Fact]
+    public void A_playlist_tree_restores_with_its_shape()
+    {
+        var model = new Model();
+        using var doc = model.Create<IPlaylistDocumentDoc>(1);
+
+        Guid root = Guid.NewGuid(), first = Guid.NewGuid(), second = Guid.NewGuid();
+        doc.Playlists.CreateRoot(root, 0)!.Name.Set("Library");
+        doc.Playlists.Create(first, root, 0)!.Name.Set("Sunday");
+        doc.Playlists.Create(second, root, 1)!.Name.Set("Monday");
+        doc.Playlists.MoveTo(second, root, 0);
+
+        using var restored = model.Restore<IPlaylistDocumentDoc>(doc.ExportFullSnapshot(), 2);
+
+        var restoredRoot = Assert.Single(restored.Playlists.Roots);
+        Assert.Equal("Library", restoredRoot.Name.Value);
+        Assert.Equal(new[] { "Monday", "Sunday" }, restored.Playlists.ChildrenOf(root).Select(n => n.Name.Value));
+        Assert.Equal(root, restored.Playlists.ParentOf(first)!.Uuid.Value);
+        Assert.Empty(model.Errors.Errors);
+    }
+
+    [Fact]
+    public void Updates_exported_since_a_version_bring_another_replica_up_to_date()
+    {
+        var model = new Model();
+        using var source = model.Create<ICalendarDoc>(1);
+        using var replica = model.Restore<ICalendarDoc>(source.ExportFullSnapshot(), 2);
+
+        source.Active.Set(true);
+        var calendarEvent = model.Values.Create<ICalendar.Types.IEvent>();
+        calendarEvent.Name.Set("Service");
+        source.Events.Add(calendarEvent);
+
+        replica.Import(source.ExportUpdateFromVersionVector(replica.GetVersionVector()));
+
+        Assert.True(replica.Active.Value);
+        Assert.Equal("Service", Assert.Single(replica.Events.Items).Name.Value);
     }
 }
