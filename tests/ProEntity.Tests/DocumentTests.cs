@@ -7,6 +7,35 @@ namespace ProEntity.Tests;
 public class DocumentTests
 {
     [Fact]
+    public void A_document_of_every_kind_is_created_and_restored_from_its_snapshot()
+    {
+        var model = new Model();
+        var failures = new List<string>();
+        var kinds = typeof(DocumentFactory).GetInterfaces()
+            .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(Pro.Entity.Factory.IDocFactory<>)).ToList();
+
+        foreach (var kind in kinds)
+        {
+            try
+            {
+                var create = kind.GetMethod("CreateInstance", [typeof(ulong)])!;
+                var restore = kind.GetMethod("CreateInstance", [typeof(byte[]), typeof(ulong)])!;
+                using var created = (IEntityDocument)create.Invoke(model.Documents, [1UL])!;
+                using var restored = (IEntityDocument)restore.Invoke(model.Documents, [created.ExportFullSnapshot(), 2UL])!;
+                Assert.Equal(created.ExportFullSnapshot(), restored.ExportFullSnapshot());
+            }
+            catch (Exception e)
+            {
+                failures.Add(kind.GetGenericArguments()[0].Name + ": " + (e.InnerException ?? e).Message);
+            }
+        }
+
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+        Assert.Equal(26, kinds.Count);
+        Assert.Empty(model.Errors.Errors);
+    }
+
+    [Fact]
     public void A_calendar_edited_through_its_entities_restores_equal()
     {
         var model = new Model();

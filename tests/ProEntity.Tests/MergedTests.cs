@@ -54,3 +54,34 @@ public class MergedTests
         Assert.Empty(device.AudioInputs.Items);
     }
 }
+
+public class MergedPlaylistTreeTests
+{
+    [Fact]
+    public void A_merged_playlist_tree_keeps_the_document_tree_and_the_node_states_in_step()
+    {
+        var model = new Model();
+        using var playlists = model.Create<IPlaylistDocumentDoc>(1);
+        using var states = model.Create<IPlaylistLocalDocumentDoc>(2);
+        using var tree = new MergedEntityFactory(model.Values, model.Errors, model.Scheduler).CreatePlaylistTree(playlists.Playlists, states.NodeStates);
+        Guid rootKey = Guid.NewGuid(), childKey = Guid.NewGuid();
+
+        var root = tree.Create(rootKey, null, 0)!;
+        root.Kind.Set(model.Values.Create<IPlaylistNode.Types.IKind.IGroup>());
+        var child = tree.Create(childKey, root, 0)!;
+        child.Name.Set("Sunday");
+        child.Expanded.Set(true);
+
+        Assert.Same(root, tree.Root);
+        Assert.Equal("Sunday", playlists.Playlists[childKey].Name.Value);
+        Assert.True(states.NodeStates[childKey].Expanded.Value);
+        Assert.Same(child, Assert.Single(tree.ChildrenOf(root)));
+        var children = Assert.IsAssignableFrom<Pro.Entity.Merged.Entities.IMergedPlaylistNodeChildren.IPlaylists>(root.Children.Value);
+        Assert.Same(child, Assert.Single(children.Playlists.Items));
+
+        child.Delete();
+        Assert.Empty(tree.ChildrenOf(root));
+        Assert.False(states.NodeStates.ContainsKey(childKey));
+        Assert.Empty(model.Errors.Errors);
+    }
+}
