@@ -2,7 +2,7 @@ using Pro.Common.ErrorReporting;
 
 namespace Pro.Reporting;
 
-public class HandledErrorReporter : IErrorPublisher
+public class HandledErrorReporter : IErrorPublisher, IErrorReporter
 {
     private IReportingService _reportingService;
 
@@ -69,4 +69,15 @@ public class HandledErrorReporter : IErrorPublisher
     {
         this._reportingService.ReportError(message, ("Severity", SEVERITY_FATAL_ERROR), ("Build configuration", BUILD_CONFIGURATION), ("message", message));
     }
+
+    // The model's reporting interface: its messages are format strings, filled in before publishing.
+    void IErrorReporter.Error(Exception e, string message, params object[] args) => Error(e, Format(message, args));
+
+    void IErrorReporter.Error(string message, params object[] args) => Error(Format(message, args));
+
+    void IErrorReporter.FatalError(Exception e, string message, params object[] args) => FatalError(e, Format(message, args));
+
+    void IErrorReporter.FatalError(string message, params object[] args) => FatalError(Format(message, args));
+
+    private static string Format(string message, object[] args) => args.Length == 0 ? message : string.Format(message, args);
 }
