@@ -18,6 +18,25 @@ public partial interface IAction
         public enum ActionType
         {
             Unknown,
+            StageLayout,
+            Media,
+            Timer,
+            Communication,
+            Clear,
+            Prop,
+            Message,
+            PropSlide,
+            AudienceLook,
+            AudioInput,
+            SlideDestination,
+            Macro,
+            ClearGroup,
+            Capture,
+            LibraryPlaylist,
+            PresentationDocument,
+            PresentationSlide,
+            AudioBinPlaylist,
+            MediaBinPlaylist,
             Mask,
             Multiscreen,
             SocialMedia,
@@ -241,6 +260,10 @@ public partial interface ICue
     {
         public enum CompletionActionType
         {
+            First,
+            Last,
+            AfterAction,
+            AfterTime
         }
 
         public enum CompletionTargetType
@@ -320,7 +343,11 @@ public partial interface IEffect
                     {
                         public enum EffectGrouping
                         {
-                            Invalid
+                            Invalid,
+                            Character,
+                            Line,
+                            Word,
+                            All
                         }
                     }
                 }
@@ -331,7 +358,12 @@ public partial interface IEffect
                     {
                         public enum EffectMotion
                         {
-                            Invalid
+                            Invalid,
+                            None,
+                            Grow,
+                            Shrink,
+                            Up,
+                            Down
                         }
                     }
                 }
@@ -342,7 +374,10 @@ public partial interface IEffect
                     {
                         public enum EffectMotionStyle
                         {
-                            Invalid
+                            Invalid,
+                            Subtle,
+                            Standard,
+                            Dramatic
                         }
                     }
                 }

@@ -14,7 +14,6 @@ using static Pro.Entity.IDigitalAudio.Types;
 using Pro.Entity.Properties;
 
 using static Pro.SerializationInterop.AlraDor.DigitalAudio.Types;
-using Pro.ssAPI.Audio.Enumerations;
 using Pro.ssAPI.Devices;
 using System.Buffers;
 using System.Collections;

@@ -987,8 +987,8 @@ namespace Pro.DO.Effects
                         case ParameterType.Direction:
                             variable.Direction = new AlraDor.Effect.Types.EffectVariable.Types.EffectDirection
                             {
-                                DefaultDirection = (descriptor as BitmaskParameterDescription<Direction>).DefaultValue,
-                                Direction = this.GetValue<Direction>(descriptor),
+                                DefaultDirection = (AlraDor.Effect.Types.EffectVariable.Types.EffectDirection.Types.Direction)(descriptor as BitmaskParameterDescription<Direction>).DefaultValue,
+                                Direction = (AlraDor.Effect.Types.EffectVariable.Types.EffectDirection.Types.Direction)this.GetValue<Direction>(descriptor),
                                 AvailableDirections = (uint)(descriptor as BitmaskParameterDescription<Direction>).AllowedValues
                             };
                             break;
@@ -996,8 +996,8 @@ namespace Pro.DO.Effects
                         case ParameterType.Grouping:
                             variable.Grouping = new AlraDor.Effect.Types.EffectVariable.Types.EffectGrouping
                             {
-                                DefaultGrouping = (descriptor as BitmaskParameterDescription<Grouping>).DefaultValue,
-                                Grouping = this.GetValue<Grouping>(descriptor),
+                                DefaultGrouping = (AlraDor.Effect.Types.EffectVariable.Types.EffectGrouping.Types.Grouping)(descriptor as BitmaskParameterDescription<Grouping>).DefaultValue,
+                                Grouping = (AlraDor.Effect.Types.EffectVariable.Types.EffectGrouping.Types.Grouping)this.GetValue<Grouping>(descriptor),
                                 AvailableGroupings = (uint)(descriptor as BitmaskParameterDescription<Grouping>).AllowedValues
                             };
                             break;
@@ -1005,8 +1005,8 @@ namespace Pro.DO.Effects
                         case ParameterType.Motion:
                             variable.Motion = new AlraDor.Effect.Types.EffectVariable.Types.EffectMotion
                             {
-                                DefaultMotion = (descriptor as BitmaskParameterDescription<Motion>).DefaultValue,
-                                Motion = this.GetValue<Motion>(descriptor),
+                                DefaultMotion = (AlraDor.Effect.Types.EffectVariable.Types.EffectMotion.Types.Motion)(descriptor as BitmaskParameterDescription<Motion>).DefaultValue,
+                                Motion = (AlraDor.Effect.Types.EffectVariable.Types.EffectMotion.Types.Motion)this.GetValue<Motion>(descriptor),
                                 AvailableMotions = (uint)(descriptor as BitmaskParameterDescription<Motion>).AllowedValues
                             };
                             break;
@@ -1014,8 +1014,8 @@ namespace Pro.DO.Effects
                         case ParameterType.MotionStyle:
                             variable.MotionStyle = new AlraDor.Effect.Types.EffectVariable.Types.EffectMotionStyle
                             {
-                                DefaultMotionStyle = (descriptor as BitmaskParameterDescription<MotionStyle>).DefaultValue,
-                                MotionStyle = this.GetValue<MotionStyle>(descriptor),
+                                DefaultMotionStyle = (AlraDor.Effect.Types.EffectVariable.Types.EffectMotionStyle.Types.MotionStyle)(descriptor as BitmaskParameterDescription<MotionStyle>).DefaultValue,
+                                MotionStyle = (AlraDor.Effect.Types.EffectVariable.Types.EffectMotionStyle.Types.MotionStyle)this.GetValue<MotionStyle>(descriptor),
                                 AvailableMotionStyles = (uint)(descriptor as BitmaskParameterDescription<MotionStyle>).AllowedValues
                             };
                             break;
@@ -1087,22 +1087,22 @@ namespace Pro.DO.Effects
                 else if (descriptor.ParameterType == ParameterType.Direction &&
                          variable.TypeCase == AlraDor.Effect.Types.EffectVariable.TypeOneofCase.Direction)
                 {
-                    this.SetValue(descriptor, variable.Direction.Direction);
+                    this.SetValue(descriptor, (Direction)variable.Direction.Direction);
                 }
                 else if (descriptor.ParameterType == ParameterType.Grouping &&
                          variable.TypeCase == AlraDor.Effect.Types.EffectVariable.TypeOneofCase.Grouping)
                 {
-                    this.SetValue(descriptor, variable.Grouping.Grouping);
+                    this.SetValue(descriptor, (Grouping)variable.Grouping.Grouping);
                 }
                 else if (descriptor.ParameterType == ParameterType.Motion &&
                          variable.TypeCase == AlraDor.Effect.Types.EffectVariable.TypeOneofCase.Motion)
                 {
-                    this.SetValue(descriptor, variable.Motion.Motion);
+                    this.SetValue(descriptor, (Motion)variable.Motion.Motion);
                 }
                 else if (descriptor.ParameterType == ParameterType.MotionStyle &&
                          variable.TypeCase == AlraDor.Effect.Types.EffectVariable.TypeOneofCase.MotionStyle)
                 {
-                    this.SetValue(descriptor, variable.MotionStyle.MotionStyle);
+                    this.SetValue(descriptor, (MotionStyle)variable.MotionStyle.MotionStyle);
                 }
                 else
                 {

@@ -29,18 +29,18 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
     public static Url CreateWeb(string webUrl)
     {
         return new Url(
-            platform: Url.Types.Platform.Webdav,
-            storage: new Url.Types.Storage.AbsoluteString(webUrl),
-            relativeFilePath: new Url.Types.RelativeFilePath.Local(new Url.Types.LocalRelativePath(Url.Types.LocalRelativePath.Types.Root.Empty, string.Empty))
+            Platform: Url.Types.Platform.Webdav,
+            Storage: new Url.Types.Storage.AbsoluteString(webUrl),
+            RelativeFilePath: new Url.Types.RelativeFilePath.Local(new Url.Types.LocalRelativePath(Url.Types.LocalRelativePath.Types.Root.Empty, string.Empty))
         );
     }
 
     public static Url Create(RelativePath model)
     {
         return new Url(
-            platform: ToEntityPlatform(model._protoURL.Platform),
-            storage: ToEntityStorage(model._protoURL),
-            relativeFilePath: ToRelativeFilePath(model._protoURL)
+            Platform: ToEntityPlatform(model._protoURL.Platform),
+            Storage: ToEntityStorage(model._protoURL),
+            RelativeFilePath: ToRelativeFilePath(model._protoURL)
         );
     }
 
@@ -60,9 +60,9 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
         // The storage is always an empty absolute string. The relative part alone then carries the
         // location.
         return new Url(
-            platform: ToEntityPlatform(model._protoURL.Platform),
-            storage: new Url.Types.Storage.AbsoluteString(string.Empty),
-            relativeFilePath: ToRelativeFilePath(model._protoURL)
+            Platform: ToEntityPlatform(model._protoURL.Platform),
+            Storage: new Url.Types.Storage.AbsoluteString(string.Empty),
+            RelativeFilePath: ToRelativeFilePath(model._protoURL)
         );
     }
 

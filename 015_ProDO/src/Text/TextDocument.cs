@@ -102,7 +102,7 @@ public class TextDocument : IEnumerable<Paragraph>
             var current = new Paragraph(paragraph.Settings);
             foreach (var run in paragraph)
             {
-                var pieces = run.Text.Split(['\u2028', '\u2029']);
+                var pieces = run.Text.Split(UnicodeLineSeparators.Characters);
                 for (var i = 0; i < pieces.Length; i++)
                 {
                     if (i > 0)
@@ -257,4 +257,14 @@ public enum CapitalizationType
     SmallCaps,
     InitialCaps,
     Lowercase,
+}
+
+/// <summary>
+/// The Unicode line (U+2028) and paragraph (U+2029) separators.
+/// </summary>
+public static class UnicodeLineSeparators
+{
+    public static readonly char[] Characters = ['\u2028', '\u2029'];
+
+    public static bool ContainsAny(string text) => text.IndexOfAny(Characters) >= 0;
 }

@@ -227,7 +227,7 @@ namespace Pro.DO.Transitions
             );
         }
 
-        public override EffectParameters CopyFrom(EffectParameters source)
+        public override TransitionParameters CopyFrom(EffectParameters source)
         {
             base.CopyFrom(source);
             // Throws InvalidCastException when the source is not transition parameters; the base

@@ -169,7 +169,7 @@ namespace Pro.DO.Triggering
 
 		#region Serialization
 
-		internal void Deserialize(Cue data, ApplicationData applicationData)
+		internal void Deserialize(SerializationInterop.AlraDor.Cue data, ApplicationData applicationData)
 		{
 			Deserialize(data.Actions, applicationData);
 		}
@@ -222,7 +222,7 @@ namespace Pro.DO.Triggering
 			});
 		}
 
-		internal void Serialize(Cue data)
+		internal void Serialize(SerializationInterop.AlraDor.Cue data)
 		{
 			// Actions are appended, so the target must start empty or it collects duplicates.
 			data.Actions.AddRange(Collection.Select(a => a.Serialize()));

@@ -1,4 +1,6 @@
 using Pro.Common.Components;
+using Pro.DO.Utility;
+using Pro.Entity;
 
 namespace Pro.DO.Triggering;
 

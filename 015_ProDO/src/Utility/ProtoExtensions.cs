@@ -1299,10 +1299,10 @@ namespace Pro.DO.Utility
                                     .Types.TextTransformOption.Capitalized;
                 case TextTransform.Uppercase:
                     return Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText
-                                   .Types.TextTransformOption.ALLCAPS;
+                                   .Types.TextTransformOption.Allcaps;
                 case TextTransform.Lowercase:
                     return Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText
-                                    .Types.TextTransformOption.lowercase;
+                                    .Types.TextTransformOption.Lowercase;
                 default:
                     return Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText
                                     .Types.TextTransformOption.Normal;
@@ -1341,10 +1341,10 @@ namespace Pro.DO.Utility
                     .TextTransformOption.Capitalized:
                     return TextTransform.Capitalized;
                 case Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types
-                    .TextTransformOption.lowercase:
+                    .TextTransformOption.Lowercase:
                     return TextTransform.Lowercase;
                 case Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types
-                    .TextTransformOption.ALLCAPS:
+                    .TextTransformOption.Allcaps:
                     return TextTransform.Uppercase;
                 default:
                     return TextTransform.None;

@@ -109,22 +109,22 @@ namespace Pro.DO.Effects.Descriptions
                         {
                             // The available set is cast through int onto the flags enum, while the
                             // default direction is passed straight through.
-                            parameters.Add(new BitmaskParameterDescription<Direction>(protoVariable.Name, protoVariable.Description, protoVariable.Direction.DefaultDirection, (Direction)(int)protoVariable.Direction.AvailableDirections));
+                            parameters.Add(new BitmaskParameterDescription<Direction>(protoVariable.Name, protoVariable.Description, (Direction)protoVariable.Direction.DefaultDirection, (Direction)(int)protoVariable.Direction.AvailableDirections));
                         }
                         break;
                     case Effect.Types.EffectVariable.TypeOneofCase.Grouping:
                         {
-                            parameters.Add(new BitmaskParameterDescription<Grouping>(protoVariable.Name, protoVariable.Description, protoVariable.Grouping.DefaultGrouping, (Grouping)(int)protoVariable.Grouping.AvailableGroupings));
+                            parameters.Add(new BitmaskParameterDescription<Grouping>(protoVariable.Name, protoVariable.Description, (Grouping)protoVariable.Grouping.DefaultGrouping, (Grouping)(int)protoVariable.Grouping.AvailableGroupings));
                         }
                         break;
                     case Effect.Types.EffectVariable.TypeOneofCase.Motion:
                         {
-                            parameters.Add(new BitmaskParameterDescription<Motion>(protoVariable.Name, protoVariable.Description, protoVariable.Motion.DefaultMotion, (Motion)(int)protoVariable.Motion.AvailableMotions));
+                            parameters.Add(new BitmaskParameterDescription<Motion>(protoVariable.Name, protoVariable.Description, (Motion)protoVariable.Motion.DefaultMotion, (Motion)(int)protoVariable.Motion.AvailableMotions));
                         }
                         break;
                     case Effect.Types.EffectVariable.TypeOneofCase.MotionStyle:
                         {
-                            parameters.Add(new BitmaskParameterDescription<MotionStyle>(protoVariable.Name, protoVariable.Description, protoVariable.MotionStyle.DefaultMotionStyle, (MotionStyle)(int)protoVariable.MotionStyle.AvailableMotionStyles));
+                            parameters.Add(new BitmaskParameterDescription<MotionStyle>(protoVariable.Name, protoVariable.Description, (MotionStyle)protoVariable.MotionStyle.DefaultMotionStyle, (MotionStyle)(int)protoVariable.MotionStyle.AvailableMotionStyles));
                         }
                         break;
                     case Effect.Types.EffectVariable.TypeOneofCase.None:
