@@ -23,7 +23,26 @@ public partial interface IAction
             SocialMedia,
             ForegroundMedia,
             BackgroundMedia,
-            ExternalPresentation
+            ExternalPresentation,
+            AudienceLook,
+            AudioBinPlaylist,
+            AudioInput,
+            Capture,
+            Clear,
+            ClearGroup,
+            Communication,
+            LibraryPlaylist,
+            Macro,
+            Media,
+            MediaBinPlaylist,
+            Message,
+            PresentationDocument,
+            PresentationSlide,
+            Prop,
+            PropSlide,
+            SlideDestination,
+            StageLayout,
+            Timer
         }
 
         public partial record ClearType
@@ -241,6 +260,10 @@ public partial interface ICue
     {
         public enum CompletionActionType
         {
+            AfterAction,
+            AfterTime,
+            First,
+            Last
         }
 
         public enum CompletionTargetType
@@ -320,7 +343,11 @@ public partial interface IEffect
                     {
                         public enum EffectGrouping
                         {
-                            Invalid
+                            Invalid,
+                            All,
+                            Character,
+                            Line,
+                            Word
                         }
                     }
                 }
@@ -331,7 +358,12 @@ public partial interface IEffect
                     {
                         public enum EffectMotion
                         {
-                            Invalid
+                            Invalid,
+                            Down,
+                            Grow,
+                            None,
+                            Shrink,
+                            Up
                         }
                     }
                 }
@@ -342,7 +374,10 @@ public partial interface IEffect
                     {
                         public enum EffectMotionStyle
                         {
-                            Invalid
+                            Invalid,
+                            Dramatic,
+                            Standard,
+                            Subtle
                         }
                     }
                 }
