@@ -53,6 +53,30 @@ public class MergedTests
         Assert.Empty(cloud.CloudAudioInputs.Items);
         Assert.Empty(device.AudioInputs.Items);
     }
+
+    [Fact]
+    public void Local_items_wait_untouched_until_the_remote_side_carries_items()
+    {
+        var model = new Model();
+        using var cloud = model.Create<IProPresenterWorkspaceDoc>(1);
+        using var device = model.Create<IProPresenterLocalWorkspaceDoc>(2);
+        var id = Guid.NewGuid();
+        var localInput = model.Values.Create<IAudioInput>();
+        localInput.Uuid.Set(id);
+        device.AudioInputs.Add(localInput);
+
+        using var inputs = new MergedEntityFactory(model.Values, model.Errors, model.Scheduler)
+            .CreateCollection(cloud.CloudAudioInputs, device.AudioInputs);
+        Assert.Empty(inputs.Items);
+        Assert.Single(device.AudioInputs.Items);
+
+        var cloudInput = model.Values.Create<ICloudAudioInput>();
+        cloudInput.Uuid.Set(id);
+        cloud.CloudAudioInputs.Add(cloudInput);
+
+        Assert.Equal(id, Assert.Single(inputs.Items).Uuid.Value);
+        Assert.Single(device.AudioInputs.Items);
+    }
 }
 
 public class MergedPlaylistTreeTests
