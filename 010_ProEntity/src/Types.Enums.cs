@@ -18,31 +18,31 @@ public partial interface IAction
         public enum ActionType
         {
             Unknown,
-            StageLayout,
-            Media,
-            Timer,
-            Communication,
-            Clear,
-            Prop,
-            Message,
-            PropSlide,
-            AudienceLook,
-            AudioInput,
-            SlideDestination,
-            Macro,
-            ClearGroup,
-            Capture,
-            LibraryPlaylist,
-            PresentationDocument,
-            PresentationSlide,
-            AudioBinPlaylist,
-            MediaBinPlaylist,
             Mask,
             Multiscreen,
             SocialMedia,
             ForegroundMedia,
             BackgroundMedia,
-            ExternalPresentation
+            ExternalPresentation,
+            AudienceLook,
+            AudioBinPlaylist,
+            AudioInput,
+            Capture,
+            Clear,
+            ClearGroup,
+            Communication,
+            LibraryPlaylist,
+            Macro,
+            Media,
+            MediaBinPlaylist,
+            Message,
+            PresentationDocument,
+            PresentationSlide,
+            Prop,
+            PropSlide,
+            SlideDestination,
+            StageLayout,
+            Timer
         }
 
         public partial record ClearType
@@ -260,10 +260,10 @@ public partial interface ICue
     {
         public enum CompletionActionType
         {
-            First,
-            Last,
             AfterAction,
-            AfterTime
+            AfterTime,
+            First,
+            Last
         }
 
         public enum CompletionTargetType
@@ -344,10 +344,10 @@ public partial interface IEffect
                         public enum EffectGrouping
                         {
                             Invalid,
+                            All,
                             Character,
                             Line,
-                            Word,
-                            All
+                            Word
                         }
                     }
                 }
@@ -359,11 +359,11 @@ public partial interface IEffect
                         public enum EffectMotion
                         {
                             Invalid,
-                            None,
+                            Down,
                             Grow,
+                            None,
                             Shrink,
-                            Up,
-                            Down
+                            Up
                         }
                     }
                 }
@@ -375,9 +375,9 @@ public partial interface IEffect
                         public enum EffectMotionStyle
                         {
                             Invalid,
-                            Subtle,
+                            Dramatic,
                             Standard,
-                            Dramatic
+                            Subtle
                         }
                     }
                 }
