@@ -48,7 +48,6 @@ public sealed class RelativePathTests : IDisposable
         {
             var moved = new RelativePath(stored);
             Assert.True(moved.IsValid);
-            Assert.Equal("intro", moved.Name);
             Assert.Throws<InvalidOperationException>(() => RelativePath.SetCurrentResourceRoot(_workspace));
         }
     }

@@ -117,7 +117,7 @@ public sealed partial class EntityDataSyncer : IDataSyncer<FavoriteTransition>, 
 		IEntityDocumentSyncer<IPresetDoc> value = _entityDocumentSyncerFactory.CreateFromModel<IPresetDoc>(DocumentType.TransitionPreset, string.Empty, model.Preset.Name, model.Preset.ID, delegate(IPresetDoc doc)
 		{
 			IReadOnlyObjectBinder objB = TransitionPreset.CreateBinder(_entityFactory, _descriptions, model.Preset, doc);
-			((IEntity)doc).RegisterLinkedDisposable(objB);
+			doc.RegisterLinkedDisposable(objB);
 			// A new favorite writes the model into its document. Files that are picked up instead
 			// take their data from the document unless the syncer asks for the reverse.
 			objB.InitializeRightFromLeft();
@@ -133,7 +133,7 @@ public sealed partial class EntityDataSyncer : IDataSyncer<FavoriteTransition>, 
 		IEntityDocumentSyncer<IPresetDoc> value = _entityDocumentSyncerFactory.CreateFromCrdt<IPresetDoc>(documentId, delegate(IPresetDoc doc, bool fromModel)
 		{
 			IReadOnlyObjectBinder objB = TransitionPreset.CreateBinder(_entityFactory, _descriptions, model, doc);
-			((IEntity)doc).RegisterLinkedDisposable(objB);
+			doc.RegisterLinkedDisposable(objB);
 			if (fromModel)
 			{
 				objB.InitializeRightFromLeft();
