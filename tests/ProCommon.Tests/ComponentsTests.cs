@@ -15,6 +15,7 @@ public class ComponentsTests
 
         device.Mode = 3;
         device.Mode = 3;
+        device.Mode = -1;
         Assert.Equal(["Mode"], raised);
         Assert.Equal([(0, 3)], device.ModeChanges);
 
@@ -61,7 +62,7 @@ public class ComponentsTests
         public int Mode
         {
             get => _mode;
-            set => SetValue(nameof(Mode), ref _mode, value, (o, n) => ModeChanges.Add((o, n)));
+            set => SetValue(nameof(Mode), ref _mode, value, (o, n) => ModeChanges.Add((o, n)), n => n >= 0, true);
         }
 
         public string? Name

@@ -39,11 +39,7 @@ public abstract class LinkedNotifyPropertyChangedBase : NotifyPropertyChangedBas
     protected bool SetValue<T>(ref T field, T value, Action onSet, Func<T, bool> canSet, [CallerMemberName] string propertyName = "") =>
         canSet(value) && SetValue(propertyName, ref field, value, onSet);
 
-    /// <summary>
-    /// Sets nothing when canSet refuses the new value. isReversible tells whether the change is one
-    /// the user can undo; this base records no undo step itself, so owners commit theirs to their
-    /// UndoStack in onSet.
-    /// </summary>
+    /// <inheritdoc cref="NotifyPropertyChangedBase.SetValue{T}(string, ref T, T, Action{T, T}, Func{T, bool}, bool)"/>
     protected bool SetValue<T>(ref T field, T value, Action<T, T> onSet, Func<T, bool>? canSet = null, bool isReversible = true, [CallerMemberName] string propertyName = "") =>
-        (canSet is null || canSet(value)) && SetValue(propertyName, ref field, value, onSet);
+        SetValue(propertyName, ref field, value, onSet, canSet, isReversible);
 }

@@ -48,6 +48,14 @@ public abstract class NotifyPropertyChangedBase : INotifyPropertyChanged
     protected bool SetValue<T>(string propertyName, ref T field, T value, Action? onValueChanged) =>
         SetValue<T>(propertyName, ref field, value, onValueChanged is null ? null : (_, _) => onValueChanged());
 
+    /// <summary>
+    /// Sets nothing when canSet refuses the new value. isReversible tells whether the change is one
+    /// the user can undo; this base records no undo step itself, so owners commit theirs to their
+    /// UndoStack in onValueChanged.
+    /// </summary>
+    protected bool SetValue<T>(string propertyName, ref T field, T value, Action<T, T>? onValueChanged, Func<T, bool>? canSet, bool isReversible) =>
+        (canSet is null || canSet(value)) && SetValue(propertyName, ref field, value, onValueChanged);
+
     protected bool SetValue<T>(string propertyName, ref T field, T value, Action<T, T>? onValueChanged)
     {
         if (EqualityComparer<T>.Default.Equals(field, value))
