@@ -13,6 +13,7 @@ public class FileSystemTests
 
         Assert.Equal(Path.Combine(Path.GetTempPath(), "b") + sep, folder.NormalizePath(true));
         Assert.Equal(Path.Combine(Path.GetTempPath(), "b"), folder.NormalizePath());
+        Assert.Equal("", "".NormalizePath(true));
         Assert.True(folder.IsPathEqual(Path.Combine(Path.GetTempPath(), "B")));
 
         Assert.Equal(@"C:\Media\a.mp4", PathExtensions.RemoveExtendedPathPrefix(@"\\?\C:\Media\a.mp4"));

@@ -30,10 +30,15 @@ public static class PathExtensions
     /// <summary>
     /// The full path with "." and ".." resolved, the platform's separators and no trailing
     /// separator, or with exactly one when isDirectory, so a folder's path is a prefix only of the
-    /// paths inside it.
+    /// paths inside it. An empty path (a folder the system does not have) stays empty.
     /// </summary>
     public static string NormalizePath(this string path, bool isDirectory = false)
     {
+        if (path.Length == 0)
+        {
+            return path;
+        }
+
         string full = Path.GetFullPath(path.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar));
         string root = Path.GetPathRoot(full) ?? string.Empty;
         string trimmed = full.Length > root.Length ? full.TrimEnd(Path.DirectorySeparatorChar) : full;
