@@ -20,6 +20,10 @@ using Pro.CoreApplication.Registration;
 using Pro.CoreApplication.Workspace;
 using Pro.Data.SQLite;
 using Pro.Data.SQLite.Migration;
+using Pro.DO.Audio;
+using Pro.DO.DependencyInjection;
+using Pro.Text.Fills;
+using Pro.DO.Utility;
 using Pro.Localization.Services;
 using Pro.Reporting;
 using Pro.Reporting.CrashRecovery;
@@ -48,7 +52,12 @@ partial class AppServiceProvider : IKeyedServiceProvider, IDisposable, IAsyncDis
         .AddTransient<IUserFeedbackConsumer, UserFeedbackConsumer>()
         .AddSingleton<IAttachmentsUploader, AttachmentsUploader>()
         .AddTransient<IAttachmentUploadJobFactory, AttachmentUploadJobFactory>()
+        // IProDOServiceProviderModule
+        .AddSingleton<ITextDocumentFactory, TextDocumentFactory>()
+        .AddSingleton<IAudioSetup, AudioSetup>()
+        .AddSingleton(_ => IProDOServiceProviderModule.CreateAudioMapRecallService())
         // AppServiceProvider
+        .AddSingleton<ITextFillMediaFactory, TextFillMediaFactory>()
         .AddSingleton(s => CreateReportingService(s.GetRequiredService<IReportDeliveryClient>(),
                                                   s.GetRequiredKeyedService<IIdProvider>(IReportingServiceProviderModule.DiagnosticIdProviderKey)))
         .AddSingleton(s => CreateErrorReporter(s.GetRequiredService<IErrorPublisher>()))

@@ -22,6 +22,8 @@ using Pro.CoreApplication.Workspace;
 using Pro.Data.Entities;
 using Pro.Data.SQLite;
 using Pro.Data.SQLite.Migration;
+using Pro.DO.DependencyInjection;
+using Pro.Text.Fills;
 using Pro.Localization.Services;
 using Pro.Reporting;
 using Pro.Reporting.CrashRecovery;
@@ -34,11 +36,13 @@ namespace Pro.App;
 
 /// <summary>
 /// The program's composition root: crash reporting, the core application and its services, the
-/// data, web, localization and device services, each created once on first use and disposed with
+/// data, web, localization, device and domain-object services, each created once on first use and disposed with
 /// the provider.
 /// </summary>
 [ServiceProvider]
 [Import<IReportingServiceProviderModule>]
+[Import<IProDOServiceProviderModule>]
+[Singleton<ITextFillMediaFactory, TextFillMediaFactory>]
 [Singleton<IReportingService>(Factory = nameof(CreateReportingService))]
 [Singleton<IErrorReporter>(Factory = nameof(CreateErrorReporter))]
 [Singleton<ILogger, Logger>]

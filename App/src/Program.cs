@@ -13,6 +13,9 @@ using Pro.CoreApplication.PowerPoint;
 using Pro.CoreApplication.ProDisplay;
 using Pro.CoreApplication.Registration;
 using Pro.CoreApplication.Workspace;
+using Pro.DO.Analytics;
+using Pro.DO.Audio;
+using Pro.DO.Utility;
 using Pro.Localization;
 using Pro.Localization.Services;
 using Pro.Reporting;
@@ -100,6 +103,14 @@ public static class Program
         Started<IAudioOutputDeviceCollection>(services);
         Started<IVideoInputDeviceCollection>(services);
         Started<VideoOutputDeviceCollection>(services);
+
+        // Domain objects; analytics go to the engine. Audio routing builds on WPF's weak events, so
+        // it is created only where WPF runs.
+        EventPublisher.AddDefaultHandler();
+        Started<ITextDocumentFactory>(services);
+        Started<IAudioMapRecallService<DeviceChannel, Bus>>(services);
+        if (OperatingSystem.IsWindows())
+            Started<IAudioSetup>(services);
 
         Console.CancelKeyPress += (_, e) =>
         {

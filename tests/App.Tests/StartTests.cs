@@ -3,6 +3,7 @@ using System.Reflection;
 using Jab;
 using Microsoft.Extensions.DependencyInjection;
 using Pro.CoreApplication.CoreInteraction;
+using Pro.DO.Audio;
 using Pro.SerializationInterop.AlraDor.Application;
 using Xunit;
 
@@ -38,6 +39,8 @@ public class StartTests : IDisposable
                                        _ => default
                                    })
                                    .Where(registration => registration.ServiceType is not null)
+                                   // Audio routing builds on WPF's weak events: the program creates it only where WPF runs.
+                                   .Where(registration => OperatingSystem.IsWindows() || registration.ServiceType != typeof(IAudioSetup))
                                    .ToList();
 
         await using var services = new AppServiceProvider();
@@ -81,6 +84,7 @@ public class StartTests : IDisposable
         Assert.Contains(Path.Combine(_root, "core", "Workspaces", "Workspace"), output);
         Assert.Contains("Started IMediaServiceV2", output);
         Assert.Contains("Started ICookieManagerService", output);
+        Assert.Contains("Started ITextDocumentFactory", output);
         Assert.Contains("Stopped", output);
         Assert.True(File.Exists(Path.Combine(AppServiceProvider.DataFolder, "Logs", "Program.log")));
     }
