@@ -1,6 +1,7 @@
 using System.IO.Abstractions;
 using Microsoft.Extensions.DependencyInjection;
 using Pro.Common.Background;
+using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Common.FeatureFlag;
 using Pro.Common.HTTP;
@@ -20,8 +21,13 @@ using Pro.CoreApplication.Registration;
 using Pro.CoreApplication.Workspace;
 using Pro.Data.SQLite;
 using Pro.Data.SQLite.Migration;
+using Pro.DO;
 using Pro.DO.Audio;
 using Pro.DO.DependencyInjection;
+using Pro.DO.Transitions;
+using Pro.Entity;
+using Pro.Entity.Persistence;
+using Pro.Loro;
 using Pro.Text.Fills;
 using Pro.DO.Utility;
 using Pro.Localization.Services;
@@ -95,6 +101,23 @@ partial class AppServiceProvider : IKeyedServiceProvider, IDisposable, IAsyncDis
         .AddSingleton<IAudioOutputDeviceCollection, AudioOutputDeviceCollection>()
         .AddSingleton<IVideoInputDeviceCollection, VideoInputDeviceCollection>()
         .AddSingleton<VideoOutputDeviceCollection>()
+        .AddSingleton<IEntityScheduler, EntityScheduler>()
+        .AddSingleton<ValuesFactory>()
+        .AddSingleton<IEntityFactory>(s => GetValuesFactory(s.GetRequiredService<ValuesFactory>()))
+        .AddSingleton<IDocumentFactory, DocumentFactory>()
+        .AddSingleton<IUiScheduler, UiScheduler>()
+        .AddSingleton<CoreDocuments>()
+        .AddSingleton<IAuthoritativeDocumentSnapshotProvider>(s => GetCoreDocuments(s.GetRequiredService<CoreDocuments>()))
+        .AddSingleton<IEntityDocumentRegistry>(s => GetCoreDocuments(s.GetRequiredService<CoreDocuments>()))
+        .AddSingleton<ICollaborationPeerIdProvider>(s => GetCoreDocuments(s.GetRequiredService<CoreDocuments>()))
+        .AddSingleton<ICollectionStorage>(s => GetCoreDocuments(s.GetRequiredService<CoreDocuments>()))
+        .AddSingleton<IEntityFileLockFactory, EntityFileLockFactory>()
+        .AddSingleton<IEntityDocumentSyncerFactory, EntityDocumentSyncerFactory>()
+        .AddSingleton<ActiveWorkspace>()
+        .AddSingleton<IWorkspacePathProvider>(s => GetActiveWorkspace(s.GetRequiredService<ActiveWorkspace>()))
+        .AddSingleton(s => CreateTransitionSet(s.GetRequiredService<IWorkspacePathProvider>(), s.GetRequiredService<ICollectionStorage>(),
+                                               s.GetRequiredService<IEntityDocumentSyncerFactory>(), s.GetRequiredService<IEntityFactory>(),
+                                               s.GetRequiredService<IUiScheduler>(), s.GetRequiredService<IErrorReporter>()))
         .BuildServiceProvider();
 
     public object? GetService(Type serviceType) => _services.GetService(serviceType);

@@ -2,6 +2,7 @@ using System.Globalization;
 using System.IO.Abstractions;
 using Jab;
 using Pro.Common.Background;
+using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Common.FeatureFlag;
 using Pro.Common.HTTP;
@@ -22,7 +23,12 @@ using Pro.CoreApplication.Workspace;
 using Pro.Data.Entities;
 using Pro.Data.SQLite;
 using Pro.Data.SQLite.Migration;
+using Pro.DO;
 using Pro.DO.DependencyInjection;
+using Pro.DO.Transitions;
+using Pro.Entity;
+using Pro.Entity.Persistence;
+using Pro.Loro;
 using Pro.Text.Fills;
 using Pro.Localization.Services;
 using Pro.Reporting;
@@ -79,6 +85,21 @@ namespace Pro.App;
 [Singleton<IAudioOutputDeviceCollection, AudioOutputDeviceCollection>]
 [Singleton<IVideoInputDeviceCollection, VideoInputDeviceCollection>]
 [Singleton<VideoOutputDeviceCollection>]
+[Singleton<IEntityScheduler, EntityScheduler>]
+[Singleton<ValuesFactory>]
+[Singleton<IEntityFactory>(Factory = nameof(GetValuesFactory))]
+[Singleton<IDocumentFactory, DocumentFactory>]
+[Singleton<IUiScheduler, UiScheduler>]
+[Singleton<CoreDocuments>]
+[Singleton<IAuthoritativeDocumentSnapshotProvider>(Factory = nameof(GetCoreDocuments))]
+[Singleton<IEntityDocumentRegistry>(Factory = nameof(GetCoreDocuments))]
+[Singleton<ICollaborationPeerIdProvider>(Factory = nameof(GetCoreDocuments))]
+[Singleton<ICollectionStorage>(Factory = nameof(GetCoreDocuments))]
+[Singleton<IEntityFileLockFactory, EntityFileLockFactory>]
+[Singleton<IEntityDocumentSyncerFactory, EntityDocumentSyncerFactory>]
+[Singleton<ActiveWorkspace>]
+[Singleton<IWorkspacePathProvider>(Factory = nameof(GetActiveWorkspace))]
+[Singleton<ITransitionSet>(Factory = nameof(CreateTransitionSet))]
 public partial class AppServiceProvider
 {
     /// <summary>
@@ -102,4 +123,20 @@ public partial class AppServiceProvider
                             typeof(Cookie), typeof(ImportedTheme), typeof(RecentlyAppliedTemplateSlide), typeof(ThemePickerSettings));
 
     static IProPresenterTranslation CreateTranslation() => new ProPresenterTranslation(CultureInfo.CurrentUICulture);
+
+    static ValuesFactory GetValuesFactory(ValuesFactory values) => values;
+
+    static CoreDocuments GetCoreDocuments(CoreDocuments documents) => documents;
+
+    static ActiveWorkspace GetActiveWorkspace(ActiveWorkspace workspace) => workspace;
+
+    /// <summary>
+    /// The transitions the engine offers (none from its stand-in), no recent ones yet, and the
+    /// favourites kept as preset documents in the active workspace; a refused rename is logged.
+    /// </summary>
+    static ITransitionSet CreateTransitionSet(IWorkspacePathProvider workspace, ICollectionStorage storage, IEntityDocumentSyncerFactory syncers,
+                                              IEntityFactory entities, IUiScheduler ui, IErrorReporter errors) =>
+        new TransitionSet(new TransitionDescriptionCollection([]), [], workspace, storage, syncers, entities, ui,
+                          (name, refused, relocation) => Log.Warning("Transition preset {0} was not renamed to {1}: {2}", name, refused, relocation.Outcome),
+                          errors);
 }

@@ -15,7 +15,9 @@ using Pro.CoreApplication.Registration;
 using Pro.CoreApplication.Workspace;
 using Pro.DO.Analytics;
 using Pro.DO.Audio;
+using Pro.DO.Transitions;
 using Pro.DO.Utility;
+using Pro.Entity;
 using Pro.Localization;
 using Pro.Localization.Services;
 using Pro.Reporting;
@@ -93,6 +95,8 @@ public static class Program
         Started<IMediaServiceV2>(services);
         Started<IDocumentService>(services);
         Started<ICloudWorkspaceService>(services);
+        services.GetRequiredService<ActiveWorkspace>().Adopt(started.RootPath);
+        Log.Info("Documents kept in workspace {0}", started.RootPath);
         Started<IProDisplayService>(services);
         Started<IPowerPointImportService>(services);
 
@@ -111,6 +115,11 @@ public static class Program
         Started<IAudioMapRecallService<DeviceChannel, Bus>>(services);
         if (OperatingSystem.IsWindows())
             Started<IAudioSetup>(services);
+
+        // The entity model's documents, kept in the workspace through the core; the favourite
+        // transitions are read back from there.
+        Started<IEntityDocumentSyncerFactory>(services);
+        Log.Info("Started ITransitionSet with {0} favourite transitions", services.GetRequiredService<ITransitionSet>().FavoriteTransitions.Count());
 
         Console.CancelKeyPress += (_, e) =>
         {

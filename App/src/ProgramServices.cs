@@ -1,6 +1,9 @@
+using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using Pro.Common.Background;
+using Pro.Common.Dispatcher;
 using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;
 using Pro.Common.Versioning;
@@ -8,6 +11,8 @@ using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.FeatureFlag;
 using Pro.CoreApplication.Media;
 using Pro.CoreApplication.Media.CoreInteraction;
+using Pro.CoreApplication.Workspace;
+using Pro.DO;
 using Pro.Web.Services;
 using static Pro.CoreApplication.CoreInteraction.IApplicationFailureMessageService;
 
@@ -113,4 +118,57 @@ public sealed class FailureMessages : IApplicationFailureMessageService
     }
 
     public void ShowWorkspaceRegistryResetFailed() => Log.Error("The list of workspaces could not be reset.");
+}
+
+/// <summary>
+/// The thread where bound models are changed: the program has no window, so a thread of its own
+/// runs that work in order.
+/// </summary>
+public sealed class UiScheduler : IUiScheduler, IDisposable
+{
+    private readonly EventLoopScheduler _scheduler = new(start => new Thread(start) { Name = "UI", IsBackground = true });
+
+    public IScheduler Scheduler => _scheduler;
+
+    public void Dispose() => _scheduler.Dispose();
+}
+
+/// <summary>
+/// The workspace whose folder the domain objects keep their documents in: the one the core opened
+/// at launch, which the start adopts. The program has no screen that switches workspaces, so no
+/// switch is prepared.
+/// </summary>
+public sealed class ActiveWorkspace(ICloudWorkspaceService workspaces) : IWorkspacePathProvider
+{
+    private readonly List<Action<string>> _setups = [];
+
+    public string? Current { get; private set; }
+
+    /// <summary>
+    /// Points the core's document service at the launch workspace, then sets up each registered
+    /// user of the folder there.
+    /// </summary>
+    public void Adopt(string rootPath)
+    {
+        workspaces.AdoptCoreLaunchWorkspace(rootPath);
+        Current = rootPath;
+        foreach (var setup in _setups.ToList())
+        {
+            setup(rootPath);
+        }
+    }
+
+    /// <summary>
+    /// A workspace already adopted is set up at once.
+    /// </summary>
+    public IDisposable RegisterChange(Func<Task> prepareSwitchAsync, Action<string> setupNewFolder)
+    {
+        _setups.Add(setupNewFolder);
+        if (Current is { } current)
+        {
+            setupNewFolder(current);
+        }
+
+        return Disposable.Create(() => _setups.Remove(setupNewFolder));
+    }
 }

@@ -3,7 +3,13 @@ using System.Reflection;
 using Jab;
 using Microsoft.Extensions.DependencyInjection;
 using Pro.CoreApplication.CoreInteraction;
+using IDocumentService = Pro.CoreApplication.Document.IDocumentService;
+using Pro.DO;
 using Pro.DO.Audio;
+using Pro.DO.Transitions;
+using Pro.DO.Transitions.Descriptions;
+using Pro.Entity;
+using Pro.Entity.Persistence;
 using Pro.SerializationInterop.AlraDor.Application;
 using Xunit;
 
@@ -25,6 +31,25 @@ public class StartTests : IDisposable
     }
 
     public void Dispose() => Directory.Delete(_root, true);
+
+    /// <summary>
+    /// The composition root with the core started and its launch workspace adopted, as the program
+    /// starts them.
+    /// </summary>
+    private static async Task<AppServiceProvider> StartAsync()
+    {
+        var services = new AppServiceProvider();
+        var core = services.GetRequiredService<ICoreApplication>();
+        core.Start(new ApplicationStartParams(), new FailureMessages(), () => { }, () => { }, () => { }, _ => { }, (_, _) => { });
+        services.GetRequiredService<ActiveWorkspace>().Adopt((await core.GetStartupOutcomeAsync()).Completion!.RootPath);
+        return services;
+    }
+
+    private static IEntityDocSyncerFactory<IPresentationDoc> Presentations(IServiceProvider services) =>
+        services.GetRequiredService<IEntityDocumentSyncerFactory>();
+
+    private static async Task<IEnumerable<Guid>> CoreDocumentIds(IServiceProvider services) =>
+        (await services.GetRequiredService<IDocumentService>().ReadWorkspaceAsync()).Documents.Select(d => d.DocumentId);
 
     [Fact]
     public async Task EveryRegisteredServiceResolves()
@@ -85,7 +110,72 @@ public class StartTests : IDisposable
         Assert.Contains("Started IMediaServiceV2", output);
         Assert.Contains("Started ICookieManagerService", output);
         Assert.Contains("Started ITextDocumentFactory", output);
+        Assert.Contains("Started ITransitionSet with 0 favourite transitions", output);
         Assert.Contains("Stopped", output);
         Assert.True(File.Exists(Path.Combine(AppServiceProvider.DataFolder, "Logs", "Program.log")));
+    }
+
+    [Fact]
+    public async Task ADocumentMadeThroughTheSyncerFactoryIsSavedToTheCoreMovedRestoredAndDeleted()
+    {
+        var id = Guid.NewGuid();
+        string workspace;
+        await using (var services = await StartAsync())
+        {
+            var syncer = Presentations(services).CreateSyncerFromModel(DocumentType.Presentation, "Shows", "Easter", id, doc => doc.Name.Set("Easter"));
+            syncer.Document.Notes.Set("Bring candles");
+            Assert.Equal(DocumentRelocationOutcome.Relocated, (await syncer.MoveFileAsync("Archive", "Easter Sunday")).Outcome);
+            Assert.Contains(id, await CoreDocumentIds(services));
+            workspace = services.GetRequiredService<IWorkspacePathProvider>().Current!;
+        }
+
+        Assert.True(File.Exists(Path.Combine(workspace, "Archive", "Easter Sunday")));
+        Assert.False(File.Exists(Path.Combine(workspace, "Shows", "Easter")));
+        await using (var services = await StartAsync())
+        {
+            var restored = Presentations(services).CreateSyncerFromCrdt(id, (_, _) => { });
+            Assert.Equal(("Easter", "Bring candles"), (restored.Document.Name.Value, restored.Document.Notes.Value));
+
+            Assert.True(await restored.DeleteAsync());
+            Assert.DoesNotContain(id, await CoreDocumentIds(services));
+        }
+
+        Assert.False(File.Exists(Path.Combine(workspace, "Archive", "Easter Sunday")));
+    }
+
+    [Fact]
+    public async Task ARenameOntoAnotherDocumentsNameIsRefusedWithTheNextFreeName()
+    {
+        await using var services = await StartAsync();
+        await using var easter = Presentations(services).CreateSyncerFromModel(DocumentType.Presentation, "", "Easter", Guid.NewGuid(), _ => { });
+        await using var advent = Presentations(services).CreateSyncerFromModel(DocumentType.Presentation, "", "Advent", Guid.NewGuid(), _ => { });
+
+        var refused = await advent.RenameFileAsync("Easter");
+
+        Assert.Equal((DocumentRelocationOutcome.PathCollision, "Easter 2"), (refused.Outcome, refused.SuggestedName));
+    }
+
+    [Fact]
+    public async Task AFavouriteTransitionIsKeptAsAPresetDocumentAndReadBackAtTheNextStart()
+    {
+        string workspace;
+        await using (var services = await StartAsync())
+        {
+            services.GetRequiredService<ITransitionSet>().FavoriteTransitions.Add("Fade", new TransitionParameters((TransitionDescription)null!));
+            workspace = services.GetRequiredService<IWorkspacePathProvider>().Current!;
+        }
+
+        Assert.True(File.Exists(Path.Combine(workspace, "Fade")));
+        await using (var services = await StartAsync())
+        {
+            var favorites = services.GetRequiredService<ITransitionSet>().FavoriteTransitions;
+            var fade = Assert.Single(favorites);
+            Assert.Equal("Fade", fade.Preset.Name);
+
+            Assert.True(await favorites.RemoveAsync(fade));
+            Assert.Empty(favorites);
+        }
+
+        Assert.False(File.Exists(Path.Combine(workspace, "Fade")));
     }
 }
