@@ -45,7 +45,7 @@ public static class Program
 
     public static async Task<int> Main(string[] args)
     {
-        string reportDirectory = Path.Combine(AppServiceProvider.DataFolder, "Reports");
+        string reportDirectory = Directory.CreateDirectory(Path.Combine(AppServiceProvider.DataFolder, "Reports")).FullName;
         string logPath = Path.Combine(AppServiceProvider.DataFolder, "Logs", "Program.log");
         using var loggerFactory = LoggerFactory.Create(builder => builder.AddSimpleConsole(options => options.SingleLine = true)
                                                                          .AddProvider(new FileLog(logPath)));
