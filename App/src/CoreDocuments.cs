@@ -207,6 +207,7 @@ public sealed class CoreDocuments : IAuthoritativeDocumentSnapshotProvider, IEnt
             return DocumentRelocation.PathCollision(LogicalPath.GetFileName(LogicalPath.Canonical(free)));
         }
 
+        await Sent().ConfigureAwait(false);
         try
         {
             await _documents.RelocateAsync(id, ToCore(documentType), ToCore(logicalPath)).ConfigureAwait(false);

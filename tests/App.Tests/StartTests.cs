@@ -122,25 +122,29 @@ public class StartTests : IDisposable
         string workspace;
         await using (var services = await StartAsync())
         {
-            var syncer = Presentations(services).CreateSyncerFromModel(DocumentType.Presentation, "Shows", "Easter", id, doc => doc.Name.Set("Easter"));
+            // Another new document and its edit are still being sent when this one is made, edited and moved.
+            Presentations(services).CreateSyncerFromModel(DocumentType.Presentation, "Services", "Advent", Guid.NewGuid(), _ => { }).Document.Notes.Set("Wreath");
+            var syncer = Presentations(services).CreateSyncerFromModel(DocumentType.Presentation, "Services", "Pentecost", id, doc => doc.Name.Set("Pentecost"));
             syncer.Document.Notes.Set("Bring candles");
-            Assert.Equal(DocumentRelocationOutcome.Relocated, (await syncer.MoveFileAsync("Archive", "Easter Sunday")).Outcome);
-            Assert.Contains(id, await CoreDocumentIds(services));
+            Assert.Equal(DocumentRelocationOutcome.Relocated, (await syncer.MoveFileAsync("Archive", "Pentecost")).Outcome);
+            var index = await services.GetRequiredService<IDocumentService>().ReadWorkspaceAsync();
+            Assert.Contains(index.Documents, d => d is Pro.CoreApplication.Document.WorkspaceCollectionDocumentDescriptor placed
+                && placed.DocumentId == id && placed.LogicalPath == Path.Combine("Archive", "Pentecost"));
             workspace = services.GetRequiredService<IWorkspacePathProvider>().Current!;
         }
 
-        Assert.True(File.Exists(Path.Combine(workspace, "Archive", "Easter Sunday")));
-        Assert.False(File.Exists(Path.Combine(workspace, "Shows", "Easter")));
+        Assert.True(File.Exists(Path.Combine(workspace, "Archive", "Pentecost")));
+        Assert.False(File.Exists(Path.Combine(workspace, "Services", "Pentecost")));
         await using (var services = await StartAsync())
         {
             var restored = Presentations(services).CreateSyncerFromCrdt(id, (_, _) => { });
-            Assert.Equal(("Easter", "Bring candles"), (restored.Document.Name.Value, restored.Document.Notes.Value));
+            Assert.Equal(("Pentecost", "Bring candles"), (restored.Document.Name.Value, restored.Document.Notes.Value));
 
             Assert.True(await restored.DeleteAsync());
             Assert.DoesNotContain(id, await CoreDocumentIds(services));
         }
 
-        Assert.False(File.Exists(Path.Combine(workspace, "Archive", "Easter Sunday")));
+        Assert.False(File.Exists(Path.Combine(workspace, "Archive", "Pentecost")));
     }
 
     [Fact]
