@@ -30,6 +30,15 @@ public class WebServiceTests
     {
         Assert.Equal("https://api.vendor.example/v1.1", new ApiService(new Flags(false)).GetTargetRedirectHost(true));
         Assert.Equal("api-staging.vendor.example/v1.1", new ApiService(new Flags(true)).GetTargetRedirectHost(false));
+        Environment.SetEnvironmentVariable("PRO_API_ENDPOINT", "http://127.0.0.1:8091");
+        try
+        {
+            Assert.Equal("http://127.0.0.1:8091/v1.1", new ApiService(new Flags(true)).GetTargetRedirectHost(true));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PRO_API_ENDPOINT", null);
+        }
     }
 
     [Fact]

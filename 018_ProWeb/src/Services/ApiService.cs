@@ -18,8 +18,12 @@ namespace Pro.Web.Services
 		public string GetTargetRedirectHost(bool includeProtocol)
 		{
 			var hostToUse = _flagService.IsFlagEnabled(Flag.UseDevServers) ? DEV_TARGET_REDIRECT_HOST : TARGET_REDIRECT_HOST;
+			var protocol = SECURE_PROTOCOL;
+			// An API host named in the environment (the README's local stand-in) replaces both hosts, with its own scheme.
+			if (Environment.GetEnvironmentVariable("PRO_API_ENDPOINT") is { Length: > 0 } endpoint)
+				(protocol, hostToUse) = (new Uri(endpoint).Scheme + Uri.SchemeDelimiter, new Uri(endpoint).Authority);
 			hostToUse += "/v1.1";
-			return includeProtocol ? SECURE_PROTOCOL + hostToUse : hostToUse;
+			return includeProtocol ? protocol + hostToUse : hostToUse;
 		}
 	}
 }
