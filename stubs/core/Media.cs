@@ -105,7 +105,7 @@ internal sealed class Media : Service
     private string Manage(string source)
     {
         Directory.CreateDirectory(ManagedFolder);
-        var target = Runtime.NewFolder(ManagedFolder, Path.GetFileName(source));
+        var target = Runtime.NewFolder(ManagedFolder, Path.GetFileNameWithoutExtension(source), Path.GetExtension(source));
         File.Copy(source, target);
         return target;
     }

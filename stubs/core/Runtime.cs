@@ -165,14 +165,15 @@ internal sealed unsafe class Runtime : Service
     }
 
     /// <summary>
-    /// A folder under parent that does not exist yet: name, then "name 2", "name 3" and so on.
+    /// A path under parent taken by no folder or file yet: name, then "name 2", "name 3" and so on,
+    /// each followed by the extension.
     /// </summary>
-    internal static string NewFolder(string parent, string name)
+    internal static string NewFolder(string parent, string name, string extension = "")
     {
-        var path = Path.Combine(parent, name);
-        for (var i = 2; Directory.Exists(path); i++)
+        var path = Path.Combine(parent, name + extension);
+        for (var i = 2; Path.Exists(path); i++)
         {
-            path = Path.Combine(parent, $"{name} {i}");
+            path = Path.Combine(parent, $"{name} {i}{extension}");
         }
 
         return path;

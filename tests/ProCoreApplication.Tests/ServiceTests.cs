@@ -19,7 +19,7 @@ public class ServiceTests
     public async Task MediaReferenceIsImportedAndListed()
     {
         await using var core = new Core();
-        var (_, media, _) = core.Services();
+        var (_, media, workspaces) = core.Services();
         var file = Path.Combine(core.Home, "clip.mp4");
         File.WriteAllBytes(file, [1, 2, 3]);
         var id = new ReferenceIdentifier { Uuid = Guid.NewGuid().ToString() };
@@ -33,6 +33,27 @@ public class ServiceTests
         Assert.Equal(file, (await published).Data!.Success.MediaInfo.Url);
         var missing = await media.AddMediaReference(new AddMediaReference { Id = new ReferenceIdentifier { Uuid = Guid.NewGuid().ToString() }, Url = file + ".gone" });
         Assert.IsType<MediaServiceV2ErrorResponse<RequestError>>(missing);
+
+        // Two files of one name, referenced where they are, are brought into the workspace's Media
+        // folder under names of their own when publishing, which then fails offline.
+        var songs = new[] { "a", "b" }.Select(folder => (Id: new ReferenceIdentifier { Uuid = Guid.NewGuid().ToString() },
+            Path: Path.Combine(Directory.CreateDirectory(Path.Combine(core.Home, folder)).FullName, "song.mp3"))).ToList();
+        foreach (var (songId, song) in songs)
+        {
+            File.WriteAllText(song, song);
+            await media.AddMediaReference(new AddMediaReference { Id = songId, Url = song });
+        }
+
+        await Assert.ThrowsAsync<WorkspaceSignedOutException>(() => workspaces.PublishAsync());
+        var imported = new List<string>();
+        foreach (var (songId, song) in songs)
+        {
+            var url = Assert.IsType<MediaServiceOkResponse<MediaReference>>(await media.GetMedia(new RequestEnvelope.Types.GetMediaReference { Id = songId })).Data!.Success.MediaInfo.Url;
+            Assert.Equal(song, File.ReadAllText(url));
+            imported.Add(Path.GetFileName(url));
+        }
+
+        Assert.Equal(["song.mp3", "song 2.mp3"], imported);
     }
 
     [Fact]
