@@ -21,7 +21,10 @@ namespace Pro.Web.Services
 			var protocol = SECURE_PROTOCOL;
 			// An API host named in the environment (the README's local stand-in) replaces both hosts, with its own scheme.
 			if (Environment.GetEnvironmentVariable("PRO_API_ENDPOINT") is { Length: > 0 } endpoint)
-				(protocol, hostToUse) = (new Uri(endpoint).Scheme + Uri.SchemeDelimiter, new Uri(endpoint).Authority);
+			{
+				var uri = new Uri(endpoint);
+				(protocol, hostToUse) = (uri.Scheme + Uri.SchemeDelimiter, uri.Authority);
+			}
 			hostToUse += "/v1.1";
 			return includeProtocol ? protocol + hostToUse : hostToUse;
 		}
