@@ -18,7 +18,7 @@ public class DeviceTests
     private static ProVideoMode Mode(int width, int height, string name) =>
         new() { Width = width, Height = height, FrameRate = 59.94f, Name = name };
 
-    private static ProVideoInputDevice Camera(string id, int currentMode = 1) => new()
+    private static ProVideoInputDevice Camera(string id, int currentMode = 2) => new()
     {
         DeviceID = id, Name = "Cam " + id, DeviceName = "Capture", VendorID = "vendor", ModelName = "model",
         Modes = [Mode(1920, 1080, "1080p"), Mode(0, 0, "broken"), Mode(1280, 720, "720p")],
@@ -76,8 +76,9 @@ public class DeviceTests
         VideoInputDeviceCollection inputs = new();
         IVideoInputDevice camera = inputs.UpdateOrAddDevice(Camera("cam"));
 
-        // The zero-size mode is skipped, so the engine's mode 1 is the 720p mode.
+        // The zero-size mode is skipped; the engine's mode 2 is the 720p mode.
         Assert.Equal(["1080p", "720p"], camera.Modes.Select(m => m.Name));
+        Assert.Equal([0, 2], camera.Modes.Select(m => m.ModeIndex));
         Assert.Equal(new Vector2<int>(1280, 720), camera.CurrentMode.Size);
         Assert.Equal(2, camera.ChannelLevels.Count);
 
@@ -89,7 +90,7 @@ public class DeviceTests
         Assert.Equal("1080p", camera.CurrentMode.Name);
 
         VideoInputDevice device = (VideoInputDevice)camera;
-        device.UpdateStatus(new ProVideoInputStatus { HasSignal = false, CurrentMode = 1, ColorFormat = ProMediaColorFormat.HdrRec2100Hlg });
+        device.UpdateStatus(new ProVideoInputStatus { HasSignal = false, CurrentMode = 2, ColorFormat = ProMediaColorFormat.HdrRec2100Hlg });
         Assert.Equal(ColorFormat.HdrRec2100HLG, camera.ColorFormat);
         Assert.False(camera.HasSignal);
         Assert.Equal("720p", camera.CurrentMode.Name);

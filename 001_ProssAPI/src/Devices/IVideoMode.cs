@@ -11,8 +11,7 @@ public interface IVideoMode
     float Frequency { get; }
 
     /// <summary>
-    /// Position of the mode in its collection, which IVideoInputDevice.CurrentMode is matched
-    /// against.
+    /// The engine's index of the mode, which IVideoInputDevice.CurrentMode is matched against.
     /// </summary>
     int ModeIndex { get; }
 

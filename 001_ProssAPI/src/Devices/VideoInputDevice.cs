@@ -116,12 +116,14 @@ public class VideoInputDevice : VideoDevice, IVideoInputDevice
     protected void Init(ProVideoInputDevice_s nativeDevice)
     {
         Modes.Clear();
+        int nativeIndex = 0;
         foreach (ProVideoMode_s nativeMode in nativeDevice.Modes)
         {
-            // Modes with a zero or negative size are skipped, and AddMode numbers the kept ones by
-            // their position, so a skipped mode shifts the indices of those after it.
+            // Modes with a zero or negative size are skipped; the kept ones keep their native index,
+            // which the engine's CurrentMode refers to.
             if (nativeMode.Width > 0 && nativeMode.Height > 0)
-                Modes.AddMode(nativeMode);
+                Modes.AddMode(nativeMode, nativeIndex);
+            nativeIndex++;
         }
 
         // With no usable modes, CurrentMode reports this placeholder so callers always receive a

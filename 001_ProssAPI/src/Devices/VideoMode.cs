@@ -19,7 +19,7 @@ internal class VideoMode : IVideoMode
 
     /// <summary>
     /// modeIndex is supplied by the caller instead of being read from the native mode, so it
-    /// matches the mode's position in its collection.
+    /// matches the engine's index of the mode.
     /// </summary>
     internal VideoMode(ProVideoMode_s mode, int modeIndex)
     {
