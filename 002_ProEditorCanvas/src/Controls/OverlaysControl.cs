@@ -159,12 +159,17 @@ namespace Pro.Editor.Canvas.Controls
 
         /// <summary>
         /// Throws away all overlays from the previous selection and rebuilds them for the new one.
-        /// The per-element subscriptions of the old elements are not detached here, and
-        /// _popoverMap, _borderMap and _updatedElements are not cleared.
+        /// Every element still tracked is deselected first, which detaches its subscriptions and
+        /// removes its entries from all per-element maps.
         /// </summary>
         private void ReloadHandles(ObservableCollection<ICanvasElement> oldSelection,
                                    ObservableCollection<ICanvasElement> newSelection)
         {
+            foreach (ICanvasElement element in _handlesMap.Keys.ToArray())
+            {
+                OnElementDeselected(element);
+            }
+
             _customHandles.Clear();
             _handlesMap.Clear();
             Children.Clear();
