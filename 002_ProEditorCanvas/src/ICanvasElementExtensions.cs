@@ -29,10 +29,9 @@ namespace Pro.Editor.Canvas
             if(element == null) {
                 return Matrix<double>.Identity;
             }
-            Matrix<double> parentMatrix = element.CanvasParent.GetGlobalTransformMatrix();
+            Matrix<double> parentMatrix = element.CanvasParent.GetGlobalTransformMatrix(scale);
             Matrix<double> thisTranslation = Matrix<double>.Identity;
-            // Only this element's position is scaled; parent matrices are always built with the
-            // default scale of 1.
+            // This element's position is scaled; parent matrices are built with the same scale.
             thisTranslation = thisTranslation.Translate(element.Position*scale);
 
             // Rotation pivots on half the element's size, i.e. its center in local coordinates

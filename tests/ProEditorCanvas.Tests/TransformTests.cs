@@ -147,4 +147,11 @@ public class TransformTests
 
         Assert.Throws<ArgumentOutOfRangeException>(() => small.CenterAndScaleIn(new(-1, 50)));
     }
+
+    [Fact]
+    public void GlobalTransformScalesEveryAncestorsOffset()
+    {
+        var child = new Box(10, 20, 5, 5, new Box(100, 50, 200, 200));
+        Assert.Equal(new Vector2<double>(220, 140), Vector2<double>.Zero * child.GetGlobalTransformMatrix(2));
+    }
 }
