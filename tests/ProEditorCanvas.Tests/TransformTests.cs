@@ -146,6 +146,10 @@ public class TransformTests
         Assert.Equal((new Vector2<double>(25, 12.5), new Vector2<double>(50, 25)), (small.Position, small.Size));
 
         Assert.Throws<ArgumentOutOfRangeException>(() => small.CenterAndScaleIn(new(-1, 50)));
+
+        var plain = new Box(0, 0, 10, 10);
+        plain.CenterAndScaleIn(new(100, 50));
+        Assert.Equal(new Vector2<double>(45, 20), plain.Position);
     }
 
     [Fact]

@@ -142,8 +142,8 @@ namespace Pro.Editor
         }
 
         /// <summary>Places this element in the given container. If <see cref="CenteringScalar" /> is below 1, the
-        /// element is centered and sized to that fraction of the container; otherwise its position is set to the
-        /// container's center.</summary>
+        /// element is centered and sized to that fraction of the container; otherwise it keeps its size and is
+        /// centered in the container.</summary>
         public void CenterAndScaleIn(Vector2<double> container)
         {
             // A negative container would give a negative size when the scalar is below 1, so it is
@@ -158,9 +158,9 @@ namespace Pro.Editor
                 Position = container * (1 - CenteringScalar) / 2;
                 Size = container * CenteringScalar;
             } else {
-                // Size is left untouched here, so Position marks the container's center rather
-                // than centering the element's own bounds.
-                Position = container / 2;
+                // Size is left untouched here, and the element's own bounds are centered in the
+                // container.
+                Position = (container - Size) / 2;
             }
         }
     }
