@@ -126,7 +126,9 @@ public class GroupedSS : ISnappingSource
     {
         if (_isBoundsValid) return;
         // An empty group gives whatever GetBoundingBox returns for no rectangles.
-        _groupBounds = _sourceElements.Select(e => e.SnapBounds).GetBoundingBox();
+        _groupBounds = _sourceElements
+            .Where(e => IgnoredElements == null || !IgnoredElements.Contains(e))
+            .Select(e => e.SnapBounds).GetBoundingBox();
         _isBoundsValid = true;
     }
 
