@@ -99,7 +99,7 @@ class FfiConverterTypeCursorWithPos: FfiConverterRustBuffer<CursorWithPos> {
 public record DiffEvent: IDisposable {
     private readonly EventTriggerKind triggeredBy;
     private readonly string origin;
-    private readonly ContainerId currentTarget;
+    private readonly ContainerId? currentTarget;
     /// <summary>
     /// The array reference is kept, not copied; changes made through Events after construction are
     /// visible to every holder of this record.
@@ -118,7 +118,7 @@ public record DiffEvent: IDisposable {
 
         EventTriggerKind TriggeredBy
         , string Origin
-        , ContainerId CurrentTarget
+        , ContainerId? CurrentTarget
         , ContainerDiff[] Events
 
     ) {
@@ -152,7 +152,7 @@ public record DiffEvent: IDisposable {
 
     /// <summary>
     /// </summary>
-    public ContainerId CurrentTarget     {
+    public ContainerId? CurrentTarget     {
         get {
             return currentTarget;
         }
@@ -217,8 +217,8 @@ class FfiConverterTypeDiffEvent: FfiConverterRustBuffer<DiffEvent> {
     public override void Write(DiffEvent value, BigEndianStream stream) {
         FfiConverterTypeEventTriggerKind.INSTANCE.Write(value.TriggeredBy, stream);
         FfiConverterString.INSTANCE.Write(value.Origin, stream);
-        // The field list carries an optional ContainerID, but CurrentTarget is typed non-nullable,
-        // so a null target still travels as the "absent" marker rather than failing here.
+        // The field list carries an optional ContainerID and CurrentTarget is typed nullable,
+        // so a null target travels as the "absent" marker rather than failing here.
         FfiConverterOptionalTypeContainerID.INSTANCE.Write(value.CurrentTarget, stream);
         FfiConverterSequenceTypeContainerDiff.INSTANCE.Write(value.Events, stream);
     }
