@@ -50,6 +50,20 @@ public class ReportingTests
     }
 
     [Fact]
+    public void UploadOfAMissingAttachmentFinishesUnsuccessfully()
+    {
+        var path = Path.Combine(Directory.CreateTempSubdirectory("attachment").FullName, "gone.log");
+        using var job = new AttachmentUploadJobFactory(new RestClientFactory(), new FileSystem(), new Logger())
+            .CreateAttachmentUploadJob(new AttachmentUploadDefinition(path, new Uri("http://127.0.0.1:9/upload"), 1, []));
+        UploadCompletionResult? finished = null;
+        job.WhenUploadFinished.Subscribe(result => finished = result);
+
+        job.StartUploading();
+
+        Assert.False(Assert.IsType<UploadCompletionResult>(finished).Successful);
+    }
+
+    [Fact]
     public void HandledErrorsAreTaggedAndSentOnlyWhileReportingIsOn()
     {
         var client = new PublishedMessages();

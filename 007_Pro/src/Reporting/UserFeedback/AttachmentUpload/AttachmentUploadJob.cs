@@ -121,7 +121,17 @@ public sealed partial class AttachmentUploadJob : IAttachmentUploadJob
             };
 
             // Each attempt reopens the file, so its progress starts again from zero.
-            _progressStream = new ProgressStream(_fileSystem.File.OpenRead(_uploadDefinition.FilePath));
+            try
+            {
+                _progressStream = new ProgressStream(_fileSystem.File.OpenRead(_uploadDefinition.FilePath));
+            }
+            catch (Exception ex)
+            {
+                _logger.Warning(
+                    $"[{nameof(AttachmentUploadJob)}] Failed to open file {{0}}. Exception was thrown:{{1}}",
+                    _uploadDefinition.FilePath, ex);
+                continue;
+            }
 
             // dispose of the progress stream in the Dispose method.
             _uploadSubjects.OnNext(_progressStream.WhenConsumedBytesChanged.Select(uploadedBytes =>
