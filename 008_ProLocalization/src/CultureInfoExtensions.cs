@@ -10,7 +10,9 @@ public static class CultureInfoExtensions {
 	public static bool TryFindLocalization(this CultureInfo cultureInfo, IReadOnlyCollection<string> availableLanguageIDs, string extension, [NotNullWhen(true)] out string? localizationID, out CultureInfo selectedCulture) {
 		localizationID = null;
 		selectedCulture = cultureInfo;
-		if (availableLanguageIDs.FirstOrDefault(id => Equal(TrimExtensions(id, extension), cultureInfo.IetfLanguageTag)) is { } result) {
+		// A file for the culture's own variant wins over one that only shares its language.
+		if ((availableLanguageIDs.FirstOrDefault(id => Equal(TrimExtensions(id, extension, false), cultureInfo.IetfLanguageTag))
+		     ?? availableLanguageIDs.FirstOrDefault(id => Equal(TrimExtensions(id, extension, true), cultureInfo.IetfLanguageTag))) is { } result) {
 			localizationID = result.Contains(extension) ? result : $"{result}.{extension}";
 			return true;
 		} else {
@@ -20,15 +22,15 @@ public static class CultureInfoExtensions {
 		}
 	}
 
-	private static ReadOnlySpan<char> TrimExtensions(string id, string extension) {
+	private static ReadOnlySpan<char> TrimExtensions(string id, string extension, bool trimQualifier) {
 		int extIndex = id.IndexOf(extension, StringComparison.Ordinal);
 		// Without the extension, this makes the trim fall back to the hyphen or the full length.
 		extIndex = extIndex < 0 ? id.Length + 1 : extIndex;
 		int qualifierIndex = id.IndexOf('-');
 		qualifierIndex = qualifierIndex < 0 ? id.Length : qualifierIndex;
-		// With extension "strings", "pt-BR.strings" trims to "pt" and "de.strings" to "de"; the
-		// minus one drops the dot before the extension.
-		int trimIndex = Math.Min(qualifierIndex, extIndex - 1);
+		// With extension "strings", "pt-BR.strings" trims to "pt-BR", or to "pt" with trimQualifier,
+		// and "de.strings" to "de"; the minus one drops the dot before the extension.
+		int trimIndex = trimQualifier ? Math.Min(qualifierIndex, extIndex - 1) : extIndex - 1;
 		return id.AsSpan()[..trimIndex];
 	}
 

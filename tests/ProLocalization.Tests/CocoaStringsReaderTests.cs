@@ -40,9 +40,10 @@ public class CocoaStringsReaderTests
     [Theory]
     [InlineData("nb-NO", "no.lproj", "nb")]
     [InlineData("fr-CA", "fr.lproj", "fr")]
+    [InlineData("zh-TW", "zh-Hant.lproj", "zh-Hant")]
     public void CulturesFindTheirLocalizationFolder(string culture, string expected, string selected)
     {
-        Assert.True(new CultureInfo(culture).TryFindLocalization(["en.lproj", "fr.lproj", "no.lproj", "pt-BR.lproj"], "lproj", out string? id, out CultureInfo found));
+        Assert.True(new CultureInfo(culture).TryFindLocalization(["en.lproj", "fr.lproj", "no.lproj", "pt-BR.lproj", "zh-Hans.lproj", "zh-Hant.lproj"], "lproj", out string? id, out CultureInfo found));
         Assert.Equal(expected, id);
         Assert.Equal(selected, found.Name);
         Assert.False(new CultureInfo("ja-JP").TryFindLocalization(["en.lproj"], "lproj", out _, out _));
