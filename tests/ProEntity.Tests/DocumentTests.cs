@@ -121,4 +121,31 @@ public class DocumentTests
         Assert.True(replica.Active.Value);
         Assert.Equal("Service", Assert.Single(replica.Events.Items).Name.Value);
     }
+
+    [Fact]
+    public void An_imported_reorder_keeps_the_entities_that_still_back_a_list_element()
+    {
+        var model = new Model();
+        using var source = model.Create<IPresentationDoc>(1);
+        Guid cueId = Guid.NewGuid(), firstId = Guid.NewGuid();
+        var cue = model.Values.Create<ICue>();
+        source.Cues.Add(cueId, cue);
+        var first = model.Values.Create<IAction>();
+        first.Uuid.Set(firstId);
+        cue.Actions.Add(first);
+        cue.Actions.Add(model.Values.Create<IAction>());
+        using var replica = model.Restore<IPresentationDoc>(source.ExportFullSnapshot(), 2);
+        var held = replica.Cues[cueId].Actions.Items[0];
+
+        source.PerformChanges(() =>
+        {
+            cue.Actions.RemoveAt(1);
+            cue.Actions.Insert(0, model.Values.Create<IAction>());
+            source.Cues.Add(Guid.NewGuid(), model.Values.Create<ICue>());
+        });
+        replica.Import(source.ExportUpdateFromVersionVector(replica.GetVersionVector()));
+
+        Assert.Same(held, replica.Cues[cueId].Actions.Items[1]);
+        Assert.Equal(firstId, held.Uuid.Value);
+    }
 }

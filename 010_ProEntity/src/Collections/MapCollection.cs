@@ -83,6 +83,7 @@ internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, ICo
         }
 
         var changed = false;
+        var reconciled = false;
         // Each stored element is matched to an existing entity by container id. The match is moved
         // into place so that entity instances survive reordering. An element with no match
         // replaces whatever sits at that index.
@@ -111,6 +112,17 @@ internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, ICo
 
             if ( updated )
                 continue;
+
+            // The entity at this index may still back a later stored element; realign the whole
+            // list first and then revisit this index.
+            if ( !reconciled && _values[index] is IInternalEntity current && BacksLaterElement( current, index ) )
+            {
+                ReconcileWithLoroList();
+                reconciled = true;
+                changed = true;
+                index--;
+                continue;
+            }
 
             var newValue = Deserialize( itemMap );
             // The displaced entity loses its change subscription and is disposed, because it no
@@ -687,6 +699,17 @@ internal sealed class MapCollection<T> : IDisposable, IComplexCollection<T>, ICo
         };
 
         return detached;
+    }
+
+    private bool BacksLaterElement( IInternalEntity entity, int index )
+    {
+        var id = entity.LoroMap.Id();
+        for ( var j = index + 1; j < (int)_list.Len(); j++ )
+        {
+            if ( _list.Get( (uint)j )?.AsLoroMap()?.Id() == id )
+                return true;
+        }
+        return false;
     }
 
     private T Deserialize( LoroMap? value )
