@@ -1,4 +1,5 @@
 using System.Reactive.Concurrency;
+using System.Reactive.Linq;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Entity;
@@ -28,6 +29,23 @@ public class ChangeTests
 
         Assert.Equal(new[] { false, true, false }, values);
         Assert.Equal(2, documentChanges);
+    }
+
+    [Fact]
+    public void A_change_of_an_entity_added_again_under_its_key_is_announced_once()
+    {
+        var model = new Model();
+        using var doc = model.Create<IPresentationDoc>(1);
+        var id = Guid.NewGuid();
+        var cue = model.Values.Create<ICue>();
+        doc.Cues.Add(id, cue);
+        doc.Cues.Add(id, cue);
+        var changes = 0;
+        using var subscription = doc.Cues.WhenAnyValueChanges.Skip(1).Subscribe(_ => changes++);
+
+        cue.Name.Set("Intro");
+
+        Assert.Equal(1, changes);
     }
 
     [Fact]

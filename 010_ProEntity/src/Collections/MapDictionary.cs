@@ -262,7 +262,10 @@ internal sealed class MapDictionary<TKey, TValue> : MapDictionaryBase<TKey, TVal
         var subscription = entity.WhenChangeHappens.Subscribe(AnyChangeSubject);
         // TryAdd leaves an existing subscription in place, so subscribing the same instance twice
         // keeps the first one.
-        _itemChangeSubscriptions.TryAdd(entity, subscription);
+        if (!_itemChangeSubscriptions.TryAdd(entity, subscription))
+        {
+            subscription.Dispose();
+        }
     }
 
     private void DisposeItemSubscription(IInternalEntity entity)
