@@ -158,7 +158,8 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
         RunMutation(() =>
         {
             InsertItem(key, item);
-            Commit();
+            if (!_refused)
+                Commit();
         },
             new[] { item });
     }
@@ -175,7 +176,7 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
                 InsertItem(kvp.Key, kvp.Value);
                 n = true;
             }
-            if (n)
+            if (n && !_refused)
                 Commit();
         },
             items.Select(kvp => kvp.Value));
@@ -240,6 +241,8 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
                 return;
 
             PreCommit();
+            if (_refused)
+                return;
 
             var mutableDict = CopyDict(currentValues);
             foreach (var item in itemsToAdd)
@@ -398,6 +401,8 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
     private void InsertItem(TKey key, TValue item)
     {
         PreCommit();
+        if (_refused)
+            return;
         WriteEntry(key, item);
         var copy = CopyDict(_valueSubject.Value);
         copy[key] = item;
@@ -447,9 +452,11 @@ internal abstract partial class MapDictionaryBase<TKey, TValue> : IReadOnlyDicti
             if (!_refused)
             {
                 change();
-                return;
+                if (!_refused)
+                    return;
             }
-            _errorReporter.ReportRefusedChild(_containerKey);
+            else
+                _errorReporter.ReportRefusedChild(_containerKey);
             // Items that are not IDisposable are skipped; a null list means nothing came in to
             // free.
             foreach (var e in incomingEntities ?? Array.Empty<object>())

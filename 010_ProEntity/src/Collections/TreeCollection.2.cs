@@ -232,6 +232,8 @@ internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, T
         RunMutation(() =>
         {
             PreCommit();
+            if (_refused)
+                return;
             // Properties are staged in a standalone map because the node's metadata map exists
             // only after CreateAt; they are then copied in.
             using var localProperties = new LoroMap();
