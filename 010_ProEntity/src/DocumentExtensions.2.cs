@@ -3,6 +3,6 @@ namespace Pro.Entity;
 /// <summary>
 /// Declares no members; any extension methods of this class are defined elsewhere.
 /// </summary>
-public static class DocumentExtensions
+public static partial class DocumentExtensions
 {
 }

@@ -8,7 +8,7 @@ namespace Pro.Entity;
 /// <summary>
 /// <see cref="IEntityDocument"/> extension methods.
 /// </summary>
-public static class DocumentExtensions
+public static partial class DocumentExtensions
 {
     /// <summary>
     /// Only local changes clear the undo stack; remote changes leave it intact. Dispose the
