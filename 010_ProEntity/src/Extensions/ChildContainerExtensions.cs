@@ -158,6 +158,7 @@ internal static partial class ChildContainerExtensions
                 if (target.RepairTree(key) is not { } treeTarget)
                     continue;
 
+                treeTarget.DeleteAllRoots();
                 treeTarget.InsertNodesOf(
                     tree,
                     tree.Roots(),
