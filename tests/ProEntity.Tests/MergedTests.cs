@@ -77,6 +77,28 @@ public class MergedTests
         Assert.Equal(id, Assert.Single(inputs.Items).Uuid.Value);
         Assert.Single(device.AudioInputs.Items);
     }
+
+    [Fact]
+    public void A_rebind_to_an_empty_remote_ends_the_wait_and_merges_later_local_items()
+    {
+        var model = new Model();
+        using var cloud = model.Create<IProPresenterWorkspaceDoc>(1);
+        using var otherCloud = model.Create<IProPresenterWorkspaceDoc>(3);
+        using var device = model.Create<IProPresenterLocalWorkspaceDoc>(2);
+        device.AudioInputs.Add(model.Values.Create<IAudioInput>());
+        using var inputs = new MergedEntityFactory(model.Values, model.Errors, model.Scheduler)
+            .CreateCollection(cloud.CloudAudioInputs, device.AudioInputs);
+
+        ((Pro.Entity.Merged.Collections.MergedCollection<ICloudAudioInput, IAudioInput, IMergedAudioInput>)inputs)
+            .Rebind(otherCloud.CloudAudioInputs, device.AudioInputs);
+        var id = Guid.NewGuid();
+        var localInput = model.Values.Create<IAudioInput>();
+        localInput.Uuid.Set(id);
+        device.AudioInputs.Add(localInput);
+
+        Assert.Equal(id, Assert.Single(inputs.Items).Uuid.Value);
+        Assert.Equal(id, Assert.Single(otherCloud.CloudAudioInputs.Items).Uuid.Value);
+    }
 }
 
 public class MergedPlaylistTreeTests

@@ -374,7 +374,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IMergedCollecti
         // because the board insert that arrives alongside it may be about to refill the collection.
         // When the rebind brings a board with it, that insert has already been applied, so an empty
         // source is genuine and the merge may continue from it.
-        if (remote.Items.Count > 0)
+        if (_awaitingRemote)
         {
             Schedule(() =>
             {
