@@ -13,7 +13,7 @@ public static class TimestampExtensions
         => DateTimeExtensions.FromUnixTimestamp(stamp.Seconds).ToLocalTime();
 
     public static DateTime ToLocalDateTime(this IObservableProperty<Timestamp?> property)
-        => property.Value.ToLocalDateTime();
+        => property.Value?.ToLocalDateTime() ?? default;
 
     public static Timestamp ToTimestamp(this DateTime value)
         => new(value.ToUnixTimestamp(), 0);

@@ -32,4 +32,12 @@ public class ValuesTests
         Assert.True(failures.Count == 0, string.Join("\n", failures));
         Assert.NotEmpty(kinds);
     }
+
+    [Fact]
+    public void An_unset_timestamp_converts_to_the_default_date()
+    {
+        using var calendarEvent = new Model().Values.Create<ICalendar.Types.IEvent>();
+
+        Assert.Equal(default, calendarEvent.RecurrenceLimitDate.ToLocalDateTime());
+    }
 }
