@@ -17,13 +17,13 @@ internal enum MIDICAPS : ushort
 	/// <summary>
 	/// Supports separate left and right channel volume control.
 	/// </summary>
-	LRVOLUME = 0x0004,
+	LRVOLUME = 0x0002,
 	/// <summary>
 	/// Supports patch caching.
 	/// </summary>
-	CACHE = 0x0008,
+	CACHE = 0x0004,
 	/// <summary>
 	/// Supports stream output.
 	/// </summary>
-	STREAM = 0x0010,
+	STREAM = 0x0008,
 }
