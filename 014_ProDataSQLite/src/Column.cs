@@ -103,8 +103,8 @@ public class Column
         if (value is DateTime dateValue)
             return "'" + dateValue.ToString("o", CultureInfo.InvariantCulture) + "'";
 
-        // Numbers fall through to ToString(), which uses the current culture.
-        return value.ToString() ?? string.Empty;
+        // Numbers fall through to Convert.ToString(), which uses the invariant culture.
+        return Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
     }
 
 }

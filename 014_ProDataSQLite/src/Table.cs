@@ -257,8 +257,8 @@ public abstract class Table : ITable, ITableInternal
 
 				if (column.HasDefaultValue)
 				{
-					// DefaultValue is written into the statement text exactly as it stands.
-					stringBuilder.Append($" DEFAULT {column.DefaultValue}");
+					// DefaultValue is written into the statement text as it stands, in the invariant culture.
+					stringBuilder.Append(FormattableString.Invariant($" DEFAULT {column.DefaultValue}"));
 				}
 			}
 

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Microsoft.Data.Sqlite;
 using Pro.Data.SQLite.Migration;
 using Xunit;
@@ -35,6 +36,13 @@ public class NoteWithPriority : EntityBase<NoteWithPriority>
     public string Text { get; set; } = "";
     [DefaultValue(3)]
     public int Priority { get; set; }
+}
+
+[Table("Readings")]
+public class Reading : EntityBase<Reading>
+{
+    [DefaultValue(0.5)]
+    public double Value { get; set; }
 }
 
 public class BadDefault : EntityBase<BadDefault>
@@ -143,6 +151,24 @@ public sealed class DatabaseTests : IDisposable
         Assert.Same(database, created.Database);
         Assert.False(database.EntityExists<Song>(created.PrimaryKey));
         Assert.Equal([songs[2].PrimaryKey], database.SelectMany<Song>(songs[2].PrimaryKey).Select(s => s.PrimaryKey));
+    }
+
+    [Fact]
+    public void NumbersAreWrittenWithADotInACommaCulture()
+    {
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Database database = Open();
+            database.Insert(new Reading { Value = 1.5 });
+
+            Assert.Equal([1.5], database.Select<Reading>().Select(r => r.Value));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]
