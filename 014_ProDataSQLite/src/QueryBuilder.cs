@@ -123,9 +123,9 @@ public class QueryBuilder<TEntity>
         _command.Add($@"SELECT rowid FROM {_table.Name}");
         _queryQueue.Add(new(CommandType.Select, null));
         Where(predicate);
-        QueryResult result = (QueryResult)_database.ExecuteQuery(typeof(TEntity), GenerateCommand()).FirstOrDefault()!;
-        // The ids are read from the columns of the first row only.
-        return result?.ToList<long>() ?? Enumerable.Empty<long>();
+        // The ids are read from every returned row.
+        return _database.ExecuteQuery(typeof(TEntity), GenerateCommand()).Cast<QueryResult>()
+            .SelectMany(r => r?.ToList<long>() ?? Enumerable.Empty<long>()).ToList();
     }
 
     public QueryBuilder<TEntity> Skip(int count)

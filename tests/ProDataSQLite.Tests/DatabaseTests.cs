@@ -203,6 +203,7 @@ public sealed class DatabaseTests : IDisposable
             .Where(s => wanted.Contains(s.Title) && s.Mood == Mood.Calm).FirstOrDefault()!.Title);
         Assert.Equal(2, new QueryBuilder<Song>(database).Count(s => s.Title.StartsWith("Lo") || s.Title.EndsWith("re")));
         Assert.Single(new QueryBuilder<Song>(database).SelectRowId(s => s.Plays > 8));
+        Assert.Equal(3, new QueryBuilder<Song>(database).SelectRowId(s => s.Plays > 4).Count());
         Assert.Throws<InvalidOperationException>(() => new QueryBuilder<Song>(database).Where(s => s.Favorite));
     }
 
