@@ -52,7 +52,7 @@ public class QueryResult
                 {
                     throw new InvalidCastException($"The column type {property.PropertyType} is not assignable from the type {item.Value.Item1}.");
                 }
-                property.SetValue(entity, item.Value.Item2);
+                property.SetValue(entity, item.Value.Item2 is DBNull ? null : item.Value.Item2);
                 continue;
             }
             FieldInfo? field = EntityType.GetField(item.Key);
@@ -62,7 +62,7 @@ public class QueryResult
                 {
                     throw new InvalidCastException($"The column type {field.FieldType} is not assignable from the type {item.Value.Item1}.");
                 }
-                field.SetValue(entity, item.Value.Item2);
+                field.SetValue(entity, item.Value.Item2 is DBNull ? null : item.Value.Item2);
                 continue;
             }
             // Every column must map to a public property or field of the entity type. Extra
