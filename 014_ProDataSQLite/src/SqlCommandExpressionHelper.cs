@@ -35,7 +35,7 @@ public static class SqlCommandExpressionHelper
         {
             return dateTime.ToSqlDate();
         }
-        return value.ToString() ?? string.Empty;
+        return Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
     }
 
     public static object? GetValue(Expression member)
@@ -93,7 +93,7 @@ public static class SqlCommandExpressionHelper
             case UnaryExpression unaryExp:
                 // A Convert becomes a SQL cast to the storage class of the target type. Other
                 // unary operators wrap their operand in brackets.
-                string operand = ParseExpression(unaryExp.Operand, isUnary: true);
+                string operand = ParseExpression(unaryExp.Operand, isUnary: true, table: table);
                 if (unaryExp.NodeType == ExpressionType.Convert)
                 {
                     return CastString(operand, unaryExp.Type);
@@ -102,8 +102,8 @@ public static class SqlCommandExpressionHelper
 
             // Parse a binary expression (two sides with an operator between), i.e. x = "Hall", x == "Hall"
             case BinaryExpression binaryExp:
-                string right = ParseExpression(binaryExp.Right);
-                return $"({ParseExpression(binaryExp.Left)} {NodeTypeToString(binaryExp.NodeType, right == "NULL")} {right})";
+                string right = ParseExpression(binaryExp.Right, table: table);
+                return $"({ParseExpression(binaryExp.Left, table: table)} {NodeTypeToString(binaryExp.NodeType, right == "NULL")} {right})";
 
             // Parse a simple constant value such as "Hall" in x = "Hall", we don't pass the isUnary variable on as isUnary refers to the parent expression not the constant value.
             case ConstantExpression constExp:
@@ -153,15 +153,15 @@ public static class SqlCommandExpressionHelper
                 {
                     // Contains, StartsWith and EndsWith become LIKE with % joined on by ||. Any %
                     // or _ inside the value still acts as a LIKE wildcard.
-                    return "(" + ParseExpression(methodCall.Object) + " LIKE '%' || " + ParseExpression(methodCall.Arguments[0]) + " || '%')";
+                    return "(" + ParseExpression(methodCall.Object, table: table) + " LIKE '%' || " + ParseExpression(methodCall.Arguments[0], table: table) + " || '%')";
                 }
                 if (methodCall.Method == typeof(string).GetMethod("StartsWith", new[] { typeof(string) }))
                 {
-                    return "(" + ParseExpression(methodCall.Object) + " LIKE " + ParseExpression(methodCall.Arguments[0]) + " || '%')";
+                    return "(" + ParseExpression(methodCall.Object, table: table) + " LIKE " + ParseExpression(methodCall.Arguments[0], table: table) + " || '%')";
                 }
                 if (methodCall.Method == typeof(string).GetMethod("EndsWith", new[] { typeof(string) }))
                 {
-                    return "(" + ParseExpression(methodCall.Object) + " LIKE '%' || " + ParseExpression(methodCall.Arguments[0]) + ")";
+                    return "(" + ParseExpression(methodCall.Object, table: table) + " LIKE '%' || " + ParseExpression(methodCall.Arguments[0], table: table) + ")";
                 }
                 // IN queries:
                 if (methodCall.Method.Name == "Contains")
@@ -206,7 +206,7 @@ public static class SqlCommandExpressionHelper
                     }
                     // Removes the trailing ", " left by the loop.
                     inString = inString.Substring(0, inString.Length - 2);
-                    return "(" + ParseExpression(property) + " IN (" + inString + "))";
+                    return "(" + ParseExpression(property, table: table) + " IN (" + inString + "))";
                 }
                 throw new Exception("Unsupported method call: " + methodCall.Method.Name);
         }

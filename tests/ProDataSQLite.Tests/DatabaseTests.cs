@@ -164,6 +164,7 @@ public sealed class DatabaseTests : IDisposable
             database.Insert(new Reading { Value = 1.5 });
 
             Assert.Equal([1.5], database.Select<Reading>().Select(r => r.Value));
+            Assert.Single(new QueryBuilder<Reading>(database).Select().Where(r => r.Value > 1.25).ExecuteQuery());
         }
         finally
         {
