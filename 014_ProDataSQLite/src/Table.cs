@@ -73,21 +73,21 @@ public abstract class Table : ITable, ITableInternal
 			if (table.Database == Database)
 			{
 				// Both column lists come from mapped columns, and the schema check above makes
-				// them hold the same names. Rows are matched by name, not by position, because
-				// each side lists its own columns.
-				cmd.CommandText = $"INSERT OR REPLACE INTO {table.Name} {((ITableInternal)table).GenerateColumnsList(true, false)} " +
+				// them hold the same names. This table's column list is used on both sides, so
+				// values are paired with the same names in the same order.
+				cmd.CommandText = $"INSERT OR REPLACE INTO {table.Name} {((ITableInternal)this).GenerateColumnsList(true, false)} " +
 				                  $"SELECT {((ITableInternal)this).GenerateColumnsList(false, false)} FROM {Name}";
 			}
 			else
 			{
 				// Another database is reached through its alias, so the target database must be
 				// attached under that alias while the statement runs.
-				cmd.CommandText = $"INSERT OR REPLACE INTO {table.Database.Alias}.{table.Name} {((ITableInternal)table).GenerateColumnsList(true, false)} " +
+				cmd.CommandText = $"INSERT OR REPLACE INTO {table.Database.Alias}.{table.Name} {((ITableInternal)this).GenerateColumnsList(true, false)} " +
 				                  $"SELECT {((ITableInternal)this).GenerateColumnsList(false, false)} FROM {Name}";
 
-				// The alias is passed to the table existence check to decide whether the target is
-				// already attached. A null alias is checked as an empty name.
-				if (!Database.TableExists(table.Database.Alias ?? ""))
+				// The alias is looked up among the attached database names to decide whether the
+				// target is already attached. A null alias is checked as an empty name.
+				if (!IsAttached(table.Database.Alias ?? ""))
 				{
 					Database.Attach(table.Database);
 					wasClosed = true;
@@ -139,9 +139,8 @@ public abstract class Table : ITable, ITableInternal
 	/// <returns>The column name for the property.</returns>
 	public string GetColumnNameFor(string propertyName)
 	{
-		// This matches on the column name, so it returns the name it was given when a column has
-		// that name, and null otherwise.
-		return Columns.FirstOrDefault(c => c.Name == propertyName)?.Name;
+		// This matches on the property name, and returns null when no column maps that property.
+		return Columns.FirstOrDefault(c => c.PropertyInfo.Name == propertyName)?.Name;
 	}
 
 	/// <summary>
@@ -407,6 +406,22 @@ public abstract class Table : ITable, ITableInternal
 		// Columns are sorted by Order, then PrimaryKeyOrder, then Name, so the column order does
 		// not depend on reflection order.
 		return columns.OrderBy(c => c.Order).ThenBy(c => c.PrimaryKeyOrder).ThenBy(c => c.Name).ToList();
+	}
+
+	private bool IsAttached(string alias)
+	{
+		using var listCmd = Database.Connection.CreateCommand();
+		listCmd.CommandText = "PRAGMA database_list";
+		using var reader = listCmd.ExecuteReader();
+		while (reader.Read())
+		{
+			if (string.Equals(reader["name"]?.ToString(), alias, StringComparison.OrdinalIgnoreCase))
+			{
+				return true;
+			}
+		}
+
+		return false;
 	}
 
 	private Exception CreateDatabaseMethodException(Exception innerException, [CallerMemberName] string memberName = null)

@@ -234,6 +234,10 @@ public sealed class DatabaseTests : IDisposable
 
         Assert.Equal(4, backup.Count<Song>());
         Assert.Throws<DatabaseException>(() => source.Detach("backup"));
+
+        source.Attach(backup);
+        Assert.Equal(4, source.GetTable<Song>().CopyTo(backup.GetTable<Song>()));
+        source.Detach("backup");
     }
 
     [Fact]
