@@ -419,6 +419,17 @@ public partial class AudioMap<I, O> : NotifyPropertyChangedBase, IAudioMap<I, O>
                         {
                             _audioMap[i, j] = map._audioMap[i, j];
                         }
+                        else
+                        {
+                            _audioMap[i, j] = false;
+                        }
+                    }
+                }
+                else
+                {
+                    for (int j = 0; j < _audioMap.GetLength(1); ++j)
+                    {
+                        _audioMap[i, j] = false;
                     }
                 }
             }
@@ -432,12 +443,13 @@ public partial class AudioMap<I, O> : NotifyPropertyChangedBase, IAudioMap<I, O>
     private void Toggle(I input, O output, bool? value)
     {
         ForgetUnappliedRoutes();
-        StoreCustomMap();
 
         if (!InputSet.Contains(input) || !OutputSet.Contains(output))
         {
             throw new ArgumentException("input/output value must exist in the Input/Output set");
         }
+
+        StoreCustomMap();
 
         _audioMap![input.Index, output.Index] = value ?? !_audioMap[input.Index, output.Index];
 
