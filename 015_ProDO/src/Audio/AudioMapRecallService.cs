@@ -32,7 +32,7 @@ public partial class AudioMapRecallService<I, O> : IAudioMapRecallService<I, O> 
             /* No map was set, so automap by just clearing it and resetting it, which will automatically add all sources */
             targetMap.ClearMap();
             targetMap.AutoMap();
-            StoreAudioMap(selectedDevice, targetMap);
+            AddOrUpdateAudioMap(selectedDevice, targetMap);
         }
     }
 
