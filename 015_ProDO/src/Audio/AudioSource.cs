@@ -549,6 +549,8 @@ public partial class AudioSource : NotifyPropertyChangedBase
                     {
                         _videoDevice = null;
                         OnVideoDeviceChanged(oldVideoDevice, null, true, true);
+                        OnPropertyChanged(nameof(VideoDevice));
+                        OnPropertyChanged(nameof(IsDeviceConnected));
                     }
                 })
             .Bind(
