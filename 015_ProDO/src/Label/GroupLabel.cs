@@ -163,8 +163,10 @@ namespace Pro.DO.Label
 		{
 			GroupLabel clone = CopyProperties(new GroupLabel());
 			// The clone gets its own hotkey copy. Because the copy comes from Hotkey, a master's
-			// hotkey becomes the clone's local one. The clone is not subscribed to its changes.
+			// hotkey becomes the clone's local one. The clone is subscribed to its changes.
+			clone._hotkey.PropertyChanged -= clone.Hotkey_PropertyChanged;
 			clone._hotkey = Hotkey.Clone();
+			clone._hotkey.PropertyChanged += clone.Hotkey_PropertyChanged;
 			return clone;
 		}
 
