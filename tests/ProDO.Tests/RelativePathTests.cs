@@ -63,6 +63,17 @@ public sealed class RelativePathTests : IDisposable
     }
 
     [Fact]
+    public void A_path_stored_on_a_mac_volume_converts_to_the_entity_form()
+    {
+        var stored = new URL { External = new() { Macos = new() { VolumeName = "Show" }, Path = "Media/intro.mp4" } };
+
+        var external = (Url.Types.RelativeFilePath.External)RelativePath.Create(new RelativePath(stored)).RelativeFilePath;
+
+        Assert.Equal("Show", external._External.Macos.VolumeName);
+        Assert.Equal("Media/intro.mp4", external._External.Path);
+    }
+
+    [Fact]
     public void A_path_under_no_known_root_is_stored_on_its_volume()
     {
         string file = AddMedia(_workspace);

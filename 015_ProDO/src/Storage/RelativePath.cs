@@ -172,9 +172,9 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
                             protoURL.External.Macos?.VolumeName ?? string.Empty
                         ),
                         new Url.Types.ExternalRelativePath.Types.Win32ExternalVolume(
-                            protoURL.External.Win32.DriveLetter,
-                            protoURL.External.Win32.VolumeName,
-                            protoURL.External.Win32.NetworkShare
+                            protoURL.External.Win32?.DriveLetter ?? string.Empty,
+                            protoURL.External.Win32?.VolumeName ?? string.Empty,
+                            protoURL.External.Win32?.NetworkShare ?? false
                         ),
                         protoURL.External.Path
                     )
@@ -784,6 +784,8 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
             _rawPath = null;
             _fullPath = null;
             _hashCode = null;
+            _filename = null;
+            _extension = null;
         }
 
         // Only the first invalidation records the old path. Repeated invalidations before any
