@@ -74,6 +74,19 @@ public sealed class CueTests
     }
 
     [Fact]
+    public void A_cloned_cue_keeps_its_completion_time_and_targets_its_own_copy_of_the_action()
+    {
+        var cue = new Cue { CompletionTime = TimeSlice.FromSeconds(5) };
+        cue.AddActions([new RecordedAction("Lights"), new RecordedAction("Video")]);
+        cue.ActionTarget = cue.Actions.Last();
+
+        var clone = cue.Clone();
+
+        Assert.Equal(TimeSlice.FromSeconds(5), clone.CompletionTime);
+        Assert.Same(clone.Actions.Last(), clone.ActionTarget);
+    }
+
+    [Fact]
     public void Loading_skips_an_action_kind_no_part_registered_and_drops_actions_no_longer_stored()
     {
         var cue = new Cue();

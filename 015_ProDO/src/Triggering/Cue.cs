@@ -394,21 +394,24 @@ public class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>, IIdentifiab
 
         /// <summary>
         /// Writes the backing fields directly, so no undo entries or change events fire for these
-        /// values; completion time and hotkey are not copied.
+        /// values; the hotkey is not copied.
         /// </summary>
         protected Cue CopyProperties(Cue cue)
         {
             cue._name = this._name;
             cue._completionAction = this._completionAction;
-            // The target still refers to an action in the source cue, not to its clone in the
-            // copy.
-            cue._actionTarget = this._actionTarget;
+            cue._completionTime = this._completionTime;
             cue._completionTarget = this._completionTarget;
             cue._triggerTime = this._triggerTime;
             cue._isEnabled = this._isEnabled;
             // Actions are cloned and added through AddActions, so this step does go through the
             // undo stack if the copy has one.
-            cue.AddActions(this.Actions.Select(a => a.Clone()), addMediaReferences: false);
+            var sourceActions = this.Actions.ToArray();
+            var clonedActions = sourceActions.Select(a => a.Clone()).ToArray();
+            cue.AddActions(clonedActions, addMediaReferences: false);
+            // The target is mapped to the clone of the source's target action in the copy.
+            var targetIndex = Array.IndexOf(sourceActions, this._actionTarget);
+            cue._actionTarget = targetIndex >= 0 && cue.Actions.Contains(clonedActions[targetIndex]) ? clonedActions[targetIndex] : null;
 
             return cue;
         }
