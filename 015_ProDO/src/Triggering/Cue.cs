@@ -297,13 +297,16 @@ public class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>, IIdentifiab
 
     public void RemoveActions(IEnumerable<IAction> actions)
     {
+        // Materialized so removal and redo do not re-evaluate a lazy query.
+        actions = actions.ToArray();
+
         // An empty request records no undo entry.
         if (!actions.Any()) { return; }
 
         UndoStack?.BeginCommit(UndoActionTypes.RemoveAction.ToAction());
 
         // Indexes are taken before anything is removed, so undo puts each action back at its
-        // original slot; if the sequence is lazy it is enumerated again on redo.
+        // original slot.
         var originalValues = actions.Select(a => new { Action = a, Index = Actions.IndexOf(a) }).ToArray();
         
         foreach (var action in actions)

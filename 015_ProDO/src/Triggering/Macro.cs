@@ -212,6 +212,9 @@ public class Macro : LinkedNotifyPropertyChangedBase, IMacro
 
     public void RemoveActions(IEnumerable<IAction> actions)
     {
+        // Materialize the action list so removal and redo do not re-evaluate a lazy query.
+        actions = actions.ToArray();
+
         // Empty input returns before a commit group is opened, so no empty undo entry is recorded.
         if (actions.Empty())
             return;
