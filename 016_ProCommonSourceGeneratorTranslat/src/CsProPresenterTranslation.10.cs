@@ -211,7 +211,7 @@ namespace Pro.Common.SourceGenerator.Translations
 		[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 		public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title()
 		{
-			return "Znevýhodnění";
+			return "Zakázáno";
 		}
 
 		[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

@@ -150,7 +150,7 @@ public partial class DeProPresenterTranslation : IProPresenterTranslation
     [global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_UNDO_AUDIENCE_LOOK_SET_ALTERNATE_THEME() => "Alternatives Thema festlegen";
     [global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
-    public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title() => "Behindert";
+    public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title() => "Deaktiviert";
     /// <summary>
     /// The plural undo name has its own key, separate from any singular form.
     /// </summary>

@@ -179,7 +179,7 @@ public partial class Es_419ProPresenterTranslation: IProPresenterTranslation
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title()
     {
-        return "Discapacitado";
+        return "Desactivado";
     }
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_SETTINGS_LABELS_UNDO_ADD_plural()

@@ -275,7 +275,7 @@ public partial class FrProPresenterTranslation : IProPresenterTranslation
     [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title()
     {
-        return "Handicapé";
+        return "Désactivé";
     }
 
     [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

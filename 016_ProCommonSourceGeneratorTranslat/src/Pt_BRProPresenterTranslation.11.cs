@@ -179,7 +179,7 @@ public partial class Pt_BRProPresenterTranslation : IProPresenterTranslation
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title()
     {
-        return "Deficiente";
+        return "Desativado";
     }
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

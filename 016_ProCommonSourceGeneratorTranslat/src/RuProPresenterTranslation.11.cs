@@ -48,7 +48,7 @@ public partial class RuProPresenterTranslation : IProPresenterTranslation
   [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
   public string Get_UNDO_AUDIENCE_LOOK_SET_ALTERNATE_THEME() => "Задать дополнительную тему";
   [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
-  public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title() => "Инвалиды";
+  public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title() => "Выключено";
   [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
   public string Get_SETTINGS_LABELS_UNDO_ADD_plural() => "Добавить ярлыки";
   [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
