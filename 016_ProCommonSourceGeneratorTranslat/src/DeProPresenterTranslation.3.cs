@@ -418,7 +418,7 @@ public partial class DeProPresenterTranslation : IProPresenterTranslation
     public string Get_GLOBAL_MUSIC_KEY_MAJOR() => "Dur";
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
-    public string Get_ALMERIA_UPDATE_MANAGER_PLUGIN_IS_UP_TO_DATE_message() => "Der Almeria-Encoder ist nicht aktuell.";
+    public string Get_ALMERIA_UPDATE_MANAGER_PLUGIN_IS_UP_TO_DATE_message() => "Der Almeria-Encoder ist aktuell.";
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_TRANSPORT_GO_TO_START_90_tooltip() => "Zu 90 Sekunden gehen";
