@@ -61,6 +61,27 @@ public class HelperTests
     }
 
     [Fact]
+    public void CrashFoundAtALaterStartKeepsTheLogsOfItsTime()
+    {
+        var home = Directory.CreateTempSubdirectory("crash-later").FullName;
+        var (sessions, logs, reports) = (Path.Combine(home, "sessions"), Path.Combine(home, "logs"), Path.Combine(home, "reports"));
+        Directory.CreateDirectory(sessions);
+        Directory.CreateDirectory(logs);
+        var crashedAt = DateTime.UtcNow.AddHours(-3);
+        File.WriteAllText(Path.Combine(logs, "app.log"), "before the crash");
+        File.SetLastWriteTimeUtc(Path.Combine(logs, "app.log"), crashedAt);
+        // This process under another start time stands for one that has ended.
+        var session = Path.Combine(sessions, $"{Environment.ProcessId}-1.session");
+        CrashEvidenceRecord.Write(session, new CrashSessionData(Environment.ProcessId, DateTime.UnixEpoch, ParentPath, "1", "1", "Release", "Running", Path.Combine(logs, "app.log"), true));
+        File.WriteAllText(session + ".failure", "failed");
+        File.SetLastWriteTimeUtc(session + ".failure", crashedAt);
+
+        var crash = Assert.Single(CrashSessionRecovery.Recover(sessions, reports, Path.Combine(home, "dumps")));
+
+        Assert.Contains("before the crash", File.ReadAllText(Path.ChangeExtension(crash.ReportPath, ".surrounding.log")));
+    }
+
+    [Fact]
     public void QueuedReportWaitsForTheServerAndIsSentOnceItAnswers()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);

@@ -89,7 +89,7 @@ public static class CrashSessionRecovery
                     Directory.CreateDirectory(reportDirectory);
                     try{ExtractCrashLog(session,report+".log");}
                     catch(Exception error){Warn(warnings,"Unable to recover previous session log: {0}",error);}
-                    try{ExtractSupportingLogs(session,report+".surrounding.log",DateTime.UtcNow);}
+                    try{ExtractSupportingLogs(session,report+".surrounding.log",expireTime);}
                     catch(Exception error){Warn(warnings,"Unable to recover surrounding logs: {0}",error);}
                     // With neither a failure file nor a dump there is no proof of a crash. The
                     // logs are kept, but no record is written, so the session can be retried or
