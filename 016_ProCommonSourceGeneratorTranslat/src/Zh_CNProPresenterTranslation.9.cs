@@ -619,7 +619,7 @@ public partial class Zh_CNProPresenterTranslation : IProPresenterTranslation
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_MEDIA_HARDWARE_DECODING_DISABLED_title() 
     {
-        return "残障人士";
+        return "已禁用";
     }
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
