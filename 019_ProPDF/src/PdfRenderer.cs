@@ -77,8 +77,10 @@ namespace Pro.PDF
         {
             base.EnsureValid();
 
-            // The previously loaded document is replaced without being disposed here.
+            // The previously loaded document is disposed once the new one has loaded.
+            var previousDocument = _document;
             _document = PdfDocument.Load(pdfFilename);
+            previousDocument?.Dispose();
         }
 
 
