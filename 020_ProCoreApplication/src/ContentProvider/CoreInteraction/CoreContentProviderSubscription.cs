@@ -87,6 +87,8 @@ public class CoreContentProviderSubscription : global::CoreApplication.ContentPr
 
 		// The subjects are completed either way, so observers are released even when the receiver
 		// stays alive.
+		_loginStateChangedSubject.OnCompleted();
+		_itemsUpdatedSubject.OnCompleted();
 		_loginStateChangedSubject.Dispose();
 		_itemsUpdatedSubject.Dispose();
 		return ValueTask.CompletedTask;
