@@ -133,6 +133,31 @@ public class ServiceTests
         Assert.Equal(2, missingCode);
     }
 
+    [Fact]
+    public void FailedPowerPointImportRemovesItsPartialOutput()
+    {
+        var core = new PartialImport();
+        var import = new PowerPoint.PowerPointImportService(core, new System.IO.Abstractions.FileSystem());
+
+        Assert.False(import.TryCreatePresentationFromPPTX("deck.pptx", new Pro.Common.Mathematics.Vector2<double>(1920, 1080), false, out _, out _));
+        Assert.False(Directory.Exists(core.Folder));
+    }
+
+    /// <summary>
+    /// An importer that writes one slide into the results folder and then fails.
+    /// </summary>
+    private sealed class PartialImport : PowerPoint.CoreInteraction.ICorePowerPointImportService
+    {
+        public string? Folder { get; private set; }
+
+        public global::CoreApplication.PowerPointImport.ImportResult ImportPPT(Pro.SerializationInterop.AlraDor.PPTImport.PPTImportParams importParams)
+        {
+            Folder = importParams.ResultFolderPath;
+            File.WriteAllText(Path.Combine(Folder, "slide1.png"), "partial");
+            return new(false, 1);
+        }
+    }
+
     private sealed class NoReporter : Pro.Common.ErrorReporting.IErrorReporter
     {
         public void Error(Exception e, string message, params object[] args) { }

@@ -34,8 +34,8 @@ public class PowerPointImportService(ICorePowerPointImportService corePowerPoint
         if (!result.Success)
         {
             Log.Error("Failed to import PowerPoint file: {0}. Error: {1}", pptFileName, result.ErrorCode);
-            // Directory.Delete without recursion fails if the importer left files in the folder.
-            fileService.Directory.Delete(resultsFolder!);
+            // Delete recursively, as the importer may have left files in the folder.
+            fileService.Directory.Delete(resultsFolder!, true);
             resultsFolder = null;
         }
 
