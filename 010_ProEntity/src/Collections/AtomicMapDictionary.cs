@@ -1,16 +1,20 @@
-using System;
-using System.Collections.Generic;
+namespace Pro.Entity.Collections;
+
 using Pro.Common.ErrorReporting;
 using Pro.Entity.CrdtKeySerializers;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Loro;
 
-namespace Pro.Entity.Collections;
+/// <summary>
+/// A CRDT-backed dictionary whose values are atomic value objects serialized to maps and inserted directly
+/// into a Loro map container.
+/// </summary>
+internal sealed class AtomicMapDictionary<TKey, TValue> : MapDictionaryBase<TKey, TValue>
+    where TKey : notnull {
+    private readonly IAtomicValueFactory<TValue> _valueFactory;
+    private readonly Func<TValue, LoroValue> _serialize;
 
-/// A keyed collection where every entry is a map of atomic values, stored and replaced as a whole.
-internal sealed partial class AtomicMapDictionary<TKey, TValue> : MapDictionaryBase<TKey, TValue> where TKey : notnull
-{
     public AtomicMapDictionary(
         LoroMap containingMap,
         string containerKey,
@@ -20,56 +24,53 @@ internal sealed partial class AtomicMapDictionary<TKey, TValue> : MapDictionaryB
         IEntityScheduler scheduler,
         IErrorReporter errorReporter,
         IParent? parent = null
-    ) : base(containingMap, containerKey, keySerializer, scheduler, errorReporter, parent)
-    {
+    ) : base(containingMap, containerKey, keySerializer, scheduler, errorReporter, parent) {
         _valueFactory = valueFactory;
         _serialize = serialize;
-        // The fields are set first because initialization can deserialize through _valueFactory.
         CompleteInitialization();
     }
 
-    protected override void InsertEntry(TKey key, string crdtKey, TValue item)
-    {
+    /// <summary>
+    /// The value is stored as a plain map value rather than a child container, so a concurrent edit
+    /// replaces the whole value.
+    /// </summary>
+    protected override void InsertEntry(TKey key, string crdtKey, TValue item) {
         InnerMap.Insert(crdtKey, _serialize(item).AsValueLike());
     }
 
-    /// An atomic collection changes a value only as a whole, so any relevant change is a replacement of the
-    /// value: refresh it unconditionally and leave edit detection to the value.
-    protected override void ApplyDiff(ReadOnlySpan<PathItem> remainingPaths, Diff diff)
-    {
-        // The inner map is read again in full; the diff contents are not inspected.
+    protected override void ApplyDiff(ReadOnlySpan<PathItem> remainingPaths, Diff diff) {
         NotifyIfChanged(Deserialize(InnerMap));
     }
 
-    /// Update the map to the map of the parent.
-    protected override void OnMapUpdated()
-    {
+    protected override void OnMapUpdated() {
         NotifyIfChanged(Deserialize(InnerMap));
     }
 
     protected override bool ValuesEqual(TValue a, TValue b) => EqualityComparer<TValue>.Default.Equals(a, b);
 
+    /// <summary>
+    /// Refreshing is on because a changed value under an unchanged key must still be noticed;
+    /// equality is checked with ValuesEqual.
+    /// </summary>
     protected override bool RefreshesExistingValues => true;
 
-    protected override IReadOnlyDictionary<TKey, TValue> Deserialize(LoroMap innerMap)
-    {
-        var temporaryDictionary = new Dictionary<TKey, TValue>();
-        foreach (var crdtKey in innerMap.Keys())
-        {
-            // Entries that are not maps are skipped instead of failing the whole dictionary.
-            if (innerMap.Get(crdtKey)?.AsValue() is not LoroValue.Map map)
-            {
+    /// <summary>
+    /// Entries whose value is not a map or whose key fails to parse are dropped, not reported.
+    /// </summary>
+    protected override IReadOnlyDictionary<TKey, TValue> Deserialize(LoroMap innerMap) {
+        var result = new Dictionary<TKey, TValue>();
+
+        foreach (var crdtKey in innerMap.Keys()) {
+            if (innerMap.Get(crdtKey)?.AsValue() is not LoroValue.Map map ||
+                !KeySerializer.TryDeserialize(crdtKey, out var key)) {
                 continue;
             }
 
-            // Entries whose key does not parse for TKey are skipped; when two stored keys parse to
-            // the same key, the later one wins.
-            if (KeySerializer.TryDeserialize(crdtKey, out TKey? key))
-            {
-                temporaryDictionary[key] = _valueFactory.CreateInstance(map.Value);
-            }
+            // The dictionary indexer overwrites, so if two CRDT keys parse to the same key (for
+            // instance "1" and " 1"), the last one enumerated wins.
+            result[key] = _valueFactory.CreateInstance(map.Value);
         }
 
-        return temporaryDictionary;
+        return result;
     }
 }

@@ -1,45 +1,53 @@
-using System;
 using System.Collections;
-using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.Diagnostics;
 using System.Reactive.Subjects;
-using System.Runtime.ExceptionServices;
-using System.Threading;
-using System.Threading.Tasks;
 using Pro.Common.ErrorReporting;
+using Pro.Entity.Extensions;
 using Pro.Loro;
 
 namespace Pro.Entity.Document;
 
-public partial class Document : Subscriber, IDisposable, IAsyncDisposable
-{
-    /// <summary>
-    /// Volatile read because dispose can be requested from any thread while the scheduler thread
-    /// checks the flag.
-    /// </summary>
-    private bool IsDisposeRequested => Volatile.Read(ref _disposeRequested) is not 0;
+/// <summary>
+/// Wraps one LoroDoc and funnels every change, import and export through the entity scheduler so
+/// the native document is only touched from that thread.
+/// </summary>
+public class Document : Subscriber, IDocument {
+    private readonly Subject<(ICanExportSnapshot Document, bool FromLocal)> _changeSubject = new();
+    private readonly IErrorReporter _errorReporter;
+    private readonly IDisposable _subscription;
+    private bool _isApplyingDiff;
+    private int _changeBatchDepth;
+    private bool _changeBatchNeedsCommit;
 
-    public IObservable<(ICanExportSnapshot self, bool containsRemoteChanges)> WhenChangeHappened => _changeSubject;
+    protected internal readonly IEntityScheduler Scheduler;
+    protected internal readonly LoroDoc Doc;
 
-    public void RunChangeCore(Action change, IDisposable? incomingEntity)
-    {
-        // The caller's stack is captured before the hop onto the scheduler, so a suppressed change
-        // can be reported with the place that requested it.
+    // _disposeRequested latches the disposal request (sync or async) so every later caller observes the
+    // outcome of teardown, and _teardownComplete reports whether or not that teardown succeeded.
+    private int _disposeRequested;
+    private readonly TaskCompletionSource<bool> _teardownComplete =
+        new(TaskCreationOptions.RunContinuationsAsynchronously);
+
+    private bool IsDisposeRequested => Volatile.Read(ref _disposeRequested) != 0;
+
+    public IObservable<(ICanExportSnapshot Document, bool FromLocal)> WhenChangeHappened => _changeSubject;
+
+    public void RunChangeCore(Action change, IDisposable incomingEntity) {
+        // The stack trace is captured here, on the caller's thread, because inside the scheduled
+        // callback it would only show the scheduler frames.
         var origin = new StackTrace(true);
-        Scheduler.Invoke(() =>
-        {
-            // Once dispose is requested, the change is dropped and the entity handed over with it
-            // is disposed, because nothing else will own it.
-            if (IsDisposeRequested)
-            {
+        Scheduler.Invoke(() => {
+            if (IsDisposeRequested) {
+                // Ownership of the incoming entity passed to this call, so it is disposed here
+                // when the change is dropped; otherwise nothing would release it.
                 incomingEntity?.Dispose();
                 return;
             }
 
-            // A write made while an import is applying its diff is dropped and reported rather
-            // than run.
-            if (_isApplyingDiff)
-            {
+            // Writing while an import is applying its diff would re-enter Loro's transaction, so
+            // the change is dropped and reported instead of run.
+            if (_isApplyingDiff) {
                 incomingEntity?.Dispose();
                 ReportSuppressedChange(origin);
                 return;
@@ -49,22 +57,18 @@ public partial class Document : Subscriber, IDisposable, IAsyncDisposable
         });
     }
 
-    public void RunChangeCore(Action change, IEnumerable? incomingEntities)
-    {
+    public void RunChangeCore(Action change, IEnumerable incomingEntities) {
         var origin = new StackTrace(true);
-        Scheduler.Invoke(() =>
-        {
-            // Same ownership rule as the single-entity overload: dropped changes dispose every
-            // entity passed in.
-            if (IsDisposeRequested)
-            {
-                DisposeEntities(incomingEntities);
+        Scheduler.Invoke(() => {
+            if (IsDisposeRequested) {
+                // Every transferred entity is disposed when the change is dropped, matching the
+                // single-entity overload.
+                DisposeTransferredEntities(incomingEntities);
                 return;
             }
 
-            if (_isApplyingDiff)
-            {
-                DisposeEntities(incomingEntities);
+            if (_isApplyingDiff) {
+                DisposeTransferredEntities(incomingEntities);
                 ReportSuppressedChange(origin);
                 return;
             }
@@ -73,308 +77,290 @@ public partial class Document : Subscriber, IDisposable, IAsyncDisposable
         });
     }
 
-    public Document(IEntityScheduler scheduler, LoroDoc doc, ulong peerId, IErrorReporter errorReporter)
-    {
-        _changeSubject = new();
-        // Continuations run asynchronously so that awaiting DisposeAsync never resumes inline on
-        // the scheduler inside Teardown.
-        _teardownComplete = new(TaskCreationOptions.RunContinuationsAsynchronously);
-
+    public Document(
+        IEntityScheduler scheduler,
+        LoroDoc doc,
+        ulong peerId,
+        IErrorReporter errorReporter
+    ) {
         Scheduler = scheduler;
         _errorReporter = errorReporter;
-        // The peer id is set before the document is stored or subscribed, so no change can be
-        // recorded under another peer.
+
+        // The peer id has to be set before the subscription below, so that every diff observed
+        // carries this peer's identity.
         doc.SetPeerId(peerId);
         Doc = doc;
-        // The root subscription feeds OnDiff; it is disposed during Teardown.
+
+        // This document receives root diffs through OnDiff; the subscription is released during
+        // teardown.
         _subscription = Doc.SubscribeRoot(this);
     }
 
-    public void OnDiff(DiffEvent diff)
-    {
-        // Diffs that arrive after dispose was requested are ignored, so no subscriber sees them
-        // during teardown.
-        if (IsDisposeRequested)
-        {
+    public void OnDiff(DiffEvent diff) {
+        if (IsDisposeRequested) {
+            // Nothing is left to notify once teardown has started.
             return;
         }
 
-        try
-        {
+        // The finally block makes sure subscribers hear about the change even if a subclass throws
+        // while handling the diff.
+        try {
             OnDiffReceived(diff);
         }
-        catch (Exception exception) when (_isInLoroCall)
-        {
-            // Reacting to a diff threw while a Loro call is running. Park the exception so Loro can finish the
-            // callback, and let the managed call that triggered it rethrow it.
-            ParkDiffFailure(exception);
-        }
-        finally
-        {
-            try
-            {
-                // Subscribers are told about every diff, even when handling it failed; the flag is
-                // true only for diffs caused by an import.
-                _changeSubject.OnNext(((ICanExportSnapshot)this, diff.TriggeredBy is EventTriggerKind.Import));
-            }
-            catch (Exception exception) when (_isInLoroCall)
-            {
-                // Per-entity observers dispatch synchronously on this (Loro callback) thread and can throw back
-                // into it. Park the exception so Loro can finish releasing the returning frames, and let the
-                // managed operation that triggered the callback report it.
-                ParkDiffFailure(exception);
-            }
+        finally {
+            // FromLocal is true only for diffs triggered by local edits, so imported or checkout
+            // diffs report false.
+            _changeSubject.OnNext((this, diff.TriggeredBy is EventTriggerKind.Local));
         }
     }
 
-    private void ParkDiffFailure(Exception exception)
-    {
-        (_diffFailures ??= []).Add(exception);
-    }
-
-    private static void ThrowDiffFailures(List<Exception>? failures)
-    {
-        if (failures is null)
-        {
-            return;
-        }
-
-        // A single failure is rethrown with its original stack trace; two or more are wrapped in
-        // one AggregateException.
-        if (failures.Count is 1)
-        {
-            ExceptionDispatchInfo.Capture(failures[0]).Throw();
-        }
-
-        throw new AggregateException(failures);
-    }
-
-    private void CallLoro(Action call)
-    {
-        CallLoro<bool>(() =>
-        {
-            call();
-            return true;
-        });
+    protected virtual void OnDiffReceived(DiffEvent diff) {
     }
 
     /// <summary>
-    /// Each call keeps its own failure list and flag and restores the outer ones afterwards, so
-    /// nested calls neither lose nor rethrow the outer call's failures.
+    /// Releases aggregate-owned state only. The native <see cref="LoroDoc"/>, the change subject and
+    /// the event subscription are owned by <see cref="Document"/> itself.
     /// </summary>
-    private T CallLoro<T>(Func<T> call)
-    {
-        var previousFailures = _diffFailures;
-        var previousCallState = _isInLoroCall;
-        _diffFailures = null;
-        _isInLoroCall = true;
-        try
-        {
-            var result = call();
-            // Failures parked by diff callbacks during the call surface here, after Loro has
-            // returned.
-            ThrowDiffFailures(_diffFailures);
-            return result;
-        }
-        finally
-        {
-            _diffFailures = previousFailures;
-            _isInLoroCall = previousCallState;
-        }
+    protected internal virtual void DisposeOwnedState() {
     }
 
-    protected virtual void OnDiffReceived(DiffEvent diff)
-    {
-    }
-
-    protected internal virtual void DisposeOwnedState()
-    {
-    }
-
-    public void ScheduleDispose()
-    {
-        // Only the first dispose request starts teardown; later calls return at once.
-        if (!TryBeginDispose())
-        {
+    /// <summary>
+    /// Requests disposal and returns immediately. The native teardown is scheduled on the entity scheduler
+    /// thread. Use <see cref="DisposeAsync"/> to await the outcome of the scheduled teardown.
+    /// </summary>
+    public void ScheduleDispose() {
+        if (!TryBeginDispose()) {
             return;
         }
 
+        // The finalizer is suppressed only by the caller that wins the latch; later callers leave
+        // it alone.
         GC.SuppressFinalize(this);
-        // Teardown runs in the background; DisposeAsync is the way to wait for it.
+        // The teardown task is discarded on purpose: RunTeardownAsync reports its own failures.
         _ = RunTeardownAsync();
     }
 
-    public async ValueTask DisposeAsync()
-    {
-        if (TryBeginDispose())
-        {
+    /// <inheritdoc cref="ScheduleDispose"/>
+    /// <remarks>
+    /// <para>
+    /// Awaiting the returned task completes only once the scheduled teardown has run to completion on the
+    /// entity scheduler thread, including when the document is already being disposed: every disposal path
+    /// returns a task that observes the teardown initiated there.
+    /// </para>
+    /// <para>
+    /// The task faults if the teardown throws.
+    /// </para>
+    /// </remarks>
+    public async ValueTask DisposeAsync() {
+        // Teardown is scheduled once, from TryBeginDispose, not per DisposeAsync call.
+        if (TryBeginDispose()) {
             GC.SuppressFinalize(this);
             _ = RunTeardownAsync();
         }
 
-        // Every caller of DisposeAsync waits for the same single teardown, including callers that
-        // lost the race to start it.
+        // Every caller awaits the same completion source, so a second DisposeAsync still waits for
+        // the first teardown.
         await _teardownComplete.Task.ConfigureAwait(false);
     }
 
-    public void Dispose() => ScheduleDispose();
+    /// <summary>
+    /// Requests disposal and returns immediately, scheduling the native teardown on the entity
+    /// scheduler thread. Equivalent to calling <see cref="ScheduleDispose"/>.
+    /// </summary>
+    public void Dispose() {
+        ScheduleDispose();
+    }
 
-    private void Teardown()
-    {
-        try
-        {
-            // Owned state is released first; the subscription, subject and Loro document are
-            // disposed even if that throws.
+    /// <summary>
+    /// Scheduler-thread teardown. Aggregate-owned state is released first via <see cref="DisposeOwnedState"/>,
+    /// then the event subscription, the change subject and finally the native doc.
+    /// </summary>
+    private void Teardown() {
+        // The finally block makes the subscription, subject and native doc get released even when
+        // DisposeOwnedState throws; the subscription goes first so no diff reaches a disposed
+        // subject.
+        try {
             DisposeOwnedState();
         }
-        finally
-        {
+        finally {
             _subscription.Dispose();
             _changeSubject.Dispose();
             Doc.Dispose();
         }
     }
 
-    private async Task RunTeardownAsync()
-    {
-        try
-        {
+    private async Task RunTeardownAsync() {
+        try {
+            // Teardown runs on the scheduler thread so it cannot interleave with a change that is
+            // already queued there.
             await Scheduler.InvokeAsync(Teardown).ConfigureAwait(false);
             _teardownComplete.TrySetResult(true);
         }
-        catch (Exception exception)
-        {
-            // A failed teardown is both reported and passed on to anyone awaiting DisposeAsync.
+        catch (Exception exception) {
             _teardownComplete.TrySetException(exception);
+
+            // A thrown teardown must never escape (for ScheduleDispose callers the task is deliberately
+            // left unobserved). Awaiters of DisposeAsync still observe the exception via the task.
             _errorReporter.Error(exception, "Document teardown failed.");
         }
     }
 
-    private bool TryBeginDispose() =>
-        Interlocked.Exchange(ref _disposeRequested, 1) is 0;
+    /// <summary>
+    /// Latches the disposal request. Returns true only for the first caller; every later caller
+    /// observes disposal already in progress or complete and must neither repeat the latch nor
+    /// schedule a second teardown.
+    /// </summary>
+    /// <returns>
+    /// <see langword="true"/> if disposal was not already requested; <see langword="false"/> otherwise.
+    /// </returns>
+    private bool TryBeginDispose() {
+        // Interlocked.Exchange makes the transition from 0 to 1 atomic, so only one caller, sync
+        // or async, ever sees 0 and schedules teardown.
+        return Interlocked.Exchange(ref _disposeRequested, 1) is 0;
+    }
 
-    public void Import(byte[] data)
-    {
-        Scheduler.Invoke(() =>
-        {
-            // The previous flag is restored rather than cleared, so a nested import does not end
-            // suppression for the outer one.
-            var wasApplyingDiff = _isApplyingDiff;
+    public void Import(byte[] data) {
+        Scheduler.Invoke(() => {
+            // The previous flag is restored rather than cleared so that a nested import does not
+            // reset the outer import's flag too early.
+            var previous = _isApplyingDiff;
             _isApplyingDiff = true;
-            try
-            {
-                _ = CallLoro(() => Doc.Import(data));
+
+            try {
+                Doc.Import(data);
             }
-            finally
-            {
-                _isApplyingDiff = wasApplyingDiff;
+            finally {
+                _isApplyingDiff = previous;
             }
         });
     }
 
-    public void PerformChanges(Action changes)
-    {
-        if (changes is null)
-        {
+    /// <summary>
+    /// Applies a local change batch and commits it once at the outermost change point.
+    /// </summary>
+    public void PerformChanges(Action changes) {
+        if (changes == null) {
             throw new ArgumentNullException(nameof(changes));
         }
 
         var origin = new StackTrace(true);
-        Scheduler.Invoke(() =>
-        {
-            if (IsDisposeRequested)
-            {
+        Scheduler.Invoke(() => {
+            if (IsDisposeRequested) {
                 return;
             }
 
-            if (_isApplyingDiff)
-            {
+            if (_isApplyingDiff) {
                 ReportSuppressedChange(origin);
                 return;
             }
 
-            changes();
+            // Depth counts nested PerformChanges calls; Commit called inside only sets a flag, so
+            // an outer batch with an inner one commits once.
+            _changeBatchDepth++;
+            try {
+                changes();
+            }
+            finally {
+                _changeBatchDepth--;
+
+                // Only the outermost batch commits, and only if some Commit was requested; a batch
+                // with no Commit request leaves the doc uncommitted.
+                if (_changeBatchDepth == 0 && _changeBatchNeedsCommit) {
+                    _changeBatchNeedsCommit = false;
+                    Doc.Commit();
+                }
+            }
         });
     }
 
-    public Task<(byte[] snapshot, byte[] update, byte[] versionVector)> ExportSnapshotInformationAsync(byte[] fromVersionVector) =>
-        Scheduler.InvokeAsync(() => CallLoro(() =>
-        {
-            // Snapshot, update and version vector are read in one scheduler call, so all three
-            // describe the same state.
-            using var remote = VersionVector.Decode(fromVersionVector);
+    public Task<(byte[] SnapshotData, byte[] UpdateData, byte[] UpdateVersion)> ExportSnapshotInformationAsync(
+        byte[] fromVersionVector) => Scheduler.InvokeAsync<(byte[] SnapshotData, byte[] UpdateData, byte[] UpdateVersion)>(() => {
+        // The decoded version vector and the state vector are native handles and are released by
+        // using when the lambda returns.
+        using var vv = VersionVector.Decode(fromVersionVector);
+        // Snapshot, update and current version are read in one scheduler call, so nothing can
+        // change between them and all three agree.
+        var snapshot = Doc.ExportSnapshot();
+        var update = Doc.ExportUpdates(vv);
+        using var currentVersion = Doc.StateVv();
+        return (snapshot, update, currentVersion.Encode());
+    });
+
+    public Task<(byte[] UpdateData, byte[] UpdateVersion)> ExportUpdateInformationAsync(
+        byte[] fromVersionVector) => Scheduler.InvokeAsync<(byte[] UpdateData, byte[] UpdateVersion)>(() => {
+        using var vv = VersionVector.Decode(fromVersionVector);
+        var update = Doc.ExportUpdates(vv);
+        using var currentVersion = Doc.StateVv();
+        return (update, currentVersion.Encode());
+    });
+
+    public Task<(byte[] SnapshotData, byte[] UpdateVersion)> ExportFullSnapshotWithVersionAsync() {
+        return Scheduler.InvokeAsync<(byte[] SnapshotData, byte[] UpdateVersion)>(() => {
             var snapshot = Doc.ExportSnapshot();
-            var update = Doc.ExportUpdates(remote);
-            using var local = Doc.StateVv();
-            return (snapshot, update, local.Encode());
-        }));
+            using var currentVersion = Doc.StateVv();
+            return (snapshot, currentVersion.Encode());
+        });
+    }
 
-    public Task<(byte[] update, byte[] versionVector)> ExportUpdateInformationAsync(byte[] fromVersionVector) =>
-        Scheduler.InvokeAsync(() => CallLoro(() =>
-        {
-            using var remote = VersionVector.Decode(fromVersionVector);
-            var update = Doc.ExportUpdates(remote);
-            using var local = Doc.StateVv();
-            return (update, local.Encode());
-        }));
+    public Task<byte[]> ExportFullSnapshotAsync() {
+        return Scheduler.InvokeAsync(() => Doc.ExportSnapshot());
+    }
 
-    public Task<(byte[] snapshot, byte[] versionVector)> ExportFullSnapshotWithVersionAsync() =>
-        // The snapshot bytes and the version vector must describe the same document state: reading them in
-        // separate calls opens a gap in which a downloaded diff can land, leaving the snapshot one step ahead of
-        // the reported version vector.
-        Scheduler.InvokeAsync(() => CallLoro(() =>
-        {
-            var snapshot = Doc.ExportSnapshot();
-            using var stateVersions = Doc.StateVv();
-            return (snapshot, stateVersions.Encode());
-        }));
+    public byte[] ExportFullSnapshot() {
+        return Scheduler.Invoke(() => Doc.ExportSnapshot());
+    }
 
-    public Task<byte[]> ExportFullSnapshotAsync() => Scheduler.InvokeAsync(() => CallLoro(
-        () =>
-        {
-            // The version vector here is created and disposed without being used.
-            using var versions = Doc.StateVv();
-            return Doc.ExportSnapshot();
-        }));
+    public byte[] ExportUpdateFromVersionVector(byte[] versionVector) {
+        return Scheduler.Invoke(() => {
+            using var vv = VersionVector.Decode(versionVector);
+            return Doc.ExportUpdates(vv);
+        });
+    }
 
-    public byte[] ExportFullSnapshot() => Scheduler.Invoke(() => CallLoro(() =>
-    {
-        using var versions = Doc.StateVv();
-        return Doc.ExportSnapshot();
-    }));
+    public Task<byte[]> ExportUpdateFromVersionVectorAsync(byte[] versionVector) => Scheduler.InvokeAsync(() => {
+        using var vv = VersionVector.Decode(versionVector);
+        return Doc.ExportUpdates(vv);
+    });
 
-    public byte[] ExportUpdateFromVersionVector(byte[] versionVector) => Scheduler.Invoke(() => CallLoro(() =>
-    {
-        using var decodedVersionVector = VersionVector.Decode(versionVector);
-        return Doc.ExportUpdates(decodedVersionVector);
-    }));
+    public byte[] GetVersionVector() {
+        return Scheduler.Invoke(() => {
+            using var vv = Doc.StateVv();
+            return vv.Encode();
+        });
+    }
 
-    public Task<byte[]> ExportUpdateFromVersionVectorAsync(byte[] versionVector) => Scheduler.InvokeAsync(() => CallLoro(() =>
-    {
-        using var decodedVersionVector = VersionVector.Decode(versionVector);
-        return Doc.ExportUpdates(decodedVersionVector);
-    }));
-
-    public byte[] GetVersionVector() => Scheduler.Invoke(() => CallLoro(() =>
-    {
-        using var versionVector = Doc.StateVv();
-        return versionVector.Encode();
-    }));
-
-    private void ReportSuppressedChange(StackTrace? origin) => _errorReporter.Error(
-        new InvalidOperationException(
-            "A document change was attempted while this document was applying a Loro diff (import). Such re-entrant writes are dropped to avoid deadlocking on Loro's transaction lock; fix the code path that mutates the document from inside a diff callback.\nChange requested from:\n" + origin),
-        "A document change was suppressed.");
-
-    internal static void DisposeEntities(IEnumerable? entities)
-    {
-        if (entities is null)
-        {
+    public void Commit() {
+        // This runs on the calling thread with no scheduler hop, so it expects to be called from
+        // scheduler code such as a change callback.
+        if (IsDisposeRequested || _isApplyingDiff) {
             return;
         }
 
-        foreach (var entity in entities)
-        {
+        // Inside a batch the commit is deferred to the outermost PerformChanges.
+        if (_changeBatchDepth > 0) {
+            _changeBatchNeedsCommit = true;
+            return;
+        }
+
+        Doc.Commit();
+    }
+
+    private void ReportSuppressedChange(StackTrace? origin) {
+        var exception = new InvalidOperationException(
+            "A document change was attempted while this document was applying a Loro diff (import). " +
+            "Such re-entrant writes are dropped to avoid deadlocking on Loro's transaction lock; fix the " +
+            "code path that mutates the document from inside a diff callback." +
+            $"\nChange requested from:\n{origin}"
+        );
+
+        _errorReporter.Error(exception, "A document change was suppressed.");
+    }
+
+    /// <summary>Disposes the entities a change transferred ownership of when the document turns out
+    /// to be torn down (or mid-apply) on the scheduler thread.</summary>
+    internal static void DisposeTransferredEntities(IEnumerable entities) {
+        // Items that are not IDisposable are skipped silently.
+        foreach (var entity in entities) {
             (entity as IDisposable)?.Dispose();
         }
     }
