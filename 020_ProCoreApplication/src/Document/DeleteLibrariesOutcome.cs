@@ -1,13 +1,10 @@
 namespace Pro.CoreApplication.Document;
 
-/// <summary>Outcome of a destructive delete operation.</summary>
+/// <summary>
+/// AlreadyApplied reports a repeated delete as an outcome rather than an error.
+/// </summary>
 public enum DeleteLibrariesOutcome
 {
-    /// <summary>
-    /// Member order fixes the underlying values, so reordering changes any stored or serialized
-    /// number.
-    /// </summary>
-    CompleteSuccessNoDescendants,
-    NoSuccess,
-    Fail
+    Applied = 0,
+    AlreadyApplied = 1
 }
