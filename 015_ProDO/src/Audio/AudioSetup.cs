@@ -33,7 +33,7 @@ public sealed class AudioSetup : NotifyPropertyChangedBase, IAudioSetup
   private readonly IAudioOutputDeviceCollection _systemOutputDevices;
 
   private bool _monitorOnMains = true;
-  private bool _sdindiOutputActive = false;
+  private bool _sdiNdiOutputActive = false;
   private bool _mainDeviceNone = false;
 
   public ChannelSet<Bus> Buses { get; } = new();
@@ -296,8 +296,8 @@ public sealed class AudioSetup : NotifyPropertyChangedBase, IAudioSetup
 
   public bool SdiNdiOutputActive
   {
-    get => _sdindiOutputActive;
-    set => SetValue(nameof(SdiNdiOutputActive), ref _sdindiOutputActive, value, (o, n) => OnDataModified());
+    get => _sdiNdiOutputActive;
+    set => SetValue(nameof(SdiNdiOutputActive), ref _sdiNdiOutputActive, value, (o, n) => OnDataModified());
   }
 
   /// <summary>

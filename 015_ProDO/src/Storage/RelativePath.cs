@@ -552,9 +552,9 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
             {
                 // This is the drive root with trailing slashes removed, e.g. "D:\" becomes "D:",
                 // which is the form used for the volume lookup.
-                string drisc = Path.GetPathRoot(path)?.TrimTrailingSlashes() ?? string.Empty;
+                string driveLetter = Path.GetPathRoot(path)?.TrimTrailingSlashes() ?? string.Empty;
 
-                if (VolumeInfoProvider.TryGetByLetter(drisc, out VolumeInfo vol))
+                if (VolumeInfoProvider.TryGetByLetter(driveLetter, out VolumeInfo vol))
                 {
                     _protoURL.External = new URL.Types.ExternalRelativePath
                     {
@@ -573,7 +573,7 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
                     {
                         Win32 = new ExternalRelativePath.Types.Win32ExternalVolume
                         {
-                            DriveLetter = drisc.ToUpperInvariant(),
+                            DriveLetter = driveLetter.ToUpperInvariant(),
                             VolumeName = string.Empty,
                             NetworkShare = false
                         },

@@ -4,7 +4,7 @@ namespace Pro.Editor.Canvas.Guidelines.Drawing
 {
     internal static class LineGenerator
     {
-        internal const double ArrrowHeight = 10;
+        internal const double ArrowHeight = 10;
 
         public static IEnumerable<LineSegment<double>> GenerateArrow(bool isHorizontal, double nearSide, double farSide)
         {
@@ -17,10 +17,10 @@ namespace Pro.Editor.Canvas.Guidelines.Drawing
 
             var arrowShaft = new[]
             {
-            new LineSegment<double>(o(5, nearSide), o(0, nearSide + ArrrowHeight)),
-            new LineSegment<double>(o(5, nearSide), o(ArrrowHeight, nearSide + ArrrowHeight)),
-            new LineSegment<double>(o(5, farSide), o(0, farSide - ArrrowHeight)),
-            new LineSegment<double>(o(5, farSide), o(ArrrowHeight, farSide - ArrrowHeight))
+            new LineSegment<double>(o(5, nearSide), o(0, nearSide + ArrowHeight)),
+            new LineSegment<double>(o(5, nearSide), o(ArrowHeight, nearSide + ArrowHeight)),
+            new LineSegment<double>(o(5, farSide), o(0, farSide - ArrowHeight)),
+            new LineSegment<double>(o(5, farSide), o(ArrowHeight, farSide - ArrowHeight))
             };
 
             // Arrow heads are added only when the span is over 25 units, so short spans show just
@@ -31,7 +31,7 @@ namespace Pro.Editor.Canvas.Guidelines.Drawing
         }
 
         /// <summary>
-        /// End ticks of ArrrowHeight length at both ends of the span.
+        /// End ticks of ArrowHeight length at both ends of the span.
         /// </summary>
         public static IEnumerable<LineSegment<double>> GenerateOrthogonal(bool isHorizontal, double nearSide, double farSide)
         {
@@ -39,8 +39,8 @@ namespace Pro.Editor.Canvas.Guidelines.Drawing
 
             return new[]
             {
-            new LineSegment<double>(o(0, nearSide), o(ArrrowHeight, nearSide)),
-            new LineSegment<double>(o(0, farSide), o(ArrrowHeight, farSide))
+            new LineSegment<double>(o(0, nearSide), o(ArrowHeight, nearSide)),
+            new LineSegment<double>(o(0, farSide), o(ArrowHeight, farSide))
             };
         }
 

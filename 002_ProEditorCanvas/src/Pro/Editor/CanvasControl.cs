@@ -514,14 +514,14 @@ public abstract class CanvasControl : FrameworkElement
     private void StaticGuidesChanged(StaticSLCollection oldGuides, StaticSLCollection newGuides)
     {
         if (oldGuides != null)  
-            oldGuides.CollectionChanged -= StaticeGuideCollectionChanged;
+            oldGuides.CollectionChanged -= StaticGuideCollectionChanged;
         if (newGuides != null)
-            newGuides.CollectionChanged += StaticeGuideCollectionChanged;
+            newGuides.CollectionChanged += StaticGuideCollectionChanged;
         _staticSS.SlideGuides = newGuides;
         OnStaticGuidesChanged(newGuides);
     }
 
-    private void StaticeGuideCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+    private void StaticGuideCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
     {
         _staticSS.SlideGuides = StaticGuides;
         OnStaticGuidesChanged(StaticGuides);

@@ -42,7 +42,7 @@ public class ElementSS : ISnappingSource
         set
         {
             _isCenterEnabled = value;
-            InvaldiateSnapLines();
+            InvalidateSnapLines();
         }
     }
 
@@ -52,7 +52,7 @@ public class ElementSS : ISnappingSource
         set
         {
             _isEdgeEnabled = value;
-            InvaldiateSnapLines();
+            InvalidateSnapLines();
         }
     }
 
@@ -101,7 +101,7 @@ public class ElementSS : ISnappingSource
         _isIgnored = false;
     }
 
-    protected void InvaldiateSnapLines() => _isSnapLinesValid = false;
+    protected void InvalidateSnapLines() => _isSnapLinesValid = false;
 
     /// <summary>
     /// Places the lines on the current bounds; overrides may then change which are enabled.
@@ -141,7 +141,7 @@ public class ElementSS : ISnappingSource
             case nameof(ICanvasElement.Position):
             case nameof(ICanvasElement.Size):
             case nameof(ICanvasElement.Rotation):
-                InvaldiateSnapLines();
+                InvalidateSnapLines();
                 break;
         }
     }

@@ -22,7 +22,7 @@ public class SizeTransformSS : ElementSS
         {
             if (_handleLocation == value) return;
             _handleLocation = value;
-            InvaldiateSnapLines();
+            InvalidateSnapLines();
         }
     }
 
@@ -33,7 +33,7 @@ public class SizeTransformSS : ElementSS
         {
             if (_allowHorizontalSnap == value) return;
             _allowHorizontalSnap = value;
-            InvaldiateSnapLines();
+            InvalidateSnapLines();
         }
     }
     public bool AllowVerticalSnap
@@ -43,7 +43,7 @@ public class SizeTransformSS : ElementSS
         {
             if (_allowVerticalSnap == value) return;
             _allowVerticalSnap = value;
-            InvaldiateSnapLines();
+            InvalidateSnapLines();
         }
     }
 
