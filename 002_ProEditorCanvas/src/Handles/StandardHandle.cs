@@ -13,9 +13,9 @@ namespace Pro.Editor.Canvas.Handles
     /// </summary>
     internal class StandardHandle : HandleBase
     {
-        static readonly Pen BlackHandleEdgePen = new(Brushes.Black, 0.5);
-        static readonly Pen WhiteHandleEdgePen = new(Brushes.White, 0.5);
-        static readonly Pen LockedHandlePen = new(Brushes.Transparent, 0.5);
+        static readonly Pen BlackHandleEdgePen = new(Brushes.Black, HandleEdgeThickness);
+        static readonly Pen WhiteHandleEdgePen = new(Brushes.White, HandleEdgeThickness);
+        static readonly Pen LockedHandlePen = new(Brushes.Transparent, HandleEdgeThickness);
 
         private const double HandleBoxLength = 6.0;
         private const double HandleEdgeThickness = 0.5;
