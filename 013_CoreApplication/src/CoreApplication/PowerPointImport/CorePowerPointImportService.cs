@@ -53,9 +53,7 @@ namespace CoreApplication.PowerPointImport
                 int result = PowerPointImportServiceWrapper.CorePPTImport(pinnedManagedMemory.Get(), length);
                 // A native result of 0 means success. Any other value, for example 5, gives
                 // Success false and ErrorCode 5.
-                var success = (result == 0) ? 1 : 0;
-                var nativeResult = new ImportResult(success != 0, result);
-                return nativeResult;
+                return new ImportResult(result == 0, result);
             }
             finally
             {
