@@ -1219,7 +1219,7 @@ public abstract class CanvasControl : FrameworkElement
     private void SetIsPanning(bool value)
     {
         _isPanning = value;
-        Cursor = value ? Cursors.ScrollAll : null;
+        Cursor = value ? Cursors.ScrollAll : ActivePen?.MouseCursor;
     }
 
     protected override void OnPreviewKeyDown(KeyEventArgs e)
