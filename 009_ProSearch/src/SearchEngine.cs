@@ -101,7 +101,7 @@ namespace Pro.Search
 				{
 					DoIndexRange(ids, getField, incrementCurrentIndexedCount, excludeIndexedIDs);
 				}
-				catch(Exception exception) when(!IsOutOfDiskSpace(exception))
+				catch(Exception exception) when(!IsOutOfDiskSpace(exception) && IsIndexCorrupted())
 				{
 					Log.Warning("Corrupted index detected -- attempting to clean and reset index ({0}): {1}", StoragePath, exception);
 					ResetIndexDirectory();
@@ -491,6 +491,21 @@ namespace Pro.Search
 			}
 
 			return false;
+		}
+
+		private bool IsIndexCorrupted()
+		{
+			// Opening a reader reads every segment, so an index that opens is intact and the failure
+			// came from elsewhere, such as the field callback or another writer holding the lock.
+			try
+			{
+				DirectoryReader.Open(_directory).Dispose();
+				return false;
+			}
+			catch(Exception)
+			{
+				return DirectoryReader.IndexExists(_directory);
+			}
 		}
 
 		private void ResetIndexDirectory()

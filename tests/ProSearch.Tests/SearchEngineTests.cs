@@ -1,3 +1,7 @@
+using Lucene.Net.Index;
+using Lucene.Net.Util;
+using FSDirectory = Lucene.Net.Store.FSDirectory;
+using LockObtainFailedException = Lucene.Net.Store.LockObtainFailedException;
 using Pro.Search;
 using Xunit;
 
@@ -32,6 +36,8 @@ public class SearchEngineTests : IDisposable
             Songs[id] = new() { ["title"] = title, ["body"] = body, ["tags"] = null! };
             IndexRange([id], (i, field) => Songs[i][field], excludeIndexedIDs: false);
         }
+
+        public void AddAll(string[] ids, Func<string, string, string> getField) => IndexRange(ids, getField);
 
         public string[] Find(string query) => Search(query, (string id) => id).Select(r => r.Item).ToArray();
 
@@ -132,9 +138,17 @@ public class SearchEngineTests : IDisposable
     }
 
     [Fact]
-    public void ACorruptedIndexIsResetAndIndexedAgain()
+    public void OnlyACorruptedIndexIsResetAndIndexedAgain()
     {
         SongSearch search = Library();
+
+        // A field callback that throws, or another writer holding the lock, leaves the index as it was.
+        Assert.Throws<InvalidOperationException>(() => search.AddAll(["5", "6"], (id, _) => id == "6" ? throw new InvalidOperationException() : "Grace"));
+        using (new IndexWriter(FSDirectory.Open(_path), new IndexWriterConfig(LuceneVersion.LUCENE_48, null)))
+            Assert.Throws<LockObtainFailedException>(() => search.Add("5", "Grace", ""));
+        Assert.Equal(["1", "2"], search.Find("grace").Order());
+        Assert.False(search.IsIndexed("5"));
+
         foreach (string file in Directory.GetFiles(_path, "segments*"))
             File.WriteAllText(file, "not an index");
 
