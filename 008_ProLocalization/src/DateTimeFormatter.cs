@@ -852,8 +852,9 @@ public static partial class DateTimeFormatter
             // The key is upper-cased to match the table. .NET returns a three-letter code when a
             // language has no two-letter code, which is how the three-letter keys are reached.
             string languageKey = culture.TwoLetterISOLanguageName.ToUpperInvariant();
-            // The region comes from the culture name. For example, "en-AU" gives "AU".
-            string regionKey = new RegionInfo(culture.Name).TwoLetterISORegionName.ToUpperInvariant();
+            // The region comes from the culture name. For example, "en-AU" gives "AU". A neutral or
+            // the invariant culture has no region, so its empty key matches no region entry.
+            string regionKey = culture.IsNeutralCulture || culture.Name.Length == 0 ? string.Empty : new RegionInfo(culture.Name).TwoLetterISORegionName.ToUpperInvariant();
 
             // For an unknown language the region is ignored and only the fallback entry is used.
             if (!_languageMap.TryGetValue(languageKey, out Language? language))

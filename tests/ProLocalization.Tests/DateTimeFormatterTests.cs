@@ -16,6 +16,8 @@ public class DateTimeFormatterTests
     [InlineData("en-IN", FormatLength.Medium, FormatLength.Skip, "05-Mar-2024")]
     [InlineData("fr-CA", FormatLength.Skip, FormatLength.Medium, "14 h 07 min 09 s")]
     [InlineData("en-US", FormatLength.Skip, FormatLength.Skip, "")]
+    [InlineData("en", FormatLength.Medium, FormatLength.Skip, "Mar 5, 2024")]
+    [InlineData("", FormatLength.Medium, FormatLength.Skip, "Mar 5, 2024")]
     public void FormatsDatesAndTimesPerCulture(string culture, FormatLength date, FormatLength time, string expected)
     {
         Assert.Equal(expected, DateTimeFormatter.FormatDateTime(Winter, new CultureInfo(culture), date, time, false));
