@@ -1,6 +1,5 @@
 using System.Globalization;
 using JetBrains.Annotations;
-using Pro.Common.Nullability;
 
 namespace Pro.Localization.Services;
 
@@ -12,17 +11,12 @@ namespace Pro.Localization.Services;
 public class Localization
     : ILocalization
 {
-    /// <summary>
-    /// This throws instead of returning null when nothing has been loaded yet, even though the
-    /// interface allows null.
-    /// </summary>
-    public CultureInfo LoadedCulture
+    public CultureInfo? LoadedCulture
     {
         get
         {
             var culture = LocalizedStrings.LoadedCulture;
-            culture.ThrowWhenNull("culture");
-            return culture!;
+            return culture;
         }
     }
 
