@@ -111,8 +111,9 @@ public static class SqlCommandExpressionHelper
 
             // Parse a member expression such as PropertyInfo or FieldInfo
             case MemberExpression memberExp:
-                // This is a PropertyInfo, so I need to get the value of target.
-                if (memberExp.Member is PropertyInfo prop)
+                // This is a PropertyInfo, or a field read from the lambda parameter, which names a
+                // column like a property does.
+                if (memberExp.Member is PropertyInfo || memberExp.Expression?.NodeType == ExpressionType.Parameter)
                 {
                     if (memberExp.NodeType == ExpressionType.MemberAccess)
                     {
@@ -121,7 +122,7 @@ public static class SqlCommandExpressionHelper
                         // inlined as a literal.
                         if (memberExp.Expression?.NodeType == ExpressionType.Parameter)
                         {
-                            string name = table is null ? prop.Name : table.GetColumnNameFor(prop.Name).ToString();
+                            string name = table is null ? memberExp.Member.Name : table.GetColumnNameFor(memberExp.Member.Name).ToString();
                             if (isUnary && memberExp.Type == typeof(bool))
                             {
                                 // A bare bool column used as a condition becomes an explicit
@@ -135,7 +136,7 @@ public static class SqlCommandExpressionHelper
                             return FormatValueString(GetValue(memberExp));
                         }
                     }
-                    if (memberExp.Expression is ConstantExpression constExp)
+                    if (memberExp.Expression is ConstantExpression constExp && memberExp.Member is PropertyInfo prop)
                     {
                         return ValueToString(prop.GetValue(constExp.Value, null), isUnary);
                     }

@@ -45,6 +45,11 @@ public class Reading : EntityBase<Reading>
     public double Value { get; set; }
 }
 
+public class SongRow
+{
+    public int Plays;
+}
+
 public class BadDefault : EntityBase<BadDefault>
 {
     [DefaultValue(1)]
@@ -217,6 +222,9 @@ public sealed class DatabaseTests : IDisposable
         string sum = new CommandBuilder().Select().Sum("Plays").From("Songs").Where("Mood = 1").Where("Favorite = 1").ToString();
         Assert.Equal("SELECT SUM(Plays) FROM Songs WHERE Mood = 1 AND Favorite = 1", sum);
         Assert.Equal(7, database.ExecuteQuery(sum).Single().GetValue<long>());
+        string played = new CommandBuilder().Select("Title").From("Songs").Where<SongRow>(r => r.Plays > 4).ToString();
+        Assert.Equal("SELECT Title FROM Songs WHERE ([Plays] > 4)", played);
+        Assert.Equal(3, database.ExecuteQuery(played).Count());
         Assert.Equal(22, database.ExecuteScaler<Song>(new CommandBuilder().Select().Sum("Plays").From("Songs").ToString()));
         Assert.Equal(2, database.ExecuteNonQuery<Song>("UPDATE Songs SET Plays = 0 WHERE Favorite = 1"));
         Assert.Equal(["Loud One", "Quiet"], database.ExecuteQuery<Song>("SELECT * FROM Songs WHERE Plays > 0").Select(s => s.Title).Order());
