@@ -1327,7 +1327,16 @@ public enum KeyCode
     Menu,
     Comma,
     Minus,
-    Period
+    Period,
+    Plus,
+    Oem1,
+    Oem2,
+    Oem3,
+    Oem4,
+    Oem5,
+    Oem6,
+    Oem7,
+    Oem8
 }
 
 public partial interface ICopyrightLayout

@@ -13,15 +13,12 @@ internal static class HotkeyHelper {
   /// using an O(1) dictionary lookup. Returns null if the key has no supported mapping.
   /// </summary>
   internal static ProtoKeyCode? ToProtoKeyCode(this Key key) {
-    // Several different keys share one code here: LeftAlt and RightAlt both give Menu, OemPlus
-    // gives Add like the keypad Add key, and OemSemicolon, OemQuestion, OemTilde, OemOpenBrackets,
-    // OemPipe, OemCloseBrackets, OemQuotes and Oem8 give Key1 through Key8 like the top-row
-    // digits. Converting such a key and then calling ToKey does not return the original key. For
-    // example, OemSemicolon gives Key1, and Key1 gives D1. RightAlt gives Menu, which gives
-    // LeftAlt. Any key not listed returns null, including Key.None and Key.System, which WPF
-    // reports while Alt is held. The maps are built with collection initializers, so a repeated
-    // key in any of the four maps makes Add throw when the type is first used. After that, every
-    // method in this class fails, not only the one that owns the map.
+    // Two keys share one code here: LeftAlt and RightAlt both give Menu. Converting RightAlt and
+    // then calling ToKey does not return the original key: Menu gives LeftAlt. Any key not listed
+    // returns null, including Key.None and Key.System, which WPF reports while Alt is held. The
+    // maps are built with collection initializers, so a repeated key in any of the four maps
+    // makes Add throw when the type is first used. After that, every method in this class fails,
+    // not only the one that owns the map.
     return KeyToProtoCodeMap.TryGetValue(key, out ProtoKeyCode code) ? code : null;
   }
 
@@ -32,8 +29,7 @@ internal static class HotkeyHelper {
   internal static EntityKeyCode? ToEntityKeyCode(this Key key) {
     // The key list and code choices must match the Protobuf map entry for entry. Saved settings
     // and exchanged data should then agree on the same physical key. This map shares the same
-    // many-to-one entries, so an OEM key saved as a setting loads back as a digit key, Add or
-    // LeftAlt.
+    // many-to-one entry, so RightAlt saved as a setting loads back as LeftAlt.
     return KeyToEntityCodeMap.TryGetValue(key, out EntityKeyCode code) ? code : null;
   }
 
@@ -42,11 +38,11 @@ internal static class HotkeyHelper {
   /// using an O(1) dictionary lookup. Returns null if the key code has no supported mapping.
   /// </summary>
   internal static Key? ToKey(this ProtoKeyCode keyCode) {
-    // Each code has exactly one key. Where the forward map sends several keys to one code, the
-    // left-hand key, the top-row digit or the keypad key wins. Menu always returns LeftAlt, and
-    // Key1 always returns D1. A code with no entry returns null. That includes any value that is
-    // not a named member of the generated enum, since such a value can never match a key in the
-    // dictionary. Callers must be ready for null when reading received data.
+    // Each code has exactly one key. Where the forward map sends two keys to one code, the
+    // left-hand key wins: Menu always returns LeftAlt. A code with no entry returns null. That
+    // includes any value that is not a named member of the generated enum, since such a value can
+    // never match a key in the dictionary. Callers must be ready for null when reading received
+    // data.
     return ProtoCodeToKeyMap.TryGetValue(keyCode, out Key key) ? key : null;
   }
 
@@ -166,18 +162,18 @@ internal static class HotkeyHelper {
     { Key.RightCtrl, ProtoKeyCode.RightControl },
     { Key.LeftAlt, ProtoKeyCode.Menu },
     { Key.RightAlt, ProtoKeyCode.Menu },
-    { Key.OemSemicolon, ProtoKeyCode.Key1 },
-    { Key.OemPlus, ProtoKeyCode.Add },
+    { Key.OemSemicolon, ProtoKeyCode.Oem1 },
+    { Key.OemPlus, ProtoKeyCode.Plus },
     { Key.OemComma, ProtoKeyCode.Comma },
     { Key.OemMinus, ProtoKeyCode.Minus },
     { Key.OemPeriod, ProtoKeyCode.Period },
-    { Key.OemQuestion, ProtoKeyCode.Key2 },
-    { Key.OemTilde, ProtoKeyCode.Key3 },
-    { Key.OemOpenBrackets, ProtoKeyCode.Key4 },
-    { Key.OemPipe, ProtoKeyCode.Key5 },
-    { Key.OemCloseBrackets, ProtoKeyCode.Key6 },
-    { Key.OemQuotes, ProtoKeyCode.Key7 },
-    { Key.Oem8, ProtoKeyCode.Key8 }
+    { Key.OemQuestion, ProtoKeyCode.Oem2 },
+    { Key.OemTilde, ProtoKeyCode.Oem3 },
+    { Key.OemOpenBrackets, ProtoKeyCode.Oem4 },
+    { Key.OemPipe, ProtoKeyCode.Oem5 },
+    { Key.OemCloseBrackets, ProtoKeyCode.Oem6 },
+    { Key.OemQuotes, ProtoKeyCode.Oem7 },
+    { Key.Oem8, ProtoKeyCode.Oem8 }
   };
 
   /// <summary>Dictionary mapping WPF <see cref="Key"/> values to domain <see cref="EntityKeyCode"/> values.</summary>
@@ -273,18 +269,18 @@ internal static class HotkeyHelper {
     { Key.RightCtrl, EntityKeyCode.RightControl },
     { Key.LeftAlt, EntityKeyCode.Menu },
     { Key.RightAlt, EntityKeyCode.Menu },
-    { Key.OemSemicolon, EntityKeyCode.Key1 },
-    { Key.OemPlus, EntityKeyCode.Add },
+    { Key.OemSemicolon, EntityKeyCode.Oem1 },
+    { Key.OemPlus, EntityKeyCode.Plus },
     { Key.OemComma, EntityKeyCode.Comma },
     { Key.OemMinus, EntityKeyCode.Minus },
     { Key.OemPeriod, EntityKeyCode.Period },
-    { Key.OemQuestion, EntityKeyCode.Key2 },
-    { Key.OemTilde, EntityKeyCode.Key3 },
-    { Key.OemOpenBrackets, EntityKeyCode.Key4 },
-    { Key.OemPipe, EntityKeyCode.Key5 },
-    { Key.OemCloseBrackets, EntityKeyCode.Key6 },
-    { Key.OemQuotes, EntityKeyCode.Key7 },
-    { Key.Oem8, EntityKeyCode.Key8 }
+    { Key.OemQuestion, EntityKeyCode.Oem2 },
+    { Key.OemTilde, EntityKeyCode.Oem3 },
+    { Key.OemOpenBrackets, EntityKeyCode.Oem4 },
+    { Key.OemPipe, EntityKeyCode.Oem5 },
+    { Key.OemCloseBrackets, EntityKeyCode.Oem6 },
+    { Key.OemQuotes, EntityKeyCode.Oem7 },
+    { Key.Oem8, EntityKeyCode.Oem8 }
   };
 
   /// <summary>Dictionary mapping Protobuf <see cref="ProtoKeyCode"/> values to WPF <see cref="Key"/> values.</summary>
@@ -381,7 +377,16 @@ internal static class HotkeyHelper {
     { ProtoKeyCode.Menu, Key.LeftAlt },
     { ProtoKeyCode.Comma, Key.OemComma },
     { ProtoKeyCode.Minus, Key.OemMinus },
-    { ProtoKeyCode.Period, Key.OemPeriod }
+    { ProtoKeyCode.Period, Key.OemPeriod },
+    { ProtoKeyCode.Plus, Key.OemPlus },
+    { ProtoKeyCode.Oem1, Key.OemSemicolon },
+    { ProtoKeyCode.Oem2, Key.OemQuestion },
+    { ProtoKeyCode.Oem3, Key.OemTilde },
+    { ProtoKeyCode.Oem4, Key.OemOpenBrackets },
+    { ProtoKeyCode.Oem5, Key.OemPipe },
+    { ProtoKeyCode.Oem6, Key.OemCloseBrackets },
+    { ProtoKeyCode.Oem7, Key.OemQuotes },
+    { ProtoKeyCode.Oem8, Key.Oem8 }
   };
 
   /// <summary>Dictionary mapping domain <see cref="EntityKeyCode"/> values to WPF <see cref="Key"/> values.</summary>
@@ -478,6 +483,15 @@ internal static class HotkeyHelper {
     { EntityKeyCode.Menu, Key.LeftAlt },
     { EntityKeyCode.Comma, Key.OemComma },
     { EntityKeyCode.Minus, Key.OemMinus },
-    { EntityKeyCode.Period, Key.OemPeriod }
+    { EntityKeyCode.Period, Key.OemPeriod },
+    { EntityKeyCode.Plus, Key.OemPlus },
+    { EntityKeyCode.Oem1, Key.OemSemicolon },
+    { EntityKeyCode.Oem2, Key.OemQuestion },
+    { EntityKeyCode.Oem3, Key.OemTilde },
+    { EntityKeyCode.Oem4, Key.OemOpenBrackets },
+    { EntityKeyCode.Oem5, Key.OemPipe },
+    { EntityKeyCode.Oem6, Key.OemCloseBrackets },
+    { EntityKeyCode.Oem7, Key.OemQuotes },
+    { EntityKeyCode.Oem8, Key.Oem8 }
   };
 }
