@@ -293,10 +293,11 @@ namespace Pro.DO.Effects
                 }
                 else
                 {
-                    // The stored type doesn't match this effect's parameter, but the parameter may still
-                    // hold a value of the stored type, e.g. when the same effect is used in another
-                    // document with a different variation of the effect description's parameters.
-                    // In this case, store this effect's current value in the stored type.
+                    // The stored type doesn't match this effect's parameter, e.g. when the same effect is
+                    // used in another document with a different variation of the effect description's
+                    // parameters. A parameter holds values of its own type only, so, as on the first edit
+                    // in BindStoredType, the stored type is replaced with this effect's own type holding
+                    // its current value.
                     var storedParameter = FindParameterHoldingAnotherType(v);
 
                     if (storedParameter is not null)
@@ -397,10 +398,9 @@ namespace Pro.DO.Effects
 
         /// <summary>
         /// Returns a parameter named like the given variable if its value type doesn't match the variable
-        /// type, but the parameter does hold a value of that type. This may be the case when another document
-        /// uses a variation of the effect description (sharing the same effect ID and name) with different
-        /// parameters. In that case the stored type is left untouched, but this effect's current value for
-        /// the parameter can still be stored in it when serializing.
+        /// type. This may be the case when another document uses a variation of the effect description
+        /// (sharing the same effect ID and name) with different parameters. When serializing values, the
+        /// stored type is then replaced with this effect's own type holding the parameter's current value.
         /// </summary>
         private ParameterDescriptionBase FindParameterHoldingAnotherType(IEffectVariable variable)
         {
