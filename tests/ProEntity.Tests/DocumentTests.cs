@@ -105,6 +105,30 @@ public class DocumentTests
     }
 
     [Fact]
+    public void A_playlist_node_whose_key_is_edited_is_found_moved_and_deleted_by_the_new_key()
+    {
+        var model = new Model();
+        using var doc = model.Create<IPlaylistDocumentDoc>(1);
+        Guid root = Guid.NewGuid(), first = Guid.NewGuid(), second = Guid.NewGuid(), renamed = Guid.NewGuid();
+        doc.Playlists.CreateRoot(root, 0);
+        doc.Playlists.Create(first, root, 0)!.Name.Set("Sunday");
+        doc.Playlists.Create(second, root, 1);
+        using var replica = model.Restore<IPlaylistDocumentDoc>(doc.ExportFullSnapshot(), 2);
+
+        doc.Playlists[first].Uuid.Set(renamed);
+        replica.Import(doc.ExportUpdateFromVersionVector(replica.GetVersionVector()));
+
+        Assert.Equal("Sunday", doc.Playlists[renamed].Name.Value);
+        Assert.False(doc.Playlists.ContainsKey(first));
+        Assert.Equal("Sunday", replica.Playlists[renamed].Name.Value);
+        doc.Playlists.MoveTo(renamed, second, 0);
+        Assert.Equal(second, doc.Playlists.ParentOf(renamed)!.Uuid.Value);
+        doc.Playlists.Delete(renamed);
+        Assert.Empty(doc.Playlists.ChildrenOf(second));
+        Assert.Empty(model.Errors.Errors);
+    }
+
+    [Fact]
     public void Updates_exported_since_a_version_bring_another_replica_up_to_date()
     {
         var model = new Model();

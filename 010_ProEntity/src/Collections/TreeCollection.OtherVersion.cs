@@ -231,7 +231,8 @@ internal sealed class TreeCollection<TKey, TValue>
         }
 
         // A path that stops at the container is a structural change to the tree. Deeper paths are
-        // routed to the node whose id comes next, with the rest of the path after it.
+        // routed to the node whose id comes next, with the rest of the path after it, and then
+        // materialized so a node's edited key is republished.
         var rest = updatedPaths.Slice(1);
         if (rest.Length == 0)
         {
@@ -243,6 +244,7 @@ internal sealed class TreeCollection<TKey, TValue>
                 nodeId, out var node) && node is IInternalEntity internalEntity)
         {
             internalEntity.OnDiff(rest.Slice(1), diff);
+            Materialize(false);
         }
     }
 
@@ -414,11 +416,11 @@ internal sealed class TreeCollection<TKey, TValue>
 
     private void Publish(bool republish)
     {
-        // The depth-first edge list is the identity of the published shape: when it equals the
-        // previous one and no republish is asked for, no event is raised. A move changes it,
-        // because it changes a node's parent or position, while a change inside a node's own map
-        // does not.
-        var order = DepthFirstEdges(_innerTree.Roots(), null).ToList();
+        // The depth-first edge list with each node's key is the identity of the published
+        // hierarchy: when it equals the previous one and no republish is asked for, no event is
+        // raised. A move changes it, because it changes a node's parent or position, and so does an
+        // edited key, while any other change inside a node's own map does not.
+        var order = DepthFirstEdges(_innerTree.Roots(), null).Select(e => (e.Id, e.Parent, Key: _readKey(_nodesById[e.Id]))).ToList();
         if (!republish && _valueSubject.Value.Order.SequenceEqual(order))
         {
             return;
@@ -595,7 +597,7 @@ internal sealed class TreeCollection<TKey, TValue>
             Order = [];
         }
 
-        public Hierarchy(List<(TreeId Id, TreeId? Parent)> order, IReadOnlyDictionary<TreeId, TValue> nodesById, Func<TValue, TKey> readKey)
+        public Hierarchy(List<(TreeId Id, TreeId? Parent, TKey Key)> order, IReadOnlyDictionary<TreeId, TValue> nodesById, Func<TValue, TKey> readKey)
         {
             _byKey = new Dictionary<TKey, TValue>();
             _roots = [];
@@ -605,7 +607,7 @@ internal sealed class TreeCollection<TKey, TValue>
             _idsByNode = new Dictionary<TValue, TreeId>(ReferenceEqualityComparer.Instance);
             Order = order;
 
-            foreach (var (id, parentId) in order)
+            foreach (var (id, parentId, _) in order)
             {
                 // A parent always comes before its children in the order, so both nodesById
                 // lookups succeed as long as the node cache was reconciled beforehand.
@@ -632,7 +634,7 @@ internal sealed class TreeCollection<TKey, TValue>
             }
         }
 
-        public IReadOnlyList<(TreeId Id, TreeId? Parent)> Order { get; }
+        public IReadOnlyList<(TreeId Id, TreeId? Parent, TKey Key)> Order { get; }
 
         public IReadOnlyDictionary<TKey, TValue> ByKey => _byKey;
         public IReadOnlyList<TValue> Roots => _roots.AsReadOnly();

@@ -24,10 +24,10 @@ internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, T
     private readonly Dictionary<TKey, TreeId> _idsByKey = new();
     private readonly ConcurrentDictionary<IInternalEntity, IDisposable> _itemChangeSubscriptions = new(ReferenceEqualityComparer.Instance);
     /// <summary>
-    /// Last published depth-first list of (node, parent) edges; Publish compares against it to skip
-    /// republishing when the shape and order of the tree are unchanged.
+    /// Last published depth-first list of (node, parent, key) entries; Publish compares against it to
+    /// skip republishing when the shape, order and keys of the tree are unchanged.
     /// </summary>
-    private List<(TreeId id, TreeId? parent)> _publishedOrder = new();
+    private List<(TreeId id, TreeId? parent, TKey? key)> _publishedOrder = new();
     private LoroMap _containingMap;
     private string _containerKey;
     private readonly IInternalValueFactory<TValue> _valueFactory;
@@ -158,7 +158,8 @@ internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, T
     }
 
     /// <remarks>
-    /// Top-level updates materialize; nested triggers descend.
+    /// Top-level updates materialize; nested triggers descend and then materialize, so a node's
+    /// edited key is republished.
     /// </remarks>
     public void OnDiff(ReadOnlySpan<PathItem> updatedPaths, Diff diff)
     {
@@ -185,7 +186,10 @@ internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, T
         // Deeper paths are routed to the single node entity they address; diffs for nodes not
         // materialized here are dropped.
         if (rest[0].Index is Pro.Loro.Index.Node(var id) && _nodesById.TryGetValue(id, out var node) && node is IInternalEntity internalNode)
+        {
             internalNode.OnDiff(rest[1..], diff);
+            Materialize();
+        }
     }
 
     public void ReleaseLinkedDisposables()
@@ -309,16 +313,16 @@ internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, T
 
     private void Publish()
     {
-        var order = DepthFirstEdges(_innerTree.Roots(), null).ToList();
-        // Order equality also covers parent links, so a move to another parent at the same
-        // depth-first position still republishes.
-        if (_publishedOrder.SequenceEqual(order)) return; // Metadata-only changes cannot reorder this topology.
+        var order = DepthFirstEdges(_innerTree.Roots(), null).Select(e => (e.id, e.parent, key: _nodesById.TryGetValue(e.id, out var n) ? _readKey(n) : default)).ToList();
+        // Order equality also covers parent links and the keys read, so a move to another parent at
+        // the same depth-first position or a node's edited key still republishes.
+        if (_publishedOrder.SequenceEqual(order)) return; // Other metadata changes leave the published dictionary as it is.
         _publishedOrder = order;
         var result = new Dictionary<TKey, TValue>(_nodesById.Count);
         // Rebuilt from scratch each publish; when two nodes read the same key, the later one in
         // depth-first order wins.
         _idsByKey.Clear();
-        foreach (var (id, _) in order)
+        foreach (var (id, _, _) in order)
             if (_nodesById.TryGetValue(id, out var node))
             {
                 var key = _readKey(node);
