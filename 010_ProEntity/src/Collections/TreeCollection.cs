@@ -322,12 +322,11 @@ internal sealed class TreeCollection<TKey, TValue> : IReadOnlyDictionary<TKey, T
         // Rebuilt from scratch each publish; when two nodes read the same key, the later one in
         // depth-first order wins.
         _idsByKey.Clear();
-        foreach (var (id, _, _) in order)
+        foreach (var (id, _, key) in order)
             if (_nodesById.TryGetValue(id, out var node))
             {
-                var key = _readKey(node);
-                result[key] = node;
-                _idsByKey[key] = id;
+                result[key!] = node;
+                _idsByKey[key!] = id;
             }
         _valueSubject.OnNext(result);
     }
